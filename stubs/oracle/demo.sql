@@ -1,0 +1,1 @@
+-- Small demo data for the README's start: a hospital, a ward, a doctor and a nurse who can log in, a few inpatients.
