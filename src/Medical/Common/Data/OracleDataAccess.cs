@@ -1,0 +1,166 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using System.Text;
+using MySqlConnector;
+
+namespace Medical.Common.Data
+{
+    /// <summary>
+    /// Runs the programs' Oracle SQL against the hospital database. The connection string is the
+    /// "HIS" entry of the program's configuration; here the server is the MariaDB stand-in in Oracle mode,
+    /// reached through MySqlConnector. Parameters are written ":NAME" as in Oracle.
+    /// </summary>
+    public static class OracleDataAccess
+    {
+        private static string connectionString;
+        private static MySqlConnection transactionConnection;
+        private static MySqlTransaction transaction;
+
+        public static string ConnectionString
+        {
+            get
+            {
+                if (connectionString == null)
+                {
+                    ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["HIS"];
+                    if (setting == null) throw new ConfigurationErrorsException("没有配置数据库连接（HIS）");
+                    connectionString = setting.ConnectionString;
+                }
+                return connectionString;
+            }
+            set { connectionString = value; }
+        }
+
+        private static MySqlConnection Open()
+        {
+            MySqlConnection connection = new MySqlConnection(ConnectionString);
+            connection.Open();
+            return connection;
+        }
+
+        /// <summary>Rewrites Oracle ":NAME" placeholders (outside quotes) as "@NAME".</summary>
+        private static string Translate(string sql)
+        {
+            StringBuilder sb = new StringBuilder(sql.Length);
+            bool inString = false;
+            for (int i = 0; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (c == '\'') inString = !inString;
+                if (!inString && c == ':' && i + 1 < sql.Length && (char.IsLetter(sql[i + 1]) || sql[i + 1] == '_')
+                    && (i == 0 || sql[i - 1] != ':'))
+                    c = '@';
+                sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        private static MySqlCommand CreateCommand(MySqlConnection connection, string sql, IEnumerable<DbParameter> parameters)
+        {
+            MySqlCommand command = new MySqlCommand(Translate(sql), connection);
+            if (parameters != null)
+                foreach (DbParameter p in parameters)
+                    AddParameter(command, p.ParameterName, p.Value);
+            return command;
+        }
+
+        private static void AddParameter(MySqlCommand command, string name, object value)
+        {
+            name = "@" + name.TrimStart(':', '@');
+            if (!command.Parameters.Contains(name))
+                command.Parameters.AddWithValue(name, value ?? DBNull.Value);
+        }
+
+        public static DataSet ExecuteDataSet(string sql)
+        {
+            return ExecuteDataSet(sql, null);
+        }
+
+        public static DataSet ExecuteDataSet(string sql, params DbParameter[] parameters)
+        {
+            using (MySqlConnection connection = Open())
+            using (MySqlCommand command = CreateCommand(connection, sql, parameters))
+            using (MySqlDataAdapter adapter = new MySqlDataAdapter(command))
+            {
+                DataSet ds = new DataSet();
+                adapter.Fill(ds);
+                foreach (DataTable table in ds.Tables)
+                    foreach (DataColumn column in table.Columns)
+                        column.ColumnName = column.ColumnName.ToUpperInvariant();
+                return ds;
+            }
+        }
+
+        public static int ExecuteNoneQuery(string sql)
+        {
+            return ExecuteNoneQuery(sql, null);
+        }
+
+        public static int ExecuteNoneQuery(string sql, params DbParameter[] parameters)
+        {
+            using (MySqlConnection connection = Open())
+            using (MySqlCommand command = CreateCommand(connection, sql, parameters))
+                return command.ExecuteNonQuery();
+        }
+
+        /// <summary>Runs the statements in one transaction; on a failure nothing is kept and the error is thrown.</summary>
+        public static bool ExecuteTransaction(ArrayList sqlList)
+        {
+            return ExecuteTransaction(sqlList, null);
+        }
+
+        /// <summary>Runs the statements in one transaction, each with its own named values (":NAME" → value).</summary>
+        public static bool ExecuteTransaction(IList sqlList, IList<Dictionary<string, object>> parameterList)
+        {
+            transactionConnection = Open();
+            transaction = transactionConnection.BeginTransaction();
+            try
+            {
+                for (int i = 0; i < sqlList.Count; i++)
+                {
+                    using (MySqlCommand command = CreateCommand(transactionConnection, sqlList[i].ToString(), null))
+                    {
+                        command.Transaction = transaction;
+                        if (parameterList != null && i < parameterList.Count && parameterList[i] != null)
+                            foreach (KeyValuePair<string, object> p in parameterList[i])
+                                AddParameter(command, p.Key, p.Value);
+                        command.ExecuteNonQuery();
+                    }
+                }
+                transaction.Commit();
+                Close();
+                return true;
+            }
+            catch
+            {
+                Rollback();
+                throw;
+            }
+        }
+
+        /// <summary>Rolls back the transaction that is open, if any.</summary>
+        public static void Rollback()
+        {
+            try
+            {
+                if (transaction != null && transaction.Connection != null) transaction.Rollback();
+            }
+            finally
+            {
+                Close();
+            }
+        }
+
+        private static void Close()
+        {
+            if (transaction != null) transaction.Dispose();
+            if (transactionConnection != null) transactionConnection.Dispose();
+            transaction = null;
+            transactionConnection = null;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections;
+using System.Data.OracleClient;
+using Medical.Common.Data;
+using Xunit;
+
+namespace Tests.Common
+{
+    public class OracleDataAccessTests
+    {
+        [Fact]
+        public void NamedParametersWriteAndRead()
+        {
+            string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
+            int n = OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values (:NAME00, :VALUE0)",
+                new OracleParameter(":NAME00", name), new OracleParameter("VALUE0", "it's"));
+            Assert.Equal(1, n);
+            var table = OracleDataAccess.ExecuteDataSet("select value0 from XT_XTCS00 where NAME00 = :NAME00 and ':X' = ':X'",
+                new OracleParameter(":NAME00", name)).Tables[0];
+            Assert.Equal("it's", table.Rows[0]["VALUE0"]);
+        }
+
+        [Fact]
+        public void FailedTransactionKeepsNothing()
+        {
+            string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
+            ArrayList sql = new ArrayList
+            {
+                "insert into XT_XTCS00 (NAME00, VALUE0) values ('" + name + "', '1')",
+                "insert into XT_XTCS00 (NAME00, VALUE0) values ('" + name + "', '2')"
+            };
+            Assert.ThrowsAny<Exception>(() => OracleDataAccess.ExecuteTransaction(sql));
+            Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select * from XT_XTCS00 where NAME00 = '" + name + "'").Tables[0].Rows.Count);
+        }
+    }
+}
