@@ -12,6 +12,7 @@ PORT=$(val Port); DB=$(val Database); USER=$(val 'User ID'); PASS=$(val Password
 DATA=${HIS_DB_DATA:-$ROOT/.db}
 SOCK=$DATA/mysqld.sock
 mkdir -p "$DATA"
+exec 9>"$DATA/start.lock"; flock 9
 ping() { mariadb-admin --protocol=socket -S "$SOCK" -uroot ping >/dev/null 2>&1; }
 if ! ping; then
   if [ ! -d "$DATA/mysql" ]; then

@@ -19,7 +19,7 @@ namespace Medical.Resident.Inpatient
     /// <summary> 
     /// APACHE评分控件 
     /// </summary> 
-    public partial class CtrlApache : ResidentControl 
+    public partial class CtrlApache : ResidentControl.ResidentControl 
     { 
         #region 方法 
 

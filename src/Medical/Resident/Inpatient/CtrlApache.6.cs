@@ -17,56 +17,6 @@ namespace Medical.Resident.Inpatient
 {
     public partial class CtrlApache : Medical.Resident.ResidentControl.ResidentControl
     {
-        private ButtonItem btnSave;
-        private ButtonItem btnExit;
-        private ButtonItem btnAdd;
-
-        private ComboBoxEx cmbSelect;
-
-        private ButtonItem btndelete;
-        private TextBoxX txt_SC01DF;
-        private ComboBoxEx cmb_SC0100;
-        private TextBoxX txt_COIDF0;
-        private ComboBoxEx cmb_COI000;
-        private TextBoxX txt_SC00DF;
-        private ComboBoxEx cmb_SC0000;
-        private TextBoxX txt_HCO3DF;
-        private ComboBoxEx cmb_HCO300;
-        private TextBoxX txt_PAO2DF;
-        private ComboBoxEx cmb_PAO200;
-        private TextBoxX txt_SERPDF;
-        private ComboBoxEx cmb_SERUMP;
-        private TextBoxX txt_AGEDF0;
-        private ComboBoxEx cmb_AGE000;
-        private TextBoxX txt_GCSDF0;
-        private ComboBoxEx cmb_GCS000;
-        private TextBoxX txt_WBCDF0;
-        private ComboBoxEx cmb_WBC000;
-        private TextBoxX txt_DCW000;
-        private TextBoxX txt_PDRA00;
-        private TextBoxX txt_PDR000;
-        private TextBoxX txt_APADF0;
-        private TextBoxX txt_HTDF00;
-        private ComboBoxEx cmb_HT0000;
-        private TextBoxX txt_SERSDF;
-        private ComboBoxEx cmb_SERUMS;
-        private TextBoxX txt_ADO2DF;
-        private ComboBoxEx cmb_ADO200;
-        private TextBoxX txt_DMXYDF;
-        private ComboBoxEx cmb_DMXYPH;
-        private TextBoxX txt_HLPLDF;
-        private ComboBoxEx cmb_HXPL00;
-        private TextBoxX txt_XLDF00;
-        private ComboBoxEx cmb_XL0000;
-        private TextBoxX txt_MMHGDF;
-        private ComboBoxEx cmb_MMHG00;
-        private TextBoxX txt_TWDF00;
-        private ComboBoxEx cmb_TW0000;
-
-        InpatientEntity inpatient;
-
-
-        EventHandler exitHandler;
         /// <summary>
         /// 更新指定对象并保存到数据库中
         /// </summary>

@@ -11,6 +11,7 @@ using Medical.Common.Handler;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmFlawTip : Form
     {
         private DevComponents.DotNetBar.PanelEx panelEx1;

@@ -803,7 +803,7 @@ namespace Medical.Resident.Inpatient
         /// example, with the cursor at Y 700, a height of 21 and a working height of 710, the
         /// result is 700 - 21 - 10 = 669.
         /// </summary>
-        private System.Drawing.Point GetWindowns(Control control)
+        private System.Drawing.Point GetWindowns(System.Windows.Forms.Control control)
         {
             int mouseX;
             if (Cursor.Position.X + control.Width > Screen.PrimaryScreen.WorkingArea.Width)

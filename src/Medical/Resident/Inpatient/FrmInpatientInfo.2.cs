@@ -441,7 +441,7 @@ namespace Medical.Resident.Inpatient
                 foreach (string strControl in strControlArray)
                 {
                     string strControlName = GetDefaultIni("ZYSYAPTION-OBJECT", strControl);
-                    foreach (Control ctl in groupPanel1.Controls)
+                    foreach (System.Windows.Forms.Control ctl in groupPanel1.Controls)
                     {
                         if (strControlName == ctl.Name)
                         {

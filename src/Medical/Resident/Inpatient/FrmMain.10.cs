@@ -497,7 +497,7 @@ namespace Medical.Resident.Inpatient
                 bool bolIsSubmit = frmSelectDbzTemplate.IsXzwssc; //是否需要新增文书后直接提交
                 #region 生成文书
                 MedicalRecordItemEntity E_MedicalRecordItem = writHandler.GetMedicalRecordItem(frmSelectDbzTemplate.XmbhId);
-                Control ctrlEntry = NsOfficeEditorCreator.Instance.GetForm_EMREditorNsOfficeWrite1();
+                System.Windows.Forms.Control ctrlEntry = NsOfficeEditorCreator.Instance.GetForm_EMREditorNsOfficeWrite1();
                 this.SetLoadFormPoision(ctrlEntry);
                 NsOfficeEditorCreator.Instance.GetNsOffice(ctrlEntry
                     , currentInpatient

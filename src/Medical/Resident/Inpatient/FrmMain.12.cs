@@ -737,7 +737,7 @@ namespace Medical.Resident.Inpatient
                     // Every tab's Tag must be non-null here. The match ignores case.
                     if(tabItem.Tag.ToString().ToLower() == "emreditornsofficewrite")
                     {
-                        Control ctl = tabItem.AttachedControl.Controls[0];
+                        System.Windows.Forms.Control ctl = tabItem.AttachedControl.Controls[0];
                         // Open editor forms are closed before the patient tab is removed.
                         ModuleLib.NsOfficeEditorCreator.Instance.GetForm_EMRControl(ctl).Close();
                     }

@@ -24,6 +24,7 @@ using TabControl = DevComponents.DotNetBar.TabControl;
 
 namespace Medical.Resident.Inpatient
 {
+  using Control = System.Windows.Forms.Control;
   public partial class FrmMain : Form, IModuleShowMessageHandler
   {
 

@@ -26,6 +26,7 @@ using System.Linq;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmMain : Form, IModuleShowMessageHandler
     {
         private void AddPaitentTabs()

@@ -409,7 +409,7 @@ namespace Medical.Resident.Inpatient
 
                 // ShowExams and ShowObservation are passed in as callbacks, so the overview can
                 // open reports by number.
-                Resident.Inpatient.MedicalInfoView.CtrlMedicalInfoView ctrlTitle = new MedicalInfoView.CtrlMedicalInfoView(parent, inpatient, ShowExams, ShowObservation);
+                Medical.Resident.Inpatient.MedicalInfoView.CtrlMedicalInfoView ctrlTitle = new MedicalInfoView.CtrlMedicalInfoView(parent, inpatient, ShowExams, ShowObservation);
                 if (!AddTabs(Convert.ToString(inpatient.InHospitalId), ctrlTitle, "医疗信息一览表"))
                 {
                     if (tabcontrol.SelectedTab != null)
@@ -650,7 +650,7 @@ namespace Medical.Resident.Inpatient
             if (frmSRT.ShowDialog() == DialogResult.OK)
             {
                 int templateId = frmSRT.templateId;
-                Control form = NsOfficeEditorCreator.Instance.GetForm_EMREditorNsOfficeWrite1();
+                System.Windows.Forms.Control form = NsOfficeEditorCreator.Instance.GetForm_EMREditorNsOfficeWrite1();
                 SetLoadFormPoision(form);
                 //准备继承电子病历和VOICE的开方人，处方时间
                 NsOfficeEditorCreator.Instance.GetNsOfficefrmSRT(form, frmSRT.CFYSXM, frmSRT.CFYS00, frmSRT.CFDJBH, frmSRT.CFDJMC, frmSRT.HZID00, frmSRT.SSDH00);
@@ -730,7 +730,7 @@ namespace Medical.Resident.Inpatient
                         {
                             foreach (TabItem item in tabC.Tabs)
                             {
-                                Control itemcontrol = item.AttachedControl.Controls[0];
+                                System.Windows.Forms.Control itemcontrol = item.AttachedControl.Controls[0];
                                 if (itemcontrol.Name == "MainDoctorAdvice")
                                 {
                                     ctrlCtrlEntry = DoctorAdviCeMSCreator.Instance.GetForm_MainDoctorAdvice(itemcontrol);

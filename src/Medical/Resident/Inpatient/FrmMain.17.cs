@@ -17,6 +17,7 @@ using ModuleLib;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmMain : Form, IModuleShowMessageHandler
     {
         #region 病人菜单
@@ -400,14 +401,14 @@ namespace Medical.Resident.Inpatient
         /// </summary>
         public void AddToDoctorSelf()
         {
-            if (inpatientNode == null)
+            if (this.inpatientNode == null)
             {
                 MessageBox.Show("请选择病人！");
                 return;
             }
             TreeNode inpatientNode = this.inpatientNode;
             InpatientEntity pInpatient = (InpatientEntity)inpatientNode.Tag;
-            Common.Handler.InpatientHandler inpatienthandler = new Common.Handler.InpatientHandler();
+            Medical.Common.Handler.InpatientHandler inpatienthandler = new Medical.Common.Handler.InpatientHandler();
 
             bool bl = inpatienthandler.ChangePatientDoctor(pInpatient, loginUser, "0");
             if (bl)
@@ -424,14 +425,14 @@ namespace Medical.Resident.Inpatient
         /// </summary>
         public void RemoveFromDoctorSelf()
         {
-            if (inpatientNode == null)
+            if (this.inpatientNode == null)
             {
                 MessageBox.Show("请选择病人！");
                 return;
             }
             TreeNode inpatientNode = this.inpatientNode;
             InpatientEntity pInpatient = (InpatientEntity)inpatientNode.Tag;
-            Common.Handler.InpatientHandler inpatienthandler = new Common.Handler.InpatientHandler();
+            Medical.Common.Handler.InpatientHandler inpatienthandler = new Medical.Common.Handler.InpatientHandler();
             // When the current doctor is the attending doctor, a successor must be chosen first;
             // cancelling the dialog leaves the patient unchanged.
             if (pInpatient.Sxysbh == loginUser.UserId.ToString())
@@ -463,7 +464,7 @@ namespace Medical.Resident.Inpatient
         /// </summary>
         private void tsBtnSaveTemp_Click(object sender, EventArgs e)
         {
-            if (inpatientNode == null)
+            if (this.inpatientNode == null)
             {
                 MessageBox.Show("请选择病人！");
                 return;
@@ -826,7 +827,7 @@ namespace Medical.Resident.Inpatient
                     if (!cBItemOut.Checked)
                         cBItemOut.Checked = true;
 
-                    DateTime outDateTime = Common.Handler.CommonHandler.GetDateTime(tmpPatient.OutDate, tmpPatient.OutTime);
+                    DateTime outDateTime = Medical.Common.Handler.CommonHandler.GetDateTime(tmpPatient.OutDate, tmpPatient.OutTime);
                     dtiCyrqStart.Value = outDateTime.Date;
                     // The range runs from the discharge day to the next midnight, e.g. out on the
                     // 5th at 14:00 gives the 5th 00:00 to the 6th 00:00.

@@ -587,7 +587,7 @@ namespace Medical.Resident.Inpatient {
                     if (url.Contains(":WDWID0"))       //身体部位ID
                     {
                         string strSql = "select WDWID0 from BM_BRXXB0 where BRID00=" + inpatientEntity.Id;
-                        System.Data.DataTable dt = Common.Data.OracleDataAccess.ExecuteDataSet(strSql).Tables[0];
+                        System.Data.DataTable dt = Medical.Common.Data.OracleDataAccess.ExecuteDataSet(strSql).Tables[0];
                         if (dt != null && dt.Rows.Count > 0)
                         {
                             url = url.Replace(":WDWID0", dt.Rows[0][0].ToString());
@@ -600,12 +600,12 @@ namespace Medical.Resident.Inpatient {
                     string browserpath = OtherTool.GetBrowserPath(name);
                     if (browserpath == "2")
                     {
-                        Common.NbBlowserCon browserCon = new Common.NbBlowserCon();
+                        Medical.Common.NbBlowserCon browserCon = new Medical.Common.NbBlowserCon();
                         AddTabs(Convert.ToString(inpatientEntity.InHospitalId), browserCon, name);
                         // The control is taken back from the selected tab after AddTabs, because
                         // an existing tab for this patient and name may be reused instead of the
                         // new instance.
-                        browserCon = (Common.NbBlowserCon)tabcontrol.SelectedTab.AttachedControl.Controls[0];
+                        browserCon = (Medical.Common.NbBlowserCon)tabcontrol.SelectedTab.AttachedControl.Controls[0];
                         browserCon.Bind(url);
                     }
                     else if (browserpath == "10")
@@ -641,8 +641,8 @@ namespace Medical.Resident.Inpatient {
                         string typeName = @"EMRClientBrowser.UCBrowser";    // ucNode的名字
                         System.Reflection.Assembly eamAssembly = System.Reflection.Assembly.LoadFile(Application.StartupPath + "\\" + assemblyName);
                         Type eamUCType = eamAssembly.GetType(typeName, true, true);
-                        Control eamUC;
-                        eamUC = Activator.CreateInstance(eamUCType) as Control;  // 创建指定类型的控件实例--动态控件
+                        System.Windows.Forms.Control eamUC;
+                        eamUC = Activator.CreateInstance(eamUCType) as System.Windows.Forms.Control;  // 创建指定类型的控件实例--动态控件
                         Type type = eamUCType;
                         System.Reflection.MethodInfo MethodInfo = eamUCType.GetMethod("BrowserLoad");
                         // BrowserLoad is invoked with the Type object as its target, not with the

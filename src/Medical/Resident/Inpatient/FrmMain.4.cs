@@ -287,7 +287,6 @@ namespace Medical.Resident.Inpatient
 
         private ContextMenuStrip GetDiseaseCourseMenu(DoctorGroupEntity doctorGroup, string recordWritSort, string FLID00)
         {
-            DoctorHandler dh = new DoctorHandler();
             MedicalRecordHandler mrHandler = new MedicalRecordHandler();
             MedicalRecordWritHandler mrwHandler = new MedicalRecordWritHandler();
             // Outside areas "2" and "3", level keeps -2 and the group's current levels are left

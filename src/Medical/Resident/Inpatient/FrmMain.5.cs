@@ -614,7 +614,7 @@ namespace Medical.Resident.Inpatient
 
                 foreach (TabItem currentInfo in tabArea.Tabs)
                 {
-                    Control control = currentInfo.AttachedControl.Controls[0];
+                    System.Windows.Forms.Control control = currentInfo.AttachedControl.Controls[0];
 
                     if (control.Name == "CtrlRemind2")
                     {
@@ -821,7 +821,7 @@ namespace Medical.Resident.Inpatient
                     else if (dt.Rows[0]["YZLB00"].ToString() == "4")
                     {
                         ResidentControl.ResidentControl ctrl = NsOfficeEditorCreator.Instance.GetForm_CheckOut(inpatient);
-                        NsOfficeEditorCreator.Instance.SetCheckOutEvent(ctrl, new EventHandler(check_Btn_Quote));
+                        NsOfficeEditorCreator.Instance.SetCheckOutEvent(ctrl, new EventHandler(Check_Btn_Quote));
                         if (!AddTabs(Convert.ToString(inpatient.InHospitalId), ctrl, "检验报告"))
                         {
                             // The existing tab's control is reused only when it has the check-out

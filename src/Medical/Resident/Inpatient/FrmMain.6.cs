@@ -389,7 +389,7 @@ namespace Medical.Resident.Inpatient
                 if (frmSelect.ShowDialog() == DialogResult.OK)
                 {
                     int templateId = frmSelect.templateId;
-                    Control editor = ModuleLib.NsOfficeEditorCreator.Instance.GetForm_EMREditorNsOfficeWrite1();
+                    System.Windows.Forms.Control editor = ModuleLib.NsOfficeEditorCreator.Instance.GetForm_EMREditorNsOfficeWrite1();
                     SetLoadFormPoision(editor);
                     // These two items take their tab name from the chosen template instead of the
                     // item name.

@@ -99,7 +99,7 @@ namespace Medical.Resident.Inpatient
 
                             //获得脱敏后的过敏信息
                             string ysql = "select rtrim(SF_ZS_BRSFGM_ZYDZBL('" + currentInpatient.Id.ToString() + "',''),',') from dual";
-                            DataSet ds = Common.Data.OracleDataAccess.ExecuteDataSet(ysql);
+                            DataSet ds = Medical.Common.Data.OracleDataAccess.ExecuteDataSet(ysql);
                             if (ds.Tables[0].Rows[0][0].ToString() != "")
                             {
                                 sql1.Append(" union all ");
@@ -110,7 +110,7 @@ namespace Medical.Resident.Inpatient
                         }
 
 
-                        DataTable table1 = Common.Data.OracleDataAccess.ExecuteDataSet(sql1.ToString()).Tables[0];
+                        DataTable table1 = Medical.Common.Data.OracleDataAccess.ExecuteDataSet(sql1.ToString()).Tables[0];
                         if (table1 != null && table1.Rows.Count > 0 && table1.Rows[0][0].ToString() != "")
                         {
                             this.labelpsyxxx.Visible = true;
@@ -282,7 +282,7 @@ namespace Medical.Resident.Inpatient
                 trvInpatient.Nodes.Clear();
 
 
-                List<InpatientEntity> lstInpatient = new Common.Handler.InpatientHandler().GetInpatientListByInpatientId(inpatientEntity.Id, inpatientEntity.InHospitalId);
+                List<InpatientEntity> lstInpatient = new Medical.Common.Handler.InpatientHandler().GetInpatientListByInpatientId(inpatientEntity.Id, inpatientEntity.InHospitalId);
 
 
                 if (strSFQYPTCD != null && strSFQYPTCD == "Y")
@@ -396,7 +396,7 @@ namespace Medical.Resident.Inpatient
                         this.trvInpatient.Nodes.Add(GetCtrlBloodTransApply());
                     }
                     #region 处方点评查阅
-                    if (Common.Handler.DoctorHandler.GetBM_TYZD00("处方点评查阅").Rows.Count > 0)
+                    if (Medical.Common.Handler.DoctorHandler.GetBM_TYZD00("处方点评查阅").Rows.Count > 0)
                     {
                         this.trvInpatient.Nodes.Add(GetPrescriptionReview());
                     }
@@ -497,7 +497,7 @@ namespace Medical.Resident.Inpatient
                         this.trvInpatient.Nodes.Add(GetCtrlBloodTransApply());
                     }
                     #region 处方点评查阅
-                    if (Common.Handler.DoctorHandler.GetBM_TYZD00("处方点评查阅").Rows.Count > 0)
+                    if (Medical.Common.Handler.DoctorHandler.GetBM_TYZD00("处方点评查阅").Rows.Count > 0)
                     {
                         this.trvInpatient.Nodes.Add(GetPrescriptionReview());
                     }

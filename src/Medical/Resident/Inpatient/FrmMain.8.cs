@@ -92,7 +92,7 @@ namespace Medical.Resident.Inpatient
                         if (writ.SFHBWS == "1")
                         {
                             //读取相关病程数据
-                            Control con = existTabsControl(Convert.ToString(pat.InHospitalId));
+                            System.Windows.Forms.Control con = existTabsControl(Convert.ToString(pat.InHospitalId));
                             // The tab counts as a merged-record editor only if its Tag contains
                             // one of these three control names. Any other open tab for the patient
                             // goes to the else branch.
@@ -476,7 +476,7 @@ namespace Medical.Resident.Inpatient
                         {
                             if (item.Tag.ToString().ToLower() == "emreditornsofficewrite")
                             {
-                                Control con = item.AttachedControl.Controls[0];
+                                System.Windows.Forms.Control con = item.AttachedControl.Controls[0];
                                 //已经成功关闭，写病历模块已经释放资源
                                 if (!ModuleLib.NsOfficeEditorCreator.Instance.GetForm_EMRControl(con).Close())
                                 {

@@ -98,7 +98,7 @@ namespace Medical.Resident.Inpatient
 
 
         //加载病患卡片数据
-        public delegate void delegate1(object add_obj);   //委托
+        public delegate void delegate1();   //委托
         private delegate1 showPatientCardDelegate;
         private delegate1 setEnableTrueDelegate;
         private delegate1 setEnableFalseDelegate;
@@ -699,10 +699,6 @@ namespace Medical.Resident.Inpatient
         private DevComponents.DotNetBar.LabelX labelX12;
         private DevComponents.DotNetBar.LabelX labelX11;
         private DevComponents.DotNetBar.TabItem tabItem3;
-        private System.Windows.Forms.Panel panDate;
-        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtiCyrqEnd;
-        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtiCyrqStart;
-        private DevComponents.DotNetBar.ButtonX btnRefresh;
         private DevComponents.DotNetBar.Bar bar2;
         private DevComponents.DotNetBar.ButtonItem bI_FunctionKey;
         private DevComponents.DotNetBar.ButtonItem itemChangeRecord;

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmRemindTip : Form
     {
         private DevComponents.DotNetBar.PanelEx panelEx1;
