@@ -4,7 +4,6 @@ using Medical.Common.MessageShow;
 using Medical.Common.Data;
 using System.Data;
 using Medical.Entity;
-using Medical.EMR.DictionarySelector;
 
 namespace Medical.Resident
 {

@@ -7,11 +7,9 @@ using System.Data.OracleClient;
 using Medical.Common.Data; 
 using Medical.Entity.Common; 
 using DevComponents.DotNetBar; 
-using Medical.Common.Resident; 
 using Medical.Entity.Resident; 
 using Medical.Common.Handler; 
 using Medical.Entity; 
-using Medical.DictionarySelectorEMR; 
 
 
 namespace Medical.Resident.Inpatient 

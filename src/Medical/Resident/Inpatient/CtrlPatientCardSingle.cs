@@ -6,9 +6,6 @@ using Medical.Resident.ResidentControl;
 using Medical.Common;
 using Medical.Entity.Common;
 using Medical.Common.Util;
-using Medical.Resident.Application;
-using Medical.Resident.Resident;
-using Medical.Resident.ResidentEntity;
 
 namespace Medical.Resident.Inpatient
 {

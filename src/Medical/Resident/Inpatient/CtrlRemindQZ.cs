@@ -5,12 +5,10 @@ using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 using Medical.Common.Data;
-using Medical.Common.Form;
 using Medical.Common.Handler;
 using Medical.Common.Util;
 using Medical.Entity.Common;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.ResidentHandler;
 
 namespace Medical.Resident.Inpatient
 {

@@ -6,7 +6,6 @@ using Medical.Common.Data;
 using Medical.Entity.Resident;
 using Medical.Common;
 using Medical.Common.Handler;
-using Consultation;
 using Medical.Entity.Common;
 
 

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Medical.Common.Aop;
-using Medical.Common.StaticData;
 using Medical.Common.Util;
 using Medical.Entity.Resident;
-using Medical.IService.Resident;
-using Medical.IService.Sys;
-using Medical.InterfaceCommon;
 using Medical.Common.Handler;
 
 namespace Medical.Resident.Inpatient

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Medical.Entity.Common;
 using Medical.Common.Data;
 using Medical.Common.Handler;
-using Medical.Common.Global; 
 using Medical.Control.DictionarySelector;
 using Medical.Common.Util;
 

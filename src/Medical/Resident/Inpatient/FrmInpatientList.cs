@@ -7,12 +7,8 @@ using Medical.Entity.Common;
 using Medical.Common.Handler;
 using Medical.Common.Util;
 using System.Collections.Generic;
-using Medical.Entity.DoctorAdvice;
-using Medical.Entity.RESIDENT;
 
-using Medical.Common.Consts;
 using Medical.Entity;
-using Medical.Common.HandlerFactory;
 
 namespace Medical.Resident.Inpatient
 {

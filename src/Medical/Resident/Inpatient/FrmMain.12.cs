@@ -8,14 +8,11 @@ namespace Medical.Resident.Inpatient
     using System.Web.Services.Protocols;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
-    using EMREditor;
     using Medical.Common.Data;
     using Medical.Common.Handler;
     using Medical.Common.MessageShow;
     using Medical.Common.Util;
     using Medical.Entity.Common;
-    using Medical.Entity.Reports;
-    using Medical.Resident.LocalBL;
     using Medical.Resident.PatientPath;
     using ModuleLib;
     using Label = System.Windows.Forms.Label;

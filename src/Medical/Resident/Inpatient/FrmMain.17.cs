@@ -8,9 +8,7 @@ using Medical.Common.Util;
 using System.Diagnostics;
 using System.Drawing;
 using DevComponents.DotNetBar;
-using Fr3printf;
 using DevComponents.AdvTree;
-using Medical.Entity.EntityEMREditor;
 using ModuleLib;
 
 

@@ -3,14 +3,9 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using System.Data;
 using Medical.Common.Util;
-using Medical.Common.WebService;
 using Medical.Entity.Common;
 using ModuleLib;
-using Medical.Entity.Common.Doctor;
-using Medical.Common.SqlBuilder;
 using Medical.Common.MessageShow;
-using Medical.Entity.Common.NursingDocuments;
-using Medical.Resident.LocalBL;
 
 namespace Medical.Resident.Inpatient
 {

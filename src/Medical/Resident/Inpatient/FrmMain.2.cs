@@ -14,8 +14,6 @@ using DevComponents.Tree;
 using ModuleLib;
 using DevComponents.DotNetBar.Controls;
 using System.Collections.Generic;
-using Medical.Entity.Workload;
-using Medical.Common.Code;
 using Medical.Resident.ResidentControl;
 
 namespace Medical.Resident.Inpatient

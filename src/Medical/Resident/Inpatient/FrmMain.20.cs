@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Medical.Common.Util;
 using Medical.Entity.Common;
-using Medical.Common.Lauch;
-using Medical.Common.Comm;
 using TreeNode = System.Windows.Forms.TreeNode;
 using Newtonsoft.Json.Linq;
 

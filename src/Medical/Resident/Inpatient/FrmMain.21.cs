@@ -2,13 +2,10 @@ namespace Medical.Resident.Inpatient
 {
     using System;
     using System.Windows.Forms;
-    using Medical.Common.Enums;
-    using Medical.Common.EventHandler;
     using Medical.Common.Handler;
     using Medical.Common.MessageShow;
     using Medical.Common.Util;
     using Medical.Entity.Common;
-    using Medical.Entity.RegisterCommon;
     using Medical.Entity.Resident;
     using Medical.Resident.PhysiqueCharacter;
     using Medical.Common.Data;

@@ -4,17 +4,8 @@ using System.Windows.Forms;
 using ModuleLib;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;
-using Medical.Dictionary;
 using Medical.Entity;
-using Medical.Resident.Translate;
-using MedicationSecurityManagement.Dao;
-using ClinicalPathway;
-using ClinicalPathway.Controls.UpdatePathway;
-using Consultation.EPR;
 using DevComponents.DotNetBar;
-using Medical.Components.ChronicDisease;
-using Medical.DataAccess;
-using Medical.Dictionary.Control.Icd10;
 
 namespace Medical.Resident.Inpatient
 {

@@ -11,11 +11,8 @@ using Medical.Common.MessageShow;
 using Medical.Common.Util;
 using Medical.Entity.Common;
 using Medical.Entity.Resident;
-using Medical.ForTorroren;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.Security;
 using ModuleLib;
-using Yst.Encrypt;
 using MedicalMessageEntity = Medical.Entity.Resident.MedicalMessageEntity;
 
 namespace Medical.Resident.Inpatient

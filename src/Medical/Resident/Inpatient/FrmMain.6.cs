@@ -12,14 +12,8 @@ using Medical.Entity.Resident;
 using Medical.Common.Data;
 using Medical.Common.MessageShow;
 using DevComponents.DotNetBar;
-using Medical.Entity.Classification;
-using EditorSaaS.VersionControl.Common.Handler;
-using EditorSaaS.VersionControl.Common.Entity;
-using EditorSaaS.VersionControl.Common.Const;
 using EditorSaaS.VersionControl.Common.ExecFunc;
-using Common.Util;
 
-using Medical.Entity.MedicalClassification;
 
 namespace Medical.Resident.Inpatient
 {

@@ -9,33 +9,15 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Rendering;
 using ModuleLib;
-using ControlCost;
 using Medical.Common;
 using Medical.Common.Data;
-using Medical.Common.EMR;
-using Medical.Common.Emun;
 using Medical.Common.Handler;
 using Medical.Common.MessageShow;
 using Medical.Common.Util;
 using Medical.Entity.Common;
 using Medical.Entity.Resident;
-using Medical.HisPoint.MelnoZa;
-using Medical.Interface;
-using Medical.Resident.Consultation;
-using Medical.Resident.Pathway;
-using Medical.Resident.Quality;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.ResidentControl.BackupMain;
-using YstPass;
-using MedicalInspectionCommon;
-using Medical.HisPoint.JalsaNor;
-using Medical.Common.NoticConnect;
 using Medical.Resident.ResidentRadiatDiagnosisRefer;
-using Medical.Resident.FrmInfectionDis;
-using Medical.Resident.FrmDrugReaction;
-using Medical.Resident.FrmEmergencySupplies;
-using Medical.Resident.FrmDrugRecords;
-using Medical.Common.NursingDocComm;
 
 
 namespace Medical.Resident.Inpatient

@@ -11,10 +11,7 @@ using Medical.Common.Data;
 using Medical.Common.Handler;
 using Medical.Common;
 using System.Reflection;
-using MedicalClassification;
-using Medical.ControlCost;
 using Newtonsoft.Json.Linq;
-using Medical.ClinicalPathway;
 using Medical.Resident.ResidentControl;
 
 namespace Medical.Resident.Inpatient

@@ -6,19 +6,15 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors.DateTimeAdv;
 using Medical.Common;
-using Medical.Common.ChineseMedicine;
 using Medical.Common.Data;
 using Medical.Common.Handler;
 using Medical.Common.MessageShow;
 using Medical.Common.Util;
-using Medical.Common.XTDataAccess;
 using Medical.Control;
 using Medical.Entity;
 using Medical.Entity.Common;
-using Medical.Resident.LocalBL;
 using ModuleLib;
 using Newtonsoft.Json;
-using Consultation;
 using System.Web.Services.Description;
 
 namespace Medical.Resident.Inpatient

@@ -12,7 +12,6 @@ using Medical.Common.Util;
 using Medical.Common.Handler;
 using Medical.Entity.Common;
 using Medical.Entity.Resident;
-using Medical.Entity.DoctorAdvice;
 
 namespace Medical.Resident.Inpatient
 {

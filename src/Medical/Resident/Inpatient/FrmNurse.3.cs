@@ -12,11 +12,7 @@ using Medical.Entity.Common;
 using Medical.Entity.Resident;
 using Medical.Resident.Common;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.WHDJ;
-using Medical.Resident.BLXX.Quality;
 using ModuleLib;
-using ClinicalPathway;
-using Medical.Resident.BlRz;
 
 #endregion
 

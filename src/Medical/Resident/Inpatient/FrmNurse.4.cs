@@ -10,14 +10,10 @@ using Medical.Common.Handler;
 using Medical.Common.Util;
 using Medical.Entity.Common;
 using Medical.Entity.Resident;
-using Medical.Resident.ClinicalPathway;
-using Medical.Resident.CommonEMR;
-using Medical.Resident.CommonEntityEMR;
 using Medical.Resident.Inpatient;
 using ModuleLib;
 using Control = System.Windows.Forms.Control;
 using System.IO;
-using Medical.Entity.DoctorAdvice;
 
 namespace Medical.Resident.Inpatient
 {

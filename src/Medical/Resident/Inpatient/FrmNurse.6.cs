@@ -8,15 +8,10 @@ using Medical.Common.Handler;
 using Medical.Common.MessageShow;
 using Medical.Common.Util;
 using Medical.Entity.Common;
-using Medical.Entity.DoctorWorkStation;
 using Medical.Entity.Resident;
-using Medical.Resident.ResidentInterface;
 using ModuleLib;
 using Newtonsoft.Json;
 
-using Medical.Entity.Doctor;
-using Medical.Entity.Doctor.CompositeEntity;
-using Multimedia;
 namespace Medical.Resident.Inpatient
 {
     public partial class FrmNurse : Form
@@ -784,7 +779,7 @@ namespace Medical.Resident.Inpatient
         /// </summary>
         /// <param name="tag"></param>
         /// <returns></returns>
-        public Control  existTabsControl(string tag)
+        public System.Windows.Forms.Control  existTabsControl(string tag)
         {
             Control form = new Control();
             try
@@ -829,7 +824,7 @@ namespace Medical.Resident.Inpatient
             return form;
         }
 
-        private void SetLoadFormPoision(Control writeEntry)
+        private void SetLoadFormPoision(System.Windows.Forms.Control writeEntry)
         {
 
             // The vertical position is derived from the parent's top and the panel height, e.g. Y

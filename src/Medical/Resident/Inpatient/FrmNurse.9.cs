@@ -3,23 +3,8 @@ using System.Drawing;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;
-using com.obsania.controls;
-using com.obsania.iCare.BusinessLogicLayer;
-using com.obsania.iCare.ValueObject;
 using Medical.Resident.Inpatient;
-using Medical.Resident.Public;
-using ResidentQCCommon;
-using Service.Resident.PatientSearch;
 using DevComponents.DotNetBar;
-using com.obsania.iCare.Consultation;
-using com.obsania.iCare.Consultation.ValueObject;
-using com.obsania.iCare.middletier.DAO;
-using Medical.Resident.Public.Order;
-using Medical.Resident.Public.Report;
-using Medical.Resident.Inpatient.SAP2.Properties;
-using Medical.Resident.Public.SelectResidentPatient;
-using Medical.Resident.Public.Implement;
-using CommonEntity.BasicData;
 
 namespace Medical.Resident.Inpatient
 {

@@ -15,26 +15,10 @@ using DevComponents.Tree;
 
 using Medical.Common.Util;
 using Medical.Common.Handler;
-using Medical.Common.Interface;
 using Medical.Entity.Common;
-using Medical.Entity.ResidentEMR;
 using Medical.Entity.Resident;
-using MedicalClassification.Entity;
-using Medical.Entity.DoctorAdvice;
-using Medical.Resident.MedicalRecord;
-using Medical.Resident.DoctorStation;
-using Medical.Resident.ClinicalPathway;
-using Medical.Resident.MedicalParser;
-using Medical.Resident.HealthEducate;
-using Medical.Resident.MedicalClassification;
 
-using CommonPatientCard;
-using DictionarySelectorFLL;
 using Medical.Common;
-using AntiMrid.Controllers;
-using ModuleLib.IModuleControl;
-using ModuleLib.IModuleControl.Helper;
-using CommonEMR.Interface.Entity;
 
 namespace Medical.Resident.Inpatient
 {
@@ -712,7 +696,6 @@ namespace Medical.Resident.Inpatient
         #endregion
 
         #region 控件
-        private System.ComponentModel.IContainer components = null;
         private DevComponents.DotNetBar.TabControlPanel panel;
         private System.Windows.Forms.ImageList imageList1_bak;
         private DevComponents.DotNetBar.DockContainerItem dockContainerItem3;

@@ -8,56 +8,12 @@ using TabControl = DevComponents.DotNetBar.TabControl;
 using Medical.Common;
 using Medical.Common.Util;
 using Medical.Entity.Common;
-using Medical.Entity.DoctorAdvice;
 using Medical.Entity.Resident;
-using Medical.Resident.MedicalMessageUserControl;
-using Medical.Resident.MedicalRecord;
 using Medical.Resident.PhysiqueCharacter;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.Consultation;
-using Medical.Resident.ExamsInspect;
-using Medical.Resident.ClinicalPathway;
 
-using Medical.Resident.MedicalClassification.MedicalClassification;
-using Medical.Resident.ExemptApply;
-using Medical.Entity.ExemptApply;
-using Medical.Resident.LisPacsTEST;
-using Medical.Common.LisPacsTEST;
-using Medical.Resident.ResidentQcControl.CommonQc;
-using Medical.Resident.ExamsInspect.DictionarySelector;
 using Medical.Common.Handler;
-using Medical.Resident.ControlCost;
-using Medical.Resident.ControlCost.DictionarySelector;
-using Medical.Entity.ControlCost;
-using Medical.BloodSugarForm;
-using Medical.Entity.BloodSugarForm;
-using Medical.CommonUseStatistics;
-using Medical.CommonUseStatistics.DictionarySelector;
-using Medical.Entity.CommonUseStatistics;
-using Medical.Resident.MentalStatus;
-using Medical.Resident.MentalStatus.DictionarySelector;
-using Medical.Resident.PatientConditionNursingRecord;
-using Medical.Resident.PatientConditionNursingRecord.DictionarySelector;
-using Medical.Resident.NursingRecordQC;
 using ModuleLib;
-using Medical.Resident.NuserIXRIMEX;
-using Medical.Resident.PELMEDEX;
-using LORRALORTestNetWork;
-using Medical.Multimedia;
-using Medical.ExemptApplyRO;
-using Medical.ExemptApplyRO.DcitionarySelector;
-using Medical.Entity.ExemptApplyRO;
-using Medical.ExamsInspectRO;
-using Medical.Resident.ResidentScore;
-using Medical.Resident.TransferIn;
-using Medical.Resident.RoomChange;
-using Medical.Resident.BodyCareIntrtmentTable;
-using Medical.Resident.ErectController;
-using Medical.Resident.BodyCareIntrtmentTable.DictionarySelector;
-using Medical.Entity.BodyCareInstrumentTable;
-using Medical.Resident.GLBG;
-using Medical.Resident.GLBG.DictionarySelector;
-using Medical.Resident.RecordCheck;
 
 namespace Medical.Resident.Inpatient
 {
@@ -314,7 +270,7 @@ namespace Medical.Resident.Inpatient
         /// <param name="ctrl"></param>
         /// <param name="text"></param>
         /// <returns></returns>
-        public bool AddTabs(Control ctrl, string text)
+        public bool AddTabs(System.Windows.Forms.Control ctrl, string text)
         {
             bool result = false;
             try

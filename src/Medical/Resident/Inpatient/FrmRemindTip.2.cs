@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using Medical.Model.Emr;
-using Medical.Model.QC;
 
 namespace Medical.Resident.Inpatient
 {

@@ -1,5 +1,3 @@
-using com.obsania.Utility;
-using FPS;
 using System.Drawing;
 using System.Windows.Forms;
 

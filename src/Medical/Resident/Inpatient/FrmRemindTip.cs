@@ -1,7 +1,6 @@
 using Medical.Common;
 using Medical.Common.Handler;
 using Medical.Common.Util;
-using Medical.Entity.Archives;
 using Medical.Entity.Resident;
 using System;
 using System.ComponentModel;

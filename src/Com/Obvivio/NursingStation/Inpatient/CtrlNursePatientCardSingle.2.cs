@@ -5,11 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Common.Util;
-using Com.Obvivio.NursingStation.CostQuery.HzqdQuery;
-using Com.Obvivio.NursingStation.CostQuery.RqdQuery;
-using Com.Obvivio.NursingStation.Fr3printf;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.dto;
 

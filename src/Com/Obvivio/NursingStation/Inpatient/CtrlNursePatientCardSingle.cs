@@ -5,23 +5,16 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DictionarySelector;
 using Com.Obvivio.NursingStation.Common;
 using Com.Obvivio.NursingStation.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.NursingStation.DocAdviceManager;
-using Com.Obvivio.NursingStation.Fr3printf;
-using Com.Obvivio.NursingStation.PatientHcBc;
 using System.Collections;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.mobilepc.dto;
 using com.obvivio.his.model.mobilepc.ext;
-using com.obvivio.his.model.mobilepc.query;
-using com.obvivio.his.model.transport;
-using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

@@ -1,22 +1,9 @@
 using System;
 using DevComponents.DotNetBar;
-using DictionarySelector;
 using System.Windows.Forms;
-using com.obvivio.his.util;
-using com.obvivio.his.util.extend;
 using com.obvivio.his.model.mobilepc.ext;
-using com.obvivio.his.model.enums;
 using System.Security.Cryptography;
 using com.obvivio.his.model.mobilepc.dto;
-using com.obvivio.service.param;
-using com.obvivio.service.pg;
-using com.obvivio.his.dao.nams;
-using com.obvivio.his.dao.nams.impl;
-using com.obvivio.his.model.nams.dto;
-using com.obvivio.his.dao;
-using com.obvivio.his.dao.impl;
-using com.obvivio.his.dao.jdbc;
-using com.obvivio.his.model.nams;
 namespace Com.Obvivio.NursingStation.Inpatient
 {
     public partial class FrmCostDetails : Form

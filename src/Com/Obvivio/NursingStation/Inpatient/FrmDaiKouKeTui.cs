@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.NursingStation;
 using Com.Obvivio.NursingStation.Inpatient;
-using Com.Obvivio.NursingStation.Sign;
-using Com.Obvivio.NursingStation.Inpatient.Consts;
 
 
 namespace Com.Obvivio.NursingStation.Inpatient

@@ -4,9 +4,6 @@ namespace Com.Obvivio.NursingStation.Inpatient
     using System.Data;
     using System.Windows.Forms;
     using System.Xml;
-    using Com.Obvivio.NursingStation.Fr3printf;
-    using Com.Obvivio.NursingStation.NursingRecord;
-    using Com.Obvivio.NursingStation.Signs;
     using Com.Obvivio.PubSystem.Common.Util;
     using com.obvivio.his.model.dto;
     using DevComponents.DotNetBar;

@@ -3,44 +3,16 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obvivio.Framework.Common.Exceptions;
-using Com.Obvivio.Framework.Util.Common;
-using Com.Obvivio.Framework.Util.Control;
-using Com.Obvivio.Framework.Util.Control.ControlPool;
-using Com.Obvivio.Framework.Util.Control.DataGrid.DataGridFilter;
-using Com.Obvivio.Framework.Util.Control.DataGrid.PageDataGrid;
-using Com.Obvivio.Framework.Util.Dialog;
-using Com.Obvivio.Framework.Util.Encryption;
-using Com.Obvivio.Framework.Util.File.RegeditHelper;
-using Com.Obvivio.Framework.Util.Reflect;
-using Com.Obvivio.Framework.Util.Security;
-using Com.Obvivio.Framework.Util.Security.Token;
-using Com.Obvivio.Framework.Util.Server;
-using Com.Obvivio.PubSystem.Common.SystemManager;
-using Com.Obvivio.PubSystem.Common.UserControl;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Control;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Entity.Inspect;
-using Com.Obvivio.NursingStation.Entity.Labtest;
-using Com.Obvivio.NursingStation.Entity.Privilege;
-using Com.Obvivio.NursingStation.Entity.ProbPrompt;
-using Com.Obvivio.NursingStation.Entity.Report;
 using Com.Obvivio.NursingStation.Entity.Resident;
 using DevComponents.DotNetBar;
 
 #region
 
 using com.obvivio.his.model.dto;
-using Com.Obvivio.Framework.Util.Reflect.DuckTyping;
-using Com.Obvivio.NursingStation.Common.CommonModel;
-using Com.Obvivio.NursingStation.Common.Webservice;
-using Com.Obvivio.NursingStation.Common.Privilege;
 using Com.Obvivio.NursingStation.Common.Util;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.OfficeEditor;
-using Com.Obvivio.NursingStation.CmNursingProject;
-using Com.Obvivio.NursingStation.NursingRecord;
 
 #endregion
 

@@ -5,45 +5,19 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;
 
-using NursingRecord;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using DevComponents.DotNetBar;
 
-using Com.Obvivio.Common;
-using Com.Obvivio.BusinessEntity;
 using Com.Obvivio.NursingStation.Common ;
-using Com.Obvivio.NursingStation.BusinessLogic ;
-using Com.Obvivio.NursingStation.BusinessFacade.Commons;
-using Com.Obvivio.NursingStation.BusinessFacade;
 using Com.Obvivio.NursingStation.Entity;
 using Com.Obvivio.PubSystem.ResidentControl;
 
-using Com.Obvivio.CommonEntity;
 using Com.Obvivio.PubSystem;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.NursingStation.DocAdviceManager;
-using Com.Obvivio.CommonTypes;
-using Com.Obvivio.NursingClinicalPathway;
-using Com.Obvivio.NursingStation.Commons;
-using Com.Obvivio.NursingStation.Signs;
-using Com.Obvivio.NursingStation.ObservationQuery;
-using Com.Obvivio.NursingStation.ExamsQuery;
-using Com.Obvivio.NursingStation.FirstPage;
-using Com.Obvivio.NursingStation.CourseReport;
-using Com.Obvivio.PubSystem.Vsm;
 
-using Com.Obvivio.NursingStation.CmNursingProject;
-using Com.Obvivio.Common.WebServices;
-using Com.Obvivio.DataGridViewTextFilter;
-using Com.Obvivio.PubSystem.UserPatientLdgl;
-using Brrkxxxg;
-using Com.Obvivio.PubSystem.PatientHcBc;
-using Com.Obvivio.NursingStation.PatientCgxmwh;
-using Com.Obvivio.Common.BussinessFactor;
-using Com.Obvivio.NursingStation.CostQuery;
 
 
 

@@ -10,16 +10,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
     using System.Windows.Forms;
 
     using Com.Obvivio.NursingStation.Common;
-    using Com.Obvivio.NursingStation.CommonTools;
-    using Com.Obvivio.NursingStation.DataInterface;
-    using Com.Obvivio.NursingStation.SelectParent;
-    using Com.Obvivio.PubSystem.Apply;
     using Com.Obvivio.PubSystem.Common;
-    using Com.Obvivio.PubSystem.Common.Entity;
-    using Com.Obvivio.PubSystem.Configuration;
-    using Com.Obvivio.PubSystem.DataInterface;
-    using Com.Obvivio.PubSystem.DataOperateInterface;
-    using Com.Obvivio.PubSystem.DetailSelector;
 
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
@@ -28,19 +19,12 @@ namespace Com.Obvivio.NursingStation.Inpatient
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
 
-    using DictionarySelector;
 
-    using DocAdviceManager;
 
-    using DocAdviceManager.DataOperate;
 
-    using ExamsQuery;
 
-    using FirstPage;
 
-    using NsOfficeEditor;
 
-    using Signs;
 
     using Application = System.Windows.Forms.Application;
     using CheckBox = System.Windows.Forms.CheckBox;

@@ -1,11 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Inpatient;
-using Com.Obvivio.PubSystem.Controls;
-using Com.Obvivio.SocketLib;
-using Com.Obvivio.Text;
 using DevComponents.DotNetBar;
-using Com.Obvivio.PubSystem.ColumnComboBox;
 using Com.Obvivio.PubSystem.ResidentControl;
 
 namespace Com.Obvivio.NursingStation.Inpatient

@@ -9,7 +9,6 @@ using Com.Obvivio.NursingStation.Common.Handler;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.NursingStation.Entity.Common;
 
-using Com.Obvivio.NursingStation.NsOfficeEditor;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using DevComponents.DotNetBar;
 

@@ -8,8 +8,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using Application = System.Windows.Forms.Application;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.ResidentControlCore;
-using Com.Obvivio.NursingStation.NurseInterFaceControl;
 namespace Com.Obvivio.NursingStation.Inpatient
 {
     public partial class FrmNurse : ResidentControl

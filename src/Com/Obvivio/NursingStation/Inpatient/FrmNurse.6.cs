@@ -11,48 +11,16 @@ using TabControl = DevComponents.DotNetBar.TabControl;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 
-using Com.Obvivio.PubSystem.Common.WinForms;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.PubSystem.Common.Service;
-using Com.Obvivio.PubSystem.Registered.AccessControl;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.NursingStation.ResidentEntity;
 using Com.Obvivio.NursingStation.Inpatient;
-using Com.Obvivio.NursingStation.ClinicNurse;
-using Com.Obvivio.NursingStation.AnimalHeat;
-using Com.Obvivio.NursingStation.TtAnimalHeat;
-using Com.Obvivio.NursingStation.Observation;
-using Com.Obvivio.NursingStation.Diagnoses;
-using Com.Obvivio.NursingStation.Exams;
-using Com.Obvivio.NursingStation.DayNightReport;
-using Com.Obvivio.NursingStation.DoctorAdvice;
-using Com.Obvivio.NursingStation.PatientRemind;
-using Com.Obvivio.NursingStation.NsOfficeEditor;
-using Com.Obvivio.NursingStation.NursingClinicalPathway;
-using Com.Obvivio.NursingStation.PrintAdviceExe;
-using Com.Obvivio.NursingStation.NursingRecord;
-using Com.Obvivio.NursingStation.CmNursingProject;
-using Com.Obvivio.NursingStation.FirstPage;
-using Com.Obvivio.HReport.CourseReport;
-using Com.Obvivio.NursingStation.PatientForms;
 
 
 
-using Com.Obvivio.NursingStation.InitAnimalHeat;
-using Com.Obvivio.NursingStation.PatientLdgl;
-using Com.Obvivio.NursingStation.Hospitallohr;
-using Com.Obvivio.NursingStation.PatientHcBc;
-using Com.Obvivio.NursingStation.Brrkxxxg;
-using com.obvivio.nursingstation.dto;
-using Com.Obvivio.His.FormsLibrary;
-using Com.Obvivio.NursingStation.PatientCgxmwh;
-using Com.Obvivio.NursingStation.CostQuery;
 using System.Drawing.Drawing2D;
-using com.obvivio.exam.model.dto;
 
-using Com.Obvivio.HReport.Vte;
 
 
 

@@ -3,28 +3,17 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.UI;
-using Com.Obvivio.NursingStation.DocAdviceManager.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.FirstPage;
-using Com.Obvivio.NursingStation.ObservationQuery;
-using Com.Obvivio.NursingStation.Signs;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using DevComponents.DotNetBar;
-using KYJ.Windows.Forms;
 using Newtonsoft.Json;
-using Seubert.Framework.EntityComponent;
 using Icd = Com.Obvivio.NursingStation.Common.ICDTreeView;
 using PubSys = Com.Obvivio.PubSystem;
 using System.Xml;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.NursingStation.Inpatient.authoriytService;
 using Signs = Com.Obvivio.NursingStation.Signs;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.UI;
-using Medical.Resident.ObservationQuery;
-using Com.Obvivio.NursingStation.ExamsQuery;
 
 
 namespace Com.Obvivio.NursingStation.Inpatient

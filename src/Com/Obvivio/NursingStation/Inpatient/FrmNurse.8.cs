@@ -4,31 +4,16 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.BasicUI;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.Exceptions.Classes;
 using System.Collections.Generic;
 using System.Web.Services.Protocols;
-using com.obvivio.his.model.ext;
 using Com.Obvivio.NursingStation.Entity;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Common.Handler.Inpatient;
 using com.obvivio.his.model.mobilepc.ext;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.mobilepc;
 using com.obvivio.his.model.mobilepc.dto;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.RisAndLis;
-using Com.Obvivio.NursingStation.Common.Service.NetService;
-using Com.Obvivio.NursingStation.Ui.webservice;
-using Com.Obvivio.NursingStation.Common.Service;
-using Com.Obvivio.NursingStation.Ui.Single;
-using Com.Obvivio.NursingStation.Ui.Zygl;
-using Com.Obvivio.NursingStation.Ui.Mzhl;
-using Com.Obvivio.PubSystem.CommonBusiness.Office;
-using Com.Obvivio.PubSystem.CommonBusiness.Office.BC;
-using Com.Obvivio.NursingStation.Ui.DocAdvice;
-using Com.Obvivio.NursingStation.Ui;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

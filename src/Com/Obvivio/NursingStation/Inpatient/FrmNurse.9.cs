@@ -2,21 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using DevComponents.DotNetBar;
-using Com.Obvivio.PublicDataDictionary.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Common;
-using Com.Obvivio.NursingStation.Common.Client;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.dto;
 
-using com.iflytek.cloud;
-using Com.Obvivio.NursingStation.Common.Handler.Sstyjl;
-using com.obvivio.his.json;
-using Com.Obvivio.NursingStation.Common.Handler.Pfss;
-using Com.Obvivio.NursingStation.Common.Handler.Zyanjq;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.NursingStation.Entity.Pfss;
 using System.Linq;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Control;
 using Label = DevComponents.DotNetBar.LabelX;
 using ComboBox = System.Windows.Forms.ComboBox;
 using Button = DevComponents.DotNetBar.ButtonX;

@@ -13,19 +13,10 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Common;
-using Com.Obvivio.PubSystem.Common.Logs;
-using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.PubSystem.Common.Drawing;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Common.Util;
-using Com.Obvivio.NursingStation.Inpatient.Common.Util;
-using Com.Obvivio.NursingStation.Inpatient.FlowSheet;
-using Com.Obvivio.NursingStation.Newborn;
-using Com.Obvivio.NursingStation.Nursing.DocumentManage;
-using PublicHospital.PubSetUp.Report;
 using com.obvivio.his.model.dto;
 namespace Com.Obvivio.NursingStation.Inpatient
 {

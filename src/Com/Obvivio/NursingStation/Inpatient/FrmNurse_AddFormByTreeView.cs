@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Com.Obvivio.NursingStation.NursingRecord;
-using Com.Obvivio.NursingStation.Signs;
 using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar;
 

@@ -8,7 +8,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Entity.Common;
 using com.obvivio.his.model.dto;
 
 namespace Com.Obvivio.NursingStation.Inpatient
