@@ -52,6 +52,18 @@ namespace Medical.Resident.PhysiqueCharacter
         public override void ResetInpatient(int inHospitalId) { Reset("住院ID：" + inHospitalId); }
     }
 
+    public class CtrlNeonatalNursing : ModuleView
+    {
+        public CtrlNeonatalNursing(string inHospitalId, bool readOnly) : base("儿科护理记录单", "住院ID：" + inHospitalId) { }
+        public void ResetInpatient(string inHospitalId) { Reset("住院ID：" + inHospitalId); }
+    }
+
+    public class CtrlClininalNursing : ModuleView
+    {
+        public CtrlClininalNursing(int inHospitalId, bool readOnly) : base("临床护理记录单", "住院ID：" + inHospitalId) { }
+        public override void ResetInpatient(int inHospitalId) { Reset("住院ID：" + inHospitalId); }
+    }
+
     public class CtrlClinicNursing : ModuleView
     {
         public CtrlClinicNursing(string inHospitalId, bool readOnly, InpatientEntity inpatient) : base("门诊护理记录单", inpatient) { }

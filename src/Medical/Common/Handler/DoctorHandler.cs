@@ -238,5 +238,12 @@ namespace Medical.Common.Handler
                 MessageBox.Show(Convert.ToString(dr["TXNR00"]), "书写提醒", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
+
+        /// <summary>通用字典（BM_TYZD00）中某字典的有效项；无项时表示该功能未启用</summary>
+        public static DataTable GetBM_TYZD00(string dictionaryName)
+        {
+            return Table("select BH0000, MC0000 from BM_TYZD00 where ZDMC00 = :ZDMC00 and YXBZ00 = '1' order by XSXH00",
+                new OracleParameter(":ZDMC00", dictionaryName));
+        }
     }
 }

@@ -281,6 +281,40 @@ namespace Medical.Common.Handler
                 new OracleParameter(":YSZID0", doctorGroupId), new OracleParameter(":ZYID00", inHospitalId));
         }
 
+        /// <summary>同一病人（BRID00）的各次住院，本次在前</summary>
+        public List<InpatientEntity> GetInpatientListByInpatientId(int patientId, int inHospitalId)
+        {
+            List<OracleParameter> paras = new List<OracleParameter>();
+            paras.Add(new OracleParameter(":BRID00", patientId));
+            paras.Add(new OracleParameter(":ZYID00", inHospitalId));
+            string sql = SELECT_COLUMNS + " from ZY_BRXXB0 A left join ZS_BLXX01 B on B.ZYID00 = A.ZYID00"
+                + " left join ZS_YSZ000 G on G.YSZID0 = NVL(B.YSZBH0, A.YSZID0)" + JOIN_NAMES
+                + " where A.BRID00 = :BRID00 order by DECODE(A.ZYID00, :ZYID00, 0, 1), A.ZYID00 desc";
+            return ToList(Query(sql, paras));
+        }
+
+        /// <summary>
+        /// 加入（type "0"）或移除（type "1"）本医生的病人：加入时收治医生改为本人，
+        /// 移除时改为病人实体上选定的接替医生（未选时清空）。
+        /// </summary>
+        public bool ChangePatientDoctor(InpatientEntity inpatient, UserEntity user, string type)
+        {
+            object doctorId = DBNull.Value;
+            object doctorName = DBNull.Value;
+            if (type == "0")
+            {
+                doctorId = user.UserId.ToString();
+                doctorName = user.UserName;
+            }
+            else if (!string.IsNullOrEmpty(inpatient.Sxysbh) && inpatient.Sxysbh != user.UserId.ToString())
+            {
+                doctorId = inpatient.Sxysbh;
+            }
+            return OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSBH = :SXYSBH, SXYSXM = NVL(:SXYSXM, (select ZWXM00 from BM_YGBM00 where YGBH00 = :SXYSBH)) where ZYID00 = :ZYID00",
+                new OracleParameter(":SXYSBH", doctorId), new OracleParameter(":SXYSXM", doctorName),
+                new OracleParameter(":ZYID00", inpatient.InHospitalId)) > 0;
+        }
+
         /// <summary>按住院ID取病人（有病历时取病历的医师组与状态）</summary>
         public InpatientEntity GetInpatientByInHospitalId(int inHospitalId)
         {

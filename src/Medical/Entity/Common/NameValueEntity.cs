@@ -3,6 +3,10 @@ namespace Medical.Entity.Common
 {
     public class NameValueEntity
     {
+        public NameValueEntity()
+        {
+        }
+
         public NameValueEntity(string name, object value)
         {
             Name = name;
