@@ -8,8 +8,11 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     /// <summary>A tool bar (items on a ToolStrip) or a docking bar (one DockContainerItem's panel at a time).</summary>
-    public class Bar : Control, ITabHost
+    public class Bar : Control, ITabHost, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
+
         private readonly BaseItem root = new BaseItem();
         private readonly ToolStrip strip;
         private readonly Label caption;
@@ -18,7 +21,7 @@ namespace DevComponents.DotNetBar
         private DockContainerItem selectedDock;
         private eLayoutType layoutType = eLayoutType.Toolbar;
         private eBarType barType = eBarType.Toolbar;
-        private eGrabHandleStyle grabHandleStyle = eGrabHandleStyle.None;
+        private eGrabHandleStyle grabHandleStyle = eGrabHandleStyle.Caption;
         private eTabStripAlignment dockTabAlignment = eTabStripAlignment.Bottom;
 
         public Bar()

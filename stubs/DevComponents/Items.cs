@@ -174,6 +174,7 @@ namespace DevComponents.DotNetBar
                 item = new ToolStripButton();
             }
             item.Image = image;
+            item.AutoToolTip = false;
             item.ToolTipText = tooltip;
             item.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             item.Click += (s, e) => { if (SubItems.Count == 0) RaiseClick(); };
@@ -218,7 +219,7 @@ namespace DevComponents.DotNetBar
 
         internal override ToolStripItem CreateStripItem(bool inMenu)
         {
-            box = new CheckBox { Text = Text, AutoSize = true, CheckState = checkState, BackColor = Color.Transparent };
+            box = new CheckBox { Text = Text, AutoSize = true, CheckState = checkState };
             box.CheckStateChanged += (s, e) => CheckState = box.CheckState;
             box.Click += (s, e) => RaiseClick();
             ToolStripControlHost host = new ToolStripControlHost(box);
