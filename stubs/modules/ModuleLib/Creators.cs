@@ -365,6 +365,13 @@ namespace ModuleLib
             return new ModuleForm("转科", "住院ID：" + inHospitalId, "当前科室：" + deptName + "（" + deptId + "）", "医疗组：" + groupName + "（" + groupId + "）");
         }
 
+        public Form GetForm_FrmMain(int inHospitalId, object deptId, string deptName, object groupId, string groupName, bool inGroup)
+        {
+            Form form = GetForm_FrmMain(inHospitalId, deptId, deptName, groupId, groupName);
+            Invoke_FrmMain_BlnInGroup(form, inGroup);
+            return form;
+        }
+
         public void Invoke_FrmMain_BlnInGroup(Form form, bool inGroup) { ((ModuleForm)form).Keep("转组", inGroup); }
     }
 

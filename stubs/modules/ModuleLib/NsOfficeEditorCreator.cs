@@ -257,6 +257,7 @@ namespace ModuleLib
         public void SetFrmWritePromptMessage(int writId) { }
         public void EMREditorPostil(Control control, string postil, string position) { }
         public void SetShowHistory(Control control, Control tabControl, EventHandler referHide, EventHandler quoted, EventHandler quotedTZ, string kind) { }
+        public void SetEMREditorPanel(ResidentControl control, EventHandler referHide) { }
         public void GetForm_ShowHistory(Control control) { }
         public void SetEMREditorsplit(Control control) { }
         public void SetDelete(Control control) { }
@@ -287,5 +288,6 @@ namespace ModuleLib
             return view;
         }
         public ResidentControl GetForm_EMROpenWriteControl(Control control) { return ModuleView.Find(control, "文书总览"); }
+        public void SetEMROpenWriteControl(ResidentControl control, MedicalRecordWritEntity writ) { ((ModuleView)control).Keep("文书", writ.WritName + "（" + writ.WritId + "）"); }
     }
 }

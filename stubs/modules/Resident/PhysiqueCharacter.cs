@@ -14,18 +14,21 @@ namespace Medical.Resident.PhysiqueCharacter
     {
         public CtrlAnimalHeatReport1(int inHospitalId, bool readOnly) : base("体温单", "住院ID：" + inHospitalId) { }
         public override void ResetInpatient(int inHospitalId) { Reset("住院ID：" + inHospitalId); }
+        public void RebindPatientData(int inHospitalId) { ResetInpatient(inHospitalId); }
     }
 
     public class CtrlBloodGlucoseMonitor : ModuleView
     {
         public CtrlBloodGlucoseMonitor(int inHospitalId, bool readOnly) : base("血糖监测", "住院ID：" + inHospitalId) { }
         public override void ResetInpatient(int inHospitalId) { Reset("住院ID：" + inHospitalId); }
+        public void RebindPatientData(int inHospitalId) { ResetInpatient(inHospitalId); }
     }
 
     public class CtrlBloodGlucoseMonitor1 : ModuleView
     {
         public CtrlBloodGlucoseMonitor1(int inHospitalId, bool readOnly) : base("血糖监测", "住院ID：" + inHospitalId) { }
         public override void ResetInpatient(int inHospitalId) { Reset("住院ID：" + inHospitalId); }
+        public void RebindPatientData(int inHospitalId) { ResetInpatient(inHospitalId); }
     }
 
     public class CtrlBloodGlucoseMonitorNJ : ModuleView
@@ -50,6 +53,7 @@ namespace Medical.Resident.PhysiqueCharacter
     {
         public CtrlNewbornNursing(int inHospitalId, bool readOnly) : base("新生儿护理记录单", "住院ID：" + inHospitalId) { }
         public override void ResetInpatient(int inHospitalId) { Reset("住院ID：" + inHospitalId); }
+        public void RebindPatientData(int inHospitalId) { ResetInpatient(inHospitalId); }
     }
 
     public class CtrlNeonatalNursing : ModuleView
@@ -62,6 +66,7 @@ namespace Medical.Resident.PhysiqueCharacter
     {
         public CtrlClininalNursing(int inHospitalId, bool readOnly) : base("临床护理记录单", "住院ID：" + inHospitalId) { }
         public override void ResetInpatient(int inHospitalId) { Reset("住院ID：" + inHospitalId); }
+        public void RebindPatientData(int inHospitalId) { ResetInpatient(inHospitalId); }
     }
 
     public class CtrlClinicNursing : ModuleView

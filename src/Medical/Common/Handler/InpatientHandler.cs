@@ -315,6 +315,14 @@ namespace Medical.Common.Handler
                 new OracleParameter(":ZYID00", inpatient.InHospitalId)) > 0;
         }
 
+        /// <summary>病人转医生：住院医生改为选定的医生</summary>
+        public int ChangeInpatientSxys(int inHospitalId, int doctorId, string doctorName)
+        {
+            return OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSBH = :SXYSBH, SXYSXM = :SXYSXM where ZYID00 = :ZYID00",
+                new OracleParameter(":SXYSBH", doctorId), new OracleParameter(":SXYSXM", doctorName),
+                new OracleParameter(":ZYID00", inHospitalId));
+        }
+
         /// <summary>按住院ID取病人（有病历时取病历的医师组与状态）</summary>
         public InpatientEntity GetInpatientByInHospitalId(int inHospitalId)
         {

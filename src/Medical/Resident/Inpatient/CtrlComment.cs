@@ -12,6 +12,7 @@ using DevComponents.DotNetBar.Controls;
 
 namespace Medical.Resident.Inpatient
 {
+    using Common = Medical.Common;
     public partial class CtrlComment : UserControl
     {
         private string caption = "病历点评控件";

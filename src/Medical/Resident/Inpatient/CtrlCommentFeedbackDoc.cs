@@ -19,6 +19,7 @@ using ModuleLib.Creator;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     public partial class CtrlCommentFeedbackDoc : ResidentControl.ResidentControl
     {
         private string caption = "病历质量反馈控件";

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 namespace Medical.Resident.Inpatient
 {
+    using Common = Medical.Common;
     public partial class FrmChangeDoctor : Form
     {
         #region 构造函数

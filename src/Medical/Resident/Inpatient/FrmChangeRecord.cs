@@ -4,6 +4,7 @@ using DevComponents.DotNetBar.Controls;
 
 namespace Medical.Resident.Inpatient
 {
+    using Common = Medical.Common;
     public partial class FrmChangeRecord : Form
     {
 

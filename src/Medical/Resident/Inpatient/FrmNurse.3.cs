@@ -18,6 +18,7 @@ using ModuleLib;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmNurse : System.Windows.Forms.Form
     {
         #region "创建文书"

@@ -14,6 +14,7 @@ using Newtonsoft.Json;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmNurse : Form
     {
         ///加载病人列表上面的医嘱---根据选择的病人(左侧列表)

@@ -22,6 +22,8 @@ using Medical.Common;
 
 namespace Medical.Resident.Inpatient
 {
+    using Common = Medical.Common;
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// 住院病人界面
     /// </summary>

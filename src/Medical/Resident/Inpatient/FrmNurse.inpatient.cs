@@ -14,9 +14,11 @@ using Medical.Resident.ResidentControl;
 
 using Medical.Common.Handler;
 using ModuleLib;
+using Medical.Resident.PatientConditionNursingRecord.DictionarySelector;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmNurse
     {
 

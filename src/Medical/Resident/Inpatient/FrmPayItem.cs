@@ -7,6 +7,7 @@ using Medical.Entity.Common;
 
 namespace Medical.Resident.Inpatient
 {
+    using Common = Medical.Common;
     public partial class FrmPayItem : Form
     {
 

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 namespace Medical.Resident.Inpatient
 {
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// 住院病历业务操作类
     /// </summary>

@@ -7,6 +7,7 @@ using Medical.Entity.Resident;
 
 namespace Medical.Resident.Inpatient
 {
+    using Common = Medical.Common;
     public partial class frmMedicalRecordWritEdit : Form
     {
         public frmMedicalRecordWritEdit()

@@ -5,9 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Common.Util;
+using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.dto;
+using Com.Obvivio.NursingStation.CostQuery.HzqdQuery;
+using Com.Obvivio.NursingStation.CostQuery.RqdQuery;
+using Com.Obvivio.NursingStation.Fr3printf;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

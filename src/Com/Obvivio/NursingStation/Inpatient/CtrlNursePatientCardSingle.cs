@@ -15,6 +15,9 @@ using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.mobilepc.dto;
 using com.obvivio.his.model.mobilepc.ext;
+using Com.Obvivio.NursingStation.DocAdviceManager;
+using Com.Obvivio.NursingStation.Fr3printf;
+using Com.Obvivio.NursingStation.PatientHcBc;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

@@ -7,6 +7,9 @@ namespace Com.Obvivio.NursingStation.Inpatient
     using Com.Obvivio.PubSystem.Common.Util;
     using com.obvivio.his.model.dto;
     using DevComponents.DotNetBar;
+    using Com.Obvivio.NursingStation.Fr3printf;
+    using Com.Obvivio.NursingStation.NursingRecord;
+    using Com.Obvivio.NursingStation.Signs;
 
     public partial class FrmNurse : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {

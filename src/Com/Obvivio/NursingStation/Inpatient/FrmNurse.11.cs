@@ -18,6 +18,8 @@ using Com.Obvivio.NursingStation.Common.Handler;
 
 using DevComponents.DotNetBar.Controls;
 using Medical.Control.DictionarySelector;
+using Com.Obvivio.NursingStation.CmNursingProject;
+using Com.Obvivio.NursingStation.NursingRecord;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

@@ -9,6 +9,10 @@ using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Entity;
 using Newtonsoft.Json;
 using StaticAppSettings = Com.Obvivio.NursingStation.BIZ.StaticAppSettings;
+using Com.Obvivio.NursingStation.BIZ;
+using Com.Obvivio.NursingStation.NursingClinicalPathway;
+using Com.Obvivio.NursingStation.NursingRecord;
+using Com.Obvivio.NursingStation.CourseReport;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

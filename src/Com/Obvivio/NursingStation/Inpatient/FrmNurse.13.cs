@@ -17,6 +17,14 @@ using Com.Obvivio.PubSystem.ResidentControl;
 
 using Com.Obvivio.PubSystem;
 using Medical.Control.DictionarySelector;
+using Com.Obvivio.NursingStation.DocAdviceManager;
+using Com.Obvivio.NursingStation.Signs;
+using Com.Obvivio.NursingStation.ObservationQuery;
+using Com.Obvivio.NursingStation.ExamsQuery;
+using Com.Obvivio.NursingStation.FirstPage;
+using Com.Obvivio.NursingStation.CourseReport;
+using Com.Obvivio.NursingStation.CmNursingProject;
+using Com.Obvivio.NursingStation.PatientCgxmwh;
 
 
 

@@ -11,6 +11,7 @@ using Com.Obvivio.NursingStation.Entity.Common;
 
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using DevComponents.DotNetBar;
+using Com.Obvivio.NursingStation.NsOfficeEditor;
 
 namespace Com.Obvivio.NursingStation.Inpatient {
     public partial class FrmNurse : ResidentControl {

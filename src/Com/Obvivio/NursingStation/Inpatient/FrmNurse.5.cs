@@ -11,6 +11,17 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 
 using Newtonsoft.Json.Linq;
+using Com.Obvivio.NursingStation.Signs;
+using Com.Obvivio.NursingStation.DocAdviceManager;
+using Com.Obvivio.NursingStation.ObservationQuery;
+using Com.Obvivio.NursingStation.ExamsQuery;
+using Com.Obvivio.NursingStation.FirstPage;
+using Com.Obvivio.NursingStation.NursingRecord;
+using Com.Obvivio.NursingStation.NursingClinicalPathway;
+using Com.Obvivio.NursingStation.NsOfficeEditor;
+using Com.Obvivio.NursingStation.PatientLdgl;
+using Com.Obvivio.NursingStation.Brrkxxxg;
+using Com.Obvivio.NursingStation.PatientCgxmwh;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

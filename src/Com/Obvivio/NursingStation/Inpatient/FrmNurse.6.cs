@@ -20,6 +20,15 @@ using Com.Obvivio.NursingStation.Inpatient;
 
 
 using System.Drawing.Drawing2D;
+using Com.Obvivio.NursingStation.NsOfficeEditor;
+using Com.Obvivio.NursingStation.NursingClinicalPathway;
+using Com.Obvivio.NursingStation.NursingRecord;
+using Com.Obvivio.NursingStation.CmNursingProject;
+using Com.Obvivio.NursingStation.FirstPage;
+using Com.Obvivio.NursingStation.PatientLdgl;
+using Com.Obvivio.NursingStation.PatientHcBc;
+using Com.Obvivio.NursingStation.Brrkxxxg;
+using Com.Obvivio.NursingStation.PatientCgxmwh;
 
 
 

@@ -14,6 +14,11 @@ using System.Xml;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Signs = Com.Obvivio.NursingStation.Signs;
 using Com.Obvivio.PubSystem.Common.Util;
+using Com.Obvivio.NursingStation.FirstPage;
+using Com.Obvivio.NursingStation.ObservationQuery;
+using Com.Obvivio.NursingStation.Signs;
+using Com.Obvivio.NursingStation.Inpatient.authoriytService;
+using Com.Obvivio.NursingStation.ExamsQuery;
 
 
 namespace Com.Obvivio.NursingStation.Inpatient

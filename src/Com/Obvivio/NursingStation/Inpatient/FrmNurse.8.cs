@@ -14,6 +14,7 @@ using com.obvivio.his.model.dto;
 using com.obvivio.his.model.mobilepc;
 using com.obvivio.his.model.mobilepc.dto;
 using Com.Obvivio.PubSystem.Common.Util;
+using Com.Obvivio.NursingStation.Common.Exceptions.Classes;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

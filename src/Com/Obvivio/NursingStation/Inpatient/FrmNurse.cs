@@ -18,6 +18,7 @@ using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Common.Util;
 using com.obvivio.his.model.dto;
+using Com.Obvivio.NursingStation.Nursing.DocumentManage;
 namespace Com.Obvivio.NursingStation.Inpatient
 {
     public partial class FrmNurse : Com.Obvivio.PubSystem.ResidentControl.ResidentControl

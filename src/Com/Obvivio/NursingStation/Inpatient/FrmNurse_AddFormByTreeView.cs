@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar;
+using Com.Obvivio.NursingStation.NursingRecord;
+using Com.Obvivio.NursingStation.Signs;
 
 namespace Com.Obvivio.NursingStation.Inpatient
 {

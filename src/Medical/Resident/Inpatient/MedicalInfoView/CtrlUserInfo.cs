@@ -6,6 +6,14 @@ namespace Medical.Resident.Inpatient.MedicalInfoView
 {
     public partial class CtrlUserInfo : UserControl
     {
+        public CtrlUserInfo()
+        {
+            InitializeComponent();
+        }
+
+        private DevComponents.DotNetBar.PanelEx panelEx1;
+        private DevComponents.DotNetBar.LabelX labelX1, labelX10, labelX12, labelX14, labelX16, labelX17, labelX19, labelX24, labelX3, labelX30, labelX32, labelX34, labelX36, labelX38, labelX4, labelX40, labelX5, labelX6, labelX8, lblBrid, lblCsd, lblCwh, lblFb, lblGmyw, lblNl, lblRh, lblRyfs, lblRyrq, lblRyzd, lblSf, lblXb, lblXm, lblXx, lblYbzf, lblYe, lblYjj, lblZfy, lblZjh, lblZyh;
+
         /// <summary>
         /// Value labels sit 3px below their captions, so 122+3+16/2 ≈ 122+23/2 centers them.
         /// </summary>

@@ -36,6 +36,7 @@ namespace Medical.Resident.Inpatient.Properties
         internal static Bitmap success { get { return Image("success"); } }
         internal static Bitmap fail { get { return Image("fail"); } }
         internal static Bitmap edit { get { return Image("edit"); } }
+        internal static Bitmap auditing { get { return Image("auditing"); } }
         internal static Bitmap red { get { return Image("red"); } }
         internal static Bitmap grey { get { return Image("grey"); } }
         internal static Bitmap green { get { return Image("green"); } }

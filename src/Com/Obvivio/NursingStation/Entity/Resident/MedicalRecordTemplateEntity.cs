@@ -15,5 +15,7 @@ namespace Com.Obvivio.NursingStation.Entity.Resident
     /// <summary>住院病人（选择模板窗体保留的字段类型）</summary>
     public class InpatientEntity
     {
+        /// <summary>医生组编号</summary>
+        public int DoctorGroupId { get; set; }
     }
 }
