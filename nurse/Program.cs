@@ -25,6 +25,8 @@ namespace Com.Obvivio.NursingStation
             Application.SetCompatibleTextRenderingDefault(false);
             Form form = new Form();
             form.Text = "护士工作站 - " + SystemUtil.CurrentDeptRight.DeptName;
+            form.StartPosition = FormStartPosition.Manual;
+            form.Bounds = Screen.PrimaryScreen.WorkingArea;
             form.WindowState = FormWindowState.Maximized;
             FrmNurse nurse = new FrmNurse();
             nurse.Dock = DockStyle.Fill;

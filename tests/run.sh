@@ -4,6 +4,7 @@ set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 cd "$ROOT"
 bash stubs/oracle/start.sh
+dotnet build nurse/NursingStation.csproj -nologo -v q
 dotnet build tests/Tests.csproj -nologo -v q
 PKG=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 OUT=tests/bin/Debug/net48
