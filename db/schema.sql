@@ -1043,3 +1043,9 @@ BEGIN
 END;
 //
 DELIMITER ;
+
+-- consultations of a stay (read through SD_ZS by the template dialog)
+CREATE TABLE ZS_BRHZ00 (
+  ID0000 NUMBER(10) NOT NULL PRIMARY KEY,
+  ZYID00 NUMBER(10) NOT NULL
+);

@@ -37,6 +37,15 @@ GRANT ALL ON $DB.* TO '$USER'@'localhost';
 SQL
   mariadb -S "$SOCK" -uroot "$DB" < "$ROOT/db/schema.sql"
   mariadb -S "$SOCK" -uroot "$DB" < "$HERE/demo.sql"
+  # The given SQL reads a few document tables through the schema SD_ZS: there they are views of the same tables.
+  mariadb -S "$SOCK" -uroot <<SQL
+CREATE DATABASE IF NOT EXISTS sd_zs CHARACTER SET utf8mb4;
+CREATE OR REPLACE VIEW sd_zs.ZS_BLWS00 AS SELECT * FROM $DB.ZS_BLWS00;
+CREATE OR REPLACE VIEW sd_zs.ZS_BLZCFL AS SELECT * FROM $DB.ZS_BLZCFL;
+CREATE OR REPLACE VIEW sd_zs.ZS_BRHZ00 AS SELECT * FROM $DB.ZS_BRHZ00;
+GRANT SELECT ON sd_zs.* TO '$USER'@'127.0.0.1';
+GRANT SELECT ON sd_zs.* TO '$USER'@'localhost';
+SQL
   echo "$SUM" > "$DATA/loaded.md5"
 fi
 echo "database stand-in ready on 127.0.0.1:$PORT ($DB)"
