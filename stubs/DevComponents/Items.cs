@@ -225,6 +225,11 @@ namespace DevComponents.DotNetBar
             ToolStripControlHost host = new ToolStripControlHost(box);
             return Attach(host);
         }
+
+        internal override void OnTextChanged()
+        {
+            if (box != null) StripItem.Size = box.GetPreferredSize(Size.Empty);
+        }
     }
 
     /// <summary>A combo box on a bar.</summary>
@@ -243,7 +248,7 @@ namespace DevComponents.DotNetBar
         public int SelectedIndex { get { return combo.SelectedIndex; } set { combo.SelectedIndex = value; } }
         public ComboBoxStyle DropDownStyle { get { return combo.DropDownStyle; } set { combo.DropDownStyle = value; } }
         public int DropDownHeight { get { return combo.DropDownHeight; } set { combo.DropDownHeight = value; } }
-        public int ItemHeight { get { return combo.ComboBox.ItemHeight; } set { combo.ComboBox.ItemHeight = value; } }
+        public int ItemHeight { get; set; }
         public int ComboWidth { get { return combo.Width; } set { combo.Width = value; } }
         public eMenuVisibility MenuVisibility { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data.OracleClient;
 using Medical.Common.Data;
 using Xunit;
@@ -31,6 +32,21 @@ namespace Tests.Common
             };
             Assert.ThrowsAny<Exception>(() => OracleDataAccess.ExecuteTransaction(sql));
             Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select * from XT_XTCS00 where NAME00 = '" + name + "'").Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void EachStatementOfATransactionTakesItsOwnValues()
+        {
+            string a = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20), b = a + "B";
+            string sql = "insert into XT_XTCS00 (NAME00, VALUE0) values (:NAME00, :VALUE0)";
+            Assert.True(OracleDataAccess.ExecuteTransaction(new List<string> { sql, sql }, new List<Dictionary<string, object>>
+            {
+                new Dictionary<string, object> { { "NAME00", a }, { "VALUE0", "1" } },
+                new Dictionary<string, object> { { ":NAME00", b }, { ":VALUE0", "2" } }
+            }));
+            var table = OracleDataAccess.ExecuteDataSet("select VALUE0 from XT_XTCS00 where NAME00 in (:A, :B) order by NAME00",
+                new OracleParameter(":A", a), new OracleParameter(":B", b)).Tables[0];
+            Assert.Equal(new[] { "1", "2" }, new[] { (string)table.Rows[0][0], (string)table.Rows[1][0] });
         }
     }
 }

@@ -22,6 +22,7 @@ namespace ModuleLib
             Values = new Dictionary<string, object>();
             Handlers = new Dictionary<string, Delegate>();
             lblInfo.Dock = DockStyle.Fill;
+            lblInfo.UseMnemonic = false;
             lblInfo.Font = new Font(lblInfo.Font.FontFamily, 11f);
             lblInfo.Padding = new Padding(12);
             btnClose.Text = "关闭";

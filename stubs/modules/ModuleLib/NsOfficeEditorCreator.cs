@@ -91,6 +91,8 @@ namespace ModuleLib
             {
                 if (Writ != null) return Writ.WritName;
                 if (Item != null && (Item.Code == "48" || Item.Code == "71") && Template != null) return Template.Name;
+                // 可多次书写的病程记录以日期区分，与页签名一致
+                if (Item != null && Item.Code.StartsWith("3") && Item.IsOnly == "0") return Item.ItemName + "【" + SystemUtil.Now.ToString("yyyyMMdd") + "】";
                 return Item == null ? "" : Item.ItemName;
             }
         }

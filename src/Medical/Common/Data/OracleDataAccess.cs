@@ -56,7 +56,50 @@ namespace Medical.Common.Data
                     c = '@';
                 sb.Append(c);
             }
-            return sb.ToString();
+            return TwoArgumentRtrim(OneArgumentToChar(sb.ToString()));
+        }
+
+        /// <summary>MariaDB's TO_CHAR takes dates only: one-argument TO_CHAR(x) becomes CONCAT(x), the same text for numbers, strings and dates.</summary>
+        private static string OneArgumentToChar(string sql)
+        {
+            int at = 0;
+            while ((at = sql.IndexOf("to_char(", at, StringComparison.OrdinalIgnoreCase)) >= 0)
+            {
+                if (!HasTopLevelComma(sql, at + 7) && (at == 0 || !(char.IsLetterOrDigit(sql[at - 1]) || sql[at - 1] == '_')))
+                    sql = sql.Substring(0, at) + "CONCAT" + sql.Substring(at + 7);
+                at += 6;
+            }
+            return sql;
+        }
+
+        /// <summary>MariaDB's RTRIM takes one argument: two-argument RTRIM(x, set) becomes the schema's ORA_RTRIM(x, set).</summary>
+        private static string TwoArgumentRtrim(string sql)
+        {
+            int at = 0;
+            while ((at = sql.IndexOf("rtrim(", at, StringComparison.OrdinalIgnoreCase)) >= 0)
+            {
+                if (HasTopLevelComma(sql, at + 5) && (at == 0 || !(char.IsLetterOrDigit(sql[at - 1]) || sql[at - 1] == '_')))
+                    sql = sql.Substring(0, at) + "ORA_" + sql.Substring(at);
+                at += 6;
+            }
+            return sql;
+        }
+
+        /// <summary>Whether the call whose "(" is at open has a second argument.</summary>
+        private static bool HasTopLevelComma(string sql, int open)
+        {
+            int depth = 0;
+            bool inString = false;
+            for (int i = open; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (c == '\'') inString = !inString;
+                if (inString) continue;
+                if (c == '(') depth++;
+                else if (c == ')' && --depth == 0) return false;
+                else if (c == ',' && depth == 1) return true;
+            }
+            return false;
         }
 
         private static MySqlCommand CreateCommand(MySqlConnection connection, string sql, IEnumerable<DbParameter> parameters)

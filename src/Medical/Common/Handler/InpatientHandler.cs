@@ -180,7 +180,7 @@ namespace Medical.Common.Handler
             return list;
         }
 
-        /// <summary>本人所在医师组的条件（userId 为 0 时不限）</summary>
+        /// <summary>本医生的病人：住院、主治或主任医生为本人（userId 为 0 时不限）</summary>
         private static string UserCondition(string groupColumn, int userId, List<OracleParameter> paras)
         {
             if (userId <= 0)
@@ -188,7 +188,7 @@ namespace Medical.Common.Handler
                 return "";
             }
             paras.Add(new OracleParameter(":YSBH00", userId));
-            return " and exists (select 1 from ZS_YSZMX0 M where M.YSZID0 = " + groupColumn + " and M.YSBH00 = :YSBH00 and M.YSZT00 in ('1','2'))";
+            return " and (A.SXYSBH = :YSBH00 or A.ZZYSBH = :YSBH00 or A.ZRYSBH = :YSBH00)";
         }
 
         /// <summary>医师组下已建病历的病人</summary>

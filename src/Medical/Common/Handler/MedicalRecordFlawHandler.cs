@@ -15,7 +15,7 @@ namespace Medical.Common.Handler
             List<OracleParameter> ps = new List<OracleParameter> { P("ZYID00", inHospitalId) };
             List<string> types = new List<string>();
             for (int i = 0; i < flawTypes.Count; i++) { types.Add(":T" + i); ps.Add(P("T" + i, flawTypes[i])); }
-            string sql = @"select q.*, c.XM0000, c.RYCWH0, c.MRN000, c.DQKS00, c.YSZID0, c.RYRQ00, c.RYSJ00, c.CYRQ00, c.CYSJ00,
+            string sql = @"select q.*, c.XM0000, c.RYCWH0, c.MRN000, c.DQKS00, c.YSZID0, c.RYRQ00, c.RYSJ00, c.CYDJRQ CYRQ00, c.CYDJSJ CYSJ00,
  d.BMMC00 KSMC00, e.YSZMC0, f.BMMC00 ZRKSMC, g.YSZMC0 ZRYSZM, w.WSMC00, w.CJRQ00, w.CJSJ00, w.TJRQ00, w.TJSJ00
  from ZS_BLQX00 q join ZY_BRXXB0 c on q.ZYID00 = c.ZYID00
  left join BM_BMBM00 d on c.DQKS00 = d.BMBH00 left join ZS_YSZ000 e on c.YSZID0 = e.YSZID0
@@ -34,7 +34,7 @@ namespace Medical.Common.Handler
                 e.OperateDate = Str(r, "CZRQ00"); e.OperateTime = Str(r, "CZSJ00"); e.DutyDeptId = Int(r, "ZRKS00"); e.DutyDeptName = Str(r, "ZRKSMC");
                 e.DutyDoctorGroupId = Int(r, "ZRYSZ0"); e.DutyDoctorGroupName = Str(r, "ZRYSZM"); e.DutyDoctorName = Str(r, "ZRYSXM");
                 e.EndDate = Str(r, "JSRQ00"); e.EndTime = Str(r, "JSSJ00"); e.WritId = Int(r, "WSID00"); e.WritName = Str(r, "WSMC00");
-                e.WritCreateDate = Str(r, "CJRQ00"); e.WritCreateTime = Str(r, "CJSJ00"); e.WritSubmitDate = Str(r, "TJRQ00"); e.WritSubmitTime = Str(r, "TJSJ00");
+                e.WritCreateDate = Str(r, "CJRQ00"); e.WritCreateTime = Str(r, "CJSJ00"); e.WritSubmitDate = Str(r, "TJRQ00") == "" ? Medical.Common.Util.SystemUtil.EndDate : Str(r, "TJRQ00"); e.WritSubmitTime = Str(r, "TJSJ00");
                 list.Add(e);
             }
             return list;

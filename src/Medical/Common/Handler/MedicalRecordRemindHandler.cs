@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.OracleClient;
 using Medical.Common.Util;
 using Medical.Entity.Resident;
 using static Medical.Common.Handler.RecordDb;
@@ -10,7 +11,7 @@ namespace Medical.Common.Handler
     /// <summary>病历书写时限提醒（ZS_BLTX00）：从触发时刻起 SX0000 小时内须写完该项目的文书</summary>
     public class MedicalRecordRemindHandler
     {
-        private const string Select = @"select t.*, c.XM0000, c.RYCWH0, c.MRN000, c.DQKS00, c.YSZID0, c.RYRQ00, c.RYSJ00, c.CYRQ00, c.CYSJ00,
+        private const string Select = @"select t.*, c.XM0000, c.RYCWH0, c.MRN000, c.DQKS00, c.YSZID0, c.RYRQ00, c.RYSJ00, c.CYDJRQ CYRQ00, c.CYDJSJ CYSJ00,
  d.BMMC00 KSMC00, e.YSZMC0, f.BMMC00 ZRKSMC, g.YSZMC0 ZRYSZM, w.WSMC00, w.CJRQ00, w.CJSJ00, w.TJRQ00, w.TJSJ00
  from ZS_BLTX00 t join ZY_BRXXB0 c on t.ZYID00 = c.ZYID00
  left join BM_BMBM00 d on c.DQKS00 = d.BMBH00 left join ZS_YSZ000 e on c.YSZID0 = e.YSZID0
@@ -27,7 +28,7 @@ namespace Medical.Common.Handler
             e.TimeLimit = Int(r, "SX0000"); e.EndDate = Str(r, "JSRQ00"); e.EndTime = Str(r, "JSSJ00"); e.FinishState = Str(r, "WCZT00"); e.MonitorType = Str(r, "JKLX00");
             e.DutyDeptId = Int(r, "ZRKS00"); e.DutyDeptName = Str(r, "ZRKSMC"); e.DutyDoctorGroupId = Int(r, "ZRYSZ0"); e.DutyDoctorGroupName = Str(r, "ZRYSZM");
             e.EntryId = Int(r, "WSID00"); e.EntryName = Str(r, "WSMC00"); e.EntryCreateDate = Str(r, "CJRQ00"); e.EntryCreateTime = Str(r, "CJSJ00");
-            e.EntrySubmitDate = Str(r, "TJRQ00"); e.EntrySubmitTime = Str(r, "TJSJ00");
+            e.EntrySubmitDate = Str(r, "TJRQ00") == "" ? SystemUtil.EndDate : Str(r, "TJRQ00"); e.EntrySubmitTime = Str(r, "TJSJ00");
             DateTime start;
             if (DateTime.TryParseExact(e.StartDate + " " + e.StartTime, "yyyyMMdd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out start))
             {
@@ -44,6 +45,23 @@ namespace Medical.Common.Handler
             List<MedicalRecordRemindEntity> list = new List<MedicalRecordRemindEntity>();
             foreach (DataRow r in Table(Select + " where t.ZYID00 = :ZYID00 and t.BLXMBH = :BLXMBH and t.WCZT00 = '0' order by t.KSRQ00, t.KSSJ00",
                 P("ZYID00", inHospitalId), P("BLXMBH", itemCode)).Rows)
+                list.Add(ToEntity(r));
+            return list;
+        }
+
+        /// <summary>这些住院病人尚未完成的全部提醒，按床号、开始时间</summary>
+        public List<MedicalRecordRemindEntity> GetUnfinishedRemindList(List<int> inHospitalIds)
+        {
+            List<MedicalRecordRemindEntity> list = new List<MedicalRecordRemindEntity>();
+            List<OracleParameter> ps = new List<OracleParameter>();
+            List<string> ids = new List<string>();
+            for (int i = 0; i < inHospitalIds.Count; i++)
+            {
+                ids.Add(":Z" + i);
+                ps.Add(P("Z" + i, inHospitalIds[i]));
+            }
+            if (ids.Count == 0) return list;
+            foreach (DataRow r in Table(Select + " where t.WCZT00 = '0' and t.ZYID00 in (" + string.Join(",", ids) + ") order by c.RYCWH0, t.KSRQ00, t.KSSJ00", ps.ToArray()).Rows)
                 list.Add(ToEntity(r));
             return list;
         }

@@ -930,7 +930,7 @@ namespace Medical.Resident.Inpatient
         public void SetLoadFormPoision(Control writeEntry)
         {
 
-            int tempY = this.Parent.Location.Y + 55 + this.panelEx1.Height - 20;
+            int tempY = (this.Parent ?? this).Location.Y + 55 + this.panelEx1.Height - 20;
 
             ModuleLib.NsOfficeEditorCreator.Instance.GetLoadFormPoision(writeEntry, bar1.Width, tempY);
 

@@ -41,6 +41,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
             {
                 inpatientListPub.Clear();
             }
+            trvDocGroup.SelectedNode = null;
             trvDocGroup.Nodes.Clear();
             if (queryDb)
             {

@@ -126,7 +126,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                 string zyh = temp.Zyh000;
                 string name = CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00();
                 string userId = CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000().ToString();
-                string url = "http://203.0.113.10:85/deptsche?nologin=1&hospital_code=220006&dept_code=" + kesh + "&user_id=" + userId + pacsUrl;
+                string url = "http://" + SystemUtil.GetSystemParameter("BQ_JCYYHOST", "127.0.0.1:85") + "/deptsche?nologin=1&hospital_code=220006&dept_code=" + kesh + "&user_id=" + userId + pacsUrl;
                 System.Diagnostics.Process.Start(url);
             }
         }

@@ -67,12 +67,24 @@ namespace Com.Obvivio.NursingStation.Inpatient
                 "select XMMC00, DJH000, SL0000, DW0000, ZJE000, ZXKSMC, KDKSMC, KDYSXM, KDRQ00, KDSJ00, ZYID00, ZXKSBH, XMID00, KDYS00, KDKSBH, YJLRBZ"
                 + " from VW_ZY_WJZXMCF where ZYID00 = :ZYID00 order by KDRQ00, KDSJ00",
                 new OracleParameter(":ZYID00", zyid00)).Tables[0];
-            ArrayList list = new ArrayList();
+            RowList list = new RowList(table.DefaultView);
             foreach (DataRowView row in table.DefaultView)
             {
                 list.Add(row);
             }
             return list;
+        }
+
+        /// <summary>DataRowView 的列表，向表格绑定报出视图的列（按列名绑定）</summary>
+        private class RowList : ArrayList, System.ComponentModel.ITypedList
+        {
+            private readonly DataView view;
+            public RowList(DataView view) { this.view = view; }
+            public System.ComponentModel.PropertyDescriptorCollection GetItemProperties(System.ComponentModel.PropertyDescriptor[] listAccessors)
+            {
+                return ((System.ComponentModel.ITypedList)view).GetItemProperties(listAccessors);
+            }
+            public string GetListName(System.ComponentModel.PropertyDescriptor[] listAccessors) { return view.Table.TableName; }
         }
 
         /// <summary>打开病人的待扣/可退项目清单</summary>

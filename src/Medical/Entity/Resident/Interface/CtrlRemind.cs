@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OracleClient;
 using System.Windows.Forms;
 using Medical.Common.Util;
 using Medical.Entity.Common;
-using static Medical.Common.Handler.RecordDb;
+using Medical.Common.Handler;
 
 namespace Medical.Entity.Resident.Interface
 {
@@ -17,6 +16,7 @@ namespace Medical.Entity.Resident.Interface
         private string type;
         private Medical.Resident.ResidentControl.ResidentControl owner;
         private DataGridView dgvRemind = new DataGridView();
+        private List<MedicalRecordRemindEntity> shown = new List<MedicalRecordRemindEntity>();
 
         public CtrlRemind(string type, Medical.Resident.ResidentControl.ResidentControl owner)
         {
@@ -29,6 +29,13 @@ namespace Medical.Entity.Resident.Interface
             dgvRemind.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvRemind.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             Controls.Add(dgvRemind);
+            dgvRemind.CellDoubleClick += delegate(object sender, DataGridViewCellEventArgs e)
+            {
+                if (e.RowIndex >= 0 && e.RowIndex < shown.Count)
+                {
+                    new Medical.Resident.Inpatient.FrmRemindTip(shown[e.RowIndex]).ShowDialog();
+                }
+            };
         }
 
         /// <summary>
@@ -57,34 +64,27 @@ namespace Medical.Entity.Resident.Interface
                 DataTable dt = new DataTable();
                 dt.Columns.Add("床号"); dt.Columns.Add("姓名"); dt.Columns.Add("提醒项目"); dt.Columns.Add("触发事件");
                 dt.Columns.Add("开始时间"); dt.Columns.Add("时限(小时)"); dt.Columns.Add("到期时间"); dt.Columns.Add("剩余(时：分)");
-                if (inpatients.Count > 0)
+                List<int> ids = new List<int>();
+                foreach (InpatientEntity e in inpatients)
                 {
-                    List<OracleParameter> ps = new List<OracleParameter>();
-                    List<string> ids = new List<string>();
-                    for (int i = 0; i < inpatients.Count; i++)
+                    ids.Add(e.InHospitalId);
+                }
+                shown.Clear();
+                DateTime now = DateTime.Now;
+                foreach (MedicalRecordRemindEntity r in new MedicalRecordRemindHandler().GetUnfinishedRemindList(ids))
+                {
+                    DateTime start;
+                    if (!DateTime.TryParseExact(r.StartDate + " " + r.StartTime, "yyyyMMdd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out start))
                     {
-                        ids.Add(":Z" + i);
-                        ps.Add(P("Z" + i, inpatients[i].InHospitalId));
+                        continue;
                     }
-                    DataTable rows = Table(@"select c.RYCWH0, c.XM0000, t.TXMC00, t.CFSJ00, t.KSRQ00, t.KSSJ00, t.SX0000
- from ZS_BLTX00 t join ZY_BRXXB0 c on t.ZYID00 = c.ZYID00
- where t.WCZT00 = '0' and t.ZYID00 in (" + string.Join(",", ids) + ") order by c.RYCWH0, t.KSRQ00, t.KSSJ00", ps.ToArray());
-                    DateTime now = DateTime.Now;
-                    foreach (DataRow r in rows.Rows)
+                    DateTime end = start.AddHours(r.TimeLimit);
+                    bool show = type == "1" ? end < now : end.Date == now.Date;
+                    if (show)
                     {
-                        DateTime start;
-                        if (!DateTime.TryParseExact(Str(r, "KSRQ00") + " " + Str(r, "KSSJ00"), "yyyyMMdd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out start))
-                        {
-                            continue;
-                        }
-                        DateTime end = start.AddHours(Int(r, "SX0000"));
-                        bool show = type == "1" ? end < now : end.Date == now.Date;
-                        if (show)
-                        {
-                            TimeSpan remain = end - now;
-                            dt.Rows.Add(Str(r, "RYCWH0"), Str(r, "XM0000"), Str(r, "TXMC00"), Str(r, "CFSJ00"), start.ToString("yyyy-MM-dd HH:mm"),
-                                Int(r, "SX0000"), end.ToString("yyyy-MM-dd HH:mm"), (remain.Ticks < 0 ? "-" : "") + (int)Math.Abs(remain.TotalHours) + "：" + Math.Abs(remain.Minutes));
-                        }
+                        shown.Add(r);
+                        dt.Rows.Add(r.BedNumber, r.InpatientName, r.Name, r.DrivenEvent, start.ToString("yyyy-MM-dd HH:mm"),
+                            r.TimeLimit, end.ToString("yyyy-MM-dd HH:mm"), r.RemainTimeStr);
                     }
                 }
                 dgvRemind.DataSource = dt;
