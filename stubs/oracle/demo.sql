@@ -262,3 +262,6 @@ INSERT INTO BM_YD0000 (YPNM00, YPMC00) VALUES (2, '阿司匹林肠溶片');
 INSERT INTO XT_BRGMJL (ID0000, BRID00, GMLB00, MC0000, LRRQ00, LRSJ00, LRYSXM) VALUES (9001, 1001, '1', '青霉素', '20240102', '09:00:00', '张医生');
 UPDATE ZY_BRXXB0 SET ZDMC00 = RYZDMC WHERE ZYID00 BETWEEN 1001 AND 1006;
 INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_Observation', 'C');
+
+-- editor (helper editor): the record tree offers the 360 patient view (with 健康检查检验, 调阅区域影像, 麻醉记录单, 危急值闭环), whose address comes from the single-sign-on stand-in
+INSERT IGNORE INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_XMKQYYUSE', 'Y');

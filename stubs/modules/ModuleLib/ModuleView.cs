@@ -189,9 +189,15 @@ namespace ModuleLib
             Controls.Add(btnOk);
         }
 
-        private void ShowState()
+        protected void ShowState()
         {
-            lblInfo.Text = ModuleView.Describe(ModuleName, Args, Values);
+            lblInfo.Text = DescribeState();
+        }
+
+        /// <summary>标签上显示的内容</summary>
+        protected virtual string DescribeState()
+        {
+            return ModuleView.Describe(ModuleName, Args, Values);
         }
     }
 }

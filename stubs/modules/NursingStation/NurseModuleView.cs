@@ -1,7 +1,6 @@
 // Stands in for the nurse station's other subsystems: a page (or dialog) that names the module and the patient/ids it was handed, and keeps them.
 using System.Collections.Generic;
 using System.Drawing;
-using System.Text;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
 
@@ -67,77 +66,32 @@ namespace Com.Obvivio.NursingStation.StandIn
 
         internal static string Describe(string moduleName, Vw_bq_zybrlb_ydhlDTO inpatient, Dictionary<string, object> values)
         {
-            StringBuilder text = new StringBuilder();
-            text.AppendLine("模块：" + moduleName + "（本程序之外的子系统，此处为替身）");
-            if (inpatient != null)
-            {
-                text.AppendLine("病人：" + inpatient.Xm0000 + "  床号：" + inpatient.Rycwh0 + "  住院号：" + inpatient.Zyh000 + "  住院ID：" + inpatient.Zyid00);
-            }
-            foreach (KeyValuePair<string, object> pair in values)
-            {
-                text.AppendLine(pair.Key + "：" + (pair.Value == null ? "(空)" : pair.Value.ToString()));
-            }
-            return text.ToString();
+            object[] patient = inpatient == null ? new object[0]
+                : new object[] { "病人：" + inpatient.Xm0000 + "  床号：" + inpatient.Rycwh0 + "  住院号：" + inpatient.Zyh000 + "  住院ID：" + inpatient.Zyid00 };
+            return ModuleLib.ModuleView.Describe(moduleName, patient, values);
         }
     }
 
     /// <summary>
     /// 护士站其它子系统对话框的替身：显示模块名称和传入的值；AddOk 后可确定
     /// </summary>
-    public class NurseModuleForm : Form
+    public class NurseModuleForm : ModuleLib.ModuleForm
     {
-        private readonly Label lblInfo = new Label();
-
-        public NurseModuleForm(string moduleName, Vw_bq_zybrlb_ydhlDTO inpatient, params object[] values)
+        public NurseModuleForm(string moduleName, Vw_bq_zybrlb_ydhlDTO inpatient, params object[] values) : base(moduleName)
         {
-            ModuleName = moduleName;
             Inpatient = inpatient;
-            Values = new Dictionary<string, object>();
             for (int i = 0; i + 1 < values.Length; i += 2)
             {
                 Values[(string)values[i]] = values[i + 1];
             }
-            Text = moduleName;
-            StartPosition = FormStartPosition.CenterParent;
-            Size = new Size(520, 300);
-            Button btnClose = new Button();
-            btnClose.Text = "关闭";
-            btnClose.Dock = DockStyle.Bottom;
-            btnClose.DialogResult = DialogResult.Cancel;
-            CancelButton = btnClose;
-            lblInfo.Dock = DockStyle.Fill;
-            lblInfo.Padding = new Padding(12);
-            Controls.Add(lblInfo);
-            Controls.Add(btnClose);
             ShowState();
         }
-
-        public string ModuleName { get; private set; }
 
         public Vw_bq_zybrlb_ydhlDTO Inpatient { get; private set; }
 
-        public Dictionary<string, object> Values { get; private set; }
-
-        public void Keep(string name, object value)
+        protected override string DescribeState()
         {
-            Values[name] = value;
-            ShowState();
-        }
-
-        /// <summary>供需要确认的对话框加“确定”</summary>
-        protected void AddOk()
-        {
-            Button btnOk = new Button();
-            btnOk.Text = "确定";
-            btnOk.Dock = DockStyle.Bottom;
-            btnOk.DialogResult = DialogResult.OK;
-            AcceptButton = btnOk;
-            Controls.Add(btnOk);
-        }
-
-        private void ShowState()
-        {
-            lblInfo.Text = NurseModuleView.Describe(ModuleName, Inpatient, Values);
+            return NurseModuleView.Describe(ModuleName, Inpatient, Values);
         }
     }
 }

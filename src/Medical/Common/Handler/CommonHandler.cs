@@ -164,17 +164,7 @@ namespace Medical.Common.Handler
             {
                 return default(T);
             }
-            T model = new T();
-            foreach (PropertyInfo p in typeof(T).GetProperties())
-            {
-                if (!p.CanWrite || !dt.Columns.Contains(p.Name) || dt.Rows[0][p.Name] == DBNull.Value)
-                {
-                    continue;
-                }
-                Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
-                p.SetValue(model, Convert.ChangeType(dt.Rows[0][p.Name], type), null);
-            }
-            return model;
+            return Com.Obvivio.NursingStation.Common.Handler.RowMapper.ToObject<T>(dt.Rows[0]);
         }
 
         /// <summary>插入一行：表名为类名，非空属性作为列；DateTime.MinValue 写 sysdate</summary>

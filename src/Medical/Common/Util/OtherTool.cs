@@ -17,7 +17,7 @@ namespace Medical.Common.Util
     {
         public static bool ExistFile(string path)
         {
-            return File.Exists(path);
+            return Com.Obvivio.PubSystem.Common.Util.OtherTool.ExistFile(path);
         }
 
         public static string GetHostName()
@@ -69,21 +69,7 @@ namespace Medical.Common.Util
         /// <summary>读 ini 文件 [section] 下 key 的值；没有时返回 defaultValue。</summary>
         public static string ReadValueFromIniFile(string section, string key, string file, string defaultValue)
         {
-            if (!File.Exists(file)) return defaultValue;
-            bool inSection = false;
-            foreach (string raw in File.ReadAllLines(file, Encoding.Default))
-            {
-                string line = raw.Trim();
-                if (line.StartsWith("[") && line.EndsWith("]"))
-                {
-                    inSection = string.Equals(line.Substring(1, line.Length - 2).Trim(), section, StringComparison.OrdinalIgnoreCase);
-                    continue;
-                }
-                int eq = line.IndexOf('=');
-                if (inSection && eq > 0 && string.Equals(line.Substring(0, eq).Trim(), key, StringComparison.OrdinalIgnoreCase))
-                    return line.Substring(eq + 1).Trim();
-            }
-            return defaultValue;
+            return Com.Obvivio.PubSystem.Common.Util.OtherTool.ReadValueFromIniFile(section, key, file, defaultValue);
         }
 
         /// <summary>

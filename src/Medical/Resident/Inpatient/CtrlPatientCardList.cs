@@ -4,27 +4,19 @@ using Medical.Entity.Common;
 
 namespace Medical.Resident.Inpatient
 {
-    using Control = System.Windows.Forms.Control;
-
     /// <summary>
     /// 病人浏览页：每个住院病人一张卡片。卡片直接放在 PanelContainer 里，
     /// 卡片经 PanelContainer、本控件、标签页找到 FrmMain（ParentForm）。
     /// </summary>
     public class CtrlPatientCardList : ResidentControl.ResidentControl
     {
-        private FlowLayoutPanel panelContainer = new FlowLayoutPanel();
+        private PatientCardPanel panelContainer;
         private List<InpatientEntity> inpatientListShow = new List<InpatientEntity>();
         private int panelMainWidth;
 
         public CtrlPatientCardList()
         {
-            this.Name = "CtrlPatientCardList";
-            this.Dock = DockStyle.Fill;
-            panelContainer.Name = "PanelContainer";
-            panelContainer.Dock = DockStyle.Fill;
-            panelContainer.AutoScroll = true;
-            panelContainer.WrapContents = true;
-            this.Controls.Add(panelContainer);
+            panelContainer = new PatientCardPanel(this);
         }
 
         /// <summary>放病人卡片的面板</summary>
@@ -57,27 +49,12 @@ namespace Medical.Resident.Inpatient
         /// <summary>按当前病人列表重建卡片</summary>
         public void RefreshPatientCardList()
         {
-            panelContainer.SuspendLayout();
-            List<Control> old = new List<Control>();
-            foreach (Control c in panelContainer.Controls)
+            panelContainer.Refill(inpatientListShow, delegate(InpatientEntity inpatient)
             {
-                old.Add(c);
-            }
-            panelContainer.Controls.Clear();
-            foreach (Control c in old)
-            {
-                c.Dispose();
-            }
-            if (inpatientListShow != null)
-            {
-                foreach (InpatientEntity inpatient in inpatientListShow)
-                {
-                    CtrlPatientCardSingle card = new CtrlPatientCardSingle();
-                    card.InpatientShow = inpatient;
-                    panelContainer.Controls.Add(card);
-                }
-            }
-            panelContainer.ResumeLayout();
+                CtrlPatientCardSingle card = new CtrlPatientCardSingle();
+                card.InpatientShow = inpatient;
+                return card;
+            });
         }
     }
 }

@@ -11,19 +11,13 @@ namespace Com.Obvivio.NursingStation.Inpatient
     /// </summary>
     public class CtrlPatientCardList : ResidentControl
     {
-        private FlowLayoutPanel panelContainer = new FlowLayoutPanel();
+        private Medical.Resident.Inpatient.PatientCardPanel panelContainer;
         private List<Vw_bq_zybrlb_ydhlDTO> inpatientListShow = new List<Vw_bq_zybrlb_ydhlDTO>();
         private int panelMainWidth;
 
         public CtrlPatientCardList()
         {
-            this.Name = "CtrlPatientCardList";
-            this.Dock = DockStyle.Fill;
-            panelContainer.Name = "PanelContainer";
-            panelContainer.Dock = DockStyle.Fill;
-            panelContainer.AutoScroll = true;
-            panelContainer.WrapContents = true;
-            this.Controls.Add(panelContainer);
+            panelContainer = new Medical.Resident.Inpatient.PatientCardPanel(this);
         }
 
         /// <summary>放床头卡的面板</summary>
@@ -49,28 +43,13 @@ namespace Com.Obvivio.NursingStation.Inpatient
         /// <summary>按当前病人列表重建床头卡</summary>
         public void RefreshPatientCardList()
         {
-            panelContainer.SuspendLayout();
-            List<Control> old = new List<Control>();
-            foreach (Control c in panelContainer.Controls)
+            panelContainer.Refill(inpatientListShow, delegate(Vw_bq_zybrlb_ydhlDTO inpatient)
             {
-                old.Add(c);
-            }
-            panelContainer.Controls.Clear();
-            foreach (Control c in old)
-            {
-                c.Dispose();
-            }
-            if (inpatientListShow != null)
-            {
-                foreach (Vw_bq_zybrlb_ydhlDTO inpatient in inpatientListShow)
-                {
-                    CtrlNursePatientCardSingle card = new CtrlNursePatientCardSingle();
-                    card.InpatientShow = inpatient;
-                    card.AllInpatientList = inpatientListShow;
-                    panelContainer.Controls.Add(card);
-                }
-            }
-            panelContainer.ResumeLayout();
+                CtrlNursePatientCardSingle card = new CtrlNursePatientCardSingle();
+                card.InpatientShow = inpatient;
+                card.AllInpatientList = inpatientListShow;
+                return card;
+            });
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
-using System.Data.OracleClient;
 using com.obvivio.his.model.extdto;
-using Medical.Common.Data;
 
 namespace Com.Obvivio.NursingStation.Common.Handler
 {
@@ -11,10 +9,10 @@ namespace Com.Obvivio.NursingStation.Common.Handler
     {
         public ArrayList GetMedicalRecordWritListByInpatient(long inHospitalId)
         {
-            return RowMapper.ToList<Zs_blws00ExtDTO>(OracleDataAccess.ExecuteDataSet(
-                "select WSID00, ZYID00, WSLB00, BLXMBH, WSMC00, WSZT00, YGBZ00, PXRQ00, MBID00 from ZS_BLWS00"
-                + " where ZYID00 = :ZYID00 and WSLB00 = '0' and WSZT00 <> '3' order by PXRQ00, WSID00",
-                new OracleParameter(":ZYID00", inHospitalId)));
+            Zs_blws00ExtDTO dto = new Zs_blws00ExtDTO();
+            dto.Zyid00 = inHospitalId;
+            dto.Wslb00 = "0";
+            return ZS_BLWS00Handler.GetMedicalRecordWritListByDTO(dto);
         }
 
         /// <summary>按病历项目编码、再按排序日期排列</summary>

@@ -63,8 +63,7 @@ namespace Com.Obvivio.NursingStation.Common.Handler
         /// <summary>文书正文</summary>
         public static string GetMedicalRecordWritContent(int wsid)
         {
-            var ds = OracleDataAccess.ExecuteDataSet("select WSNR00 from ZS_BLWS00 where WSID00 = :WSID00", new OracleParameter(":WSID00", wsid));
-            return ds.Tables[0].Rows.Count == 0 ? "" : Convert.ToString(ds.Tables[0].Rows[0][0]);
+            return new Medical.Common.Handler.MedicalRecordWritHandler().GetMedicalRecordWritContent(wsid);
         }
     }
 }
