@@ -265,3 +265,7 @@ INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_Observation', 'C');
 
 -- editor (helper editor): the record tree offers the 360 patient view (with 健康检查检验, 调阅区域影像, 麻醉记录单, 危急值闭环), whose address comes from the single-sign-on stand-in
 INSERT IGNORE INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_XMKQYYUSE', 'Y');
+
+-- dialogs2: the regional referral service's address (stand-in stubs/referral on 127.0.0.1), 赵明 came in by referral (转诊接收确认)
+INSERT IGNORE INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_SXZZJKDD', 'http://127.0.0.1:8090/referral/');
+UPDATE ZY_BRXXB0 SET SFZZBR = '1' WHERE ZYID00 = 1003;

@@ -5,6 +5,7 @@ using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using System.Text;
+using System.Text.RegularExpressions;
 using MySqlConnector;
 
 namespace Medical.Common.Data
@@ -56,7 +57,7 @@ namespace Medical.Common.Data
                     c = '@';
                 sb.Append(c);
             }
-            return TwoArgumentRtrim(OneArgumentToChar(sb.ToString()));
+            return OuterJoinPlus(TwoArgumentRtrim(OneArgumentToChar(sb.ToString())));
         }
 
         /// <summary>MariaDB's TO_CHAR takes dates only: one-argument TO_CHAR(x) becomes CONCAT(x), the same text for numbers, strings and dates.</summary>
@@ -83,6 +84,52 @@ namespace Medical.Common.Data
                 at += 6;
             }
             return sql;
+        }
+
+        /// <summary>
+        /// Oracle's "(+)" outer join in one flat "select ... from t1 a, t2 b where c1 and c2 ..." (no subquery, conditions joined by AND):
+        /// each table whose alias carries "(+)" in a condition "a.x(+) = b.y" (either side) leaves the comma list and is LEFT JOINed
+        /// on those conditions without the mark; "from (rest) left join t a on ..." keeps the other conditions in WHERE. Any other shape is left as it is.
+        /// </summary>
+        private static string OuterJoinPlus(string sql)
+        {
+            if (sql.IndexOf("(+)", StringComparison.Ordinal) < 0
+                || Regex.Matches(sql, @"\b(select|from|where)\b", RegexOptions.IgnoreCase).Count != 3)
+                return sql;
+            Match m = Regex.Match(sql, @"^(\s*select\s.*?\sfrom\s)([^()']*?)\swhere\s(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!m.Success)
+                return sql;
+            List<string> tables = new List<string>(m.Groups[2].Value.Split(','));
+            List<string> rest = new List<string>();
+            StringBuilder joins = new StringBuilder();
+            Dictionary<string, List<string>> on = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+            foreach (string condition in Regex.Split(m.Groups[3].Value, @"\s+and\s+", RegexOptions.IgnoreCase))
+            {
+                if (condition.IndexOf("(+)", StringComparison.Ordinal) < 0)
+                {
+                    rest.Add(condition);
+                    continue;
+                }
+                Match j = Regex.Match(condition.Trim(), @"^(?:(?<a>\w+)\.\w+\s*\(\+\)\s*=\s*[\w.]+|[\w.]+\s*=\s*(?<a>\w+)\.\w+\s*\(\+\))$");
+                if (!j.Success)
+                    return sql;
+                if (!on.ContainsKey(j.Groups["a"].Value))
+                    on[j.Groups["a"].Value] = new List<string>();
+                on[j.Groups["a"].Value].Add(condition.Trim().Replace("(+)", ""));
+            }
+            foreach (string table in tables.ToArray())
+            {
+                string[] words = table.Trim().Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length > 0 && on.ContainsKey(words[words.Length - 1]))
+                {
+                    joins.Append(" left join " + table.Trim() + " on " + string.Join(" and ", on[words[words.Length - 1]].ToArray()));
+                    on.Remove(words[words.Length - 1]);
+                    tables.Remove(table);
+                }
+            }
+            if (on.Count > 0 || tables.Count == 0)
+                return sql;
+            return m.Groups[1].Value + "(" + string.Join(",", tables.ToArray()) + ")" + joins + " where " + (rest.Count > 0 ? string.Join(" and ", rest.ToArray()) : "1 = 1");
         }
 
         /// <summary>Whether the call whose "(" is at open has a second argument.</summary>

@@ -66,6 +66,7 @@ namespace Medical.Resident.Inpatient
             // as is.
             DataTable dt = sqHandler.GetZS_BLWSSQDataSet(writEntity, inpatient);  
             dgvEmpower.DataSource = dt; 
+            dt.TableNewRow += delegate(object s, DataTableNewRowEventArgs a) { a.Row["ID0000"] = CommonHandler.NextSequenceNumber("SQ_ZS_BLWSSQ_ID0000"); };
         }
 
         #endregion
@@ -148,6 +149,7 @@ namespace Medical.Resident.Inpatient
                 // Gives every row without a key a number from the sequence as soon as it is
                 // entered, so new grants carry an ID0000 before saving. A null or zero key counts
                 // as new; a DBNull value here throws in Convert and is reported in the catch.
+                if (dgvEmpower.Rows[e.RowIndex].IsNewRow) return; // 新行在建出数据行时（TableNewRow）取号
                 if (dgvEmpower["ID0000", e.RowIndex].Value == null || Convert.ToInt32(dgvEmpower["ID0000", e.RowIndex].Value) == 0)
                 {
                     dgvEmpower["ID0000", e.RowIndex].Value = CommonHandler.NextSequenceNumber("SQ_ZS_BLWSSQ_ID0000");
@@ -339,7 +341,7 @@ namespace Medical.Resident.Inpatient
                 dgvEmpower["SQCZY0", dgvEmpower.CurrentRow.Index].Value = SystemUtil.LoginUser.UserId;
                 // Dereferences inpatient without a null check, so the form must be opened with
                 // inpatient set.
-                dgvEmpower["ZYID00", dgvEmpower.CurrentRow.Index].Value = inpatient.InHospitalId;
+                dgvEmpower["zyid00", dgvEmpower.CurrentRow.Index].Value = inpatient.InHospitalId;
                 // Date is stored as yyyyMMdd and time as HH:mm:ss in separate columns, for example
                 // 20240105 and 14:03:27.
                 dgvEmpower["SQRQ00", dgvEmpower.CurrentRow.Index].Value = SystemUtil.Now.ToString("yyyyMMdd");

@@ -342,9 +342,9 @@ namespace Medical.Resident.Inpatient
             System.Windows.Forms.Form frm = new Form();
             try
             {
-                // docGroupIndex is one-based here; if it is out of range the first group of the
+                // docGroupIndex is zero-based (set at 11.cs); if it is out of range the first group of the
                 // doctor is used instead.
-                frm = MedicalChangePrintCreator.Instance.GetForm_UpdateOrPrint(pInhospitalId, ((DoctorEntity)loginUser).DoctorGroupList[docGroupIndex - 1].GroupId);
+                frm = MedicalChangePrintCreator.Instance.GetForm_UpdateOrPrint(pInhospitalId, ((DoctorEntity)loginUser).DoctorGroupList[docGroupIndex].GroupId);
             }
             catch (Exception)
             {

@@ -18,16 +18,10 @@ namespace Medical.Resident.Inpatient
     public partial class FrmMain : Form, IModuleShowMessageHandler
     {
         /// <summary>
-        /// 按用户本地设置选择病人显示范围（启动目录 UserParam.ini，节为用户编号，键 Xsfw）
+        /// 按用户参数选择病人显示范围：库中没有用户级参数，沿用系统参数 ZS_ZJMMRXSBRFW 的选择
         /// </summary>
         private void SetComboboxSelectByUserParam()
         {
-            string value = OtherTool.ReadValueFromIniFile(SystemUtil.LoginUser.UserId.ToString(), "Xsfw", Application.StartupPath + "/UserParam.ini", "");
-            int index;
-            if (int.TryParse(value, out index) && index >= 0 && index < this.cmbXsfw.Items.Count && index != this.cmbXsfw.SelectedIndex)
-            {
-                this.cmbXsfw.SelectedIndex = index;
-            }
         }
 
         /// <summary>
@@ -145,13 +139,13 @@ namespace Medical.Resident.Inpatient
         }
 
         /// <summary>
-        /// 入院新冠核酸检测情况：1 未开检测，0 已开
+        /// 入院新冠核酸检测情况（医技 YJ_YW0000，XMZT00 达 3 为已出报告）：1 未检测，2 未回报，0 已回报
         /// </summary>
         private int checkHSJCQK(string brid)
         {
-            string sql = "select count(1) from BQ_YJYZ00 where ZLXMJC like '%核酸%' and ZYID00 in (select ZYID00 from ZY_BRXXB0 where BRID00=:BRID00)";
-            DataTable dt = OracleDataAccess.ExecuteDataSet(sql, new OracleParameter(":BRID00", brid)).Tables[0];
-            return dt.Rows[0][0].ToString() == "0" ? 1 : 0;
+            string sql = "select count(1) ZS, count(case when nvl(trim(XMZT00),0) >= 3 then 1 end) YBG from YJ_YW0000 where ZLXMJC like '%核酸%' and ZYGHID in (select ZYID00 from ZY_BRXXB0 where BRID00=:BRID00)";
+            DataRow dr = OracleDataAccess.ExecuteDataSet(sql, new OracleParameter(":BRID00", brid)).Tables[0].Rows[0];
+            return Convert.ToInt32(dr["ZS"]) == 0 ? 1 : (Convert.ToInt32(dr["YBG"]) == 0 ? 2 : 0);
         }
 
         /// <summary>
@@ -187,38 +181,27 @@ namespace Medical.Resident.Inpatient
         }
 
         /// <summary>
-        /// 固定格式护理文书（按表单编号）
+        /// 固定格式护理文书：编号即护理单类别（BQ_TZLB00.HLDLB0），同 ShowCommonNursingInfo
         /// </summary>
         private void ShowPrint(string code)
         {
-            TreeNode treeNode = trvInpatient.SelectedNode;
-            if (treeNode == null || treeNode.Parent == null || treeNode.Parent.Parent != null)
-            {
-                return;
-            }
-            InpatientEntity inpatientEntity = (InpatientEntity)inpatientNode.Tag;
-            PhysiqueCharacter.CtrlNursingRecord nursingRecord = new PhysiqueCharacter.CtrlNursingRecord(inpatientEntity.InHospitalId, true, code);
-            if (!AddTabs(Convert.ToString(inpatientEntity.InHospitalId), nursingRecord, treeNode.Text))
-            {
-                nursingRecord = (PhysiqueCharacter.CtrlNursingRecord)tabcontrol.SelectedTab.AttachedControl.Controls[0];
-            }
-            nursingRecord.RebindDate(inpatientEntity.InHospitalId, code);
+            ShowCommonNursingInfo(code);
         }
 
         /// <summary>
-        /// 待产、产程观察记录
+        /// 待产、产程观察记录（类别 56，同 Cprorecord 节点）
         /// </summary>
         private void IntenZydcNursing()
         {
-            ShowPrint("IntenZydcNursing");
+            ShowCommonNursingInfo("56");
         }
 
         /// <summary>
-        /// 产后记录
+        /// 产后（分娩）记录，同 CtrlFmRecord 节点
         /// </summary>
         private void AfterBirthRecord()
         {
-            ShowPrint("AfterBirthRecord");
+            ShowFmRecord();
         }
 
         /// <summary>
@@ -355,18 +338,10 @@ namespace Medical.Resident.Inpatient
         }
 
         /// <summary>
-        /// 义齿登记（字典“义齿登记”的地址：{0} 住院id，{1} 用户）
+        /// 义齿登记（新）（YS_SFXMKQYY）：外部登记，本程序中没有其实现
         /// </summary>
         private void ShowFalseToothRegister()
         {
-            InpatientEntity inp = (InpatientEntity)inpatientNode.Tag;
-            DataTable dt = DoctorHandler.GetBM_TYZD00("义齿登记");
-            if (dt.Rows.Count == 0)
-            {
-                MessageBox.Show("未配置义齿登记地址！");
-                return;
-            }
-            OpenUrlByBrowserPath(inp, string.Format(dt.Rows[0]["MC0000"].ToString(), inp.InHospitalId, SystemUtil.LoginUser.UserId), "义齿登记");
         }
 
         /// <summary>
@@ -395,7 +370,7 @@ namespace Medical.Resident.Inpatient
             {
                 return;
             }
-            OracleDataAccess.ExecuteNoneQuery("insert into ZY_BRBZB0(ZYID00,BRID00) values(:ZYID00,:BRID00)", new OracleParameter(":ZYID00", inp.InHospitalId), new OracleParameter(":BRID00", inp.Id));
+            OracleDataAccess.ExecuteNoneQuery("insert into ZY_BRBZB0(ZYID00) values(:ZYID00)", new OracleParameter(":ZYID00", inp.InHospitalId));
             MessageBox.Show("转入特殊病种成功");
             InitTrvDocGroup(selectArea);
         }

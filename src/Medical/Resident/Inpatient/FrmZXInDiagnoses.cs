@@ -1025,6 +1025,7 @@ namespace Medical.Resident.Inpatient
                     // AddDiagnosesInfo.
                     if (txtZYZHName.Text != "")
                     {
+                        zyInfo.Id = CommonHandler.NextSequenceNumber("SQ_BQ_BRZDXX_ID0000");
                         zyInfo.DiagnosesSort.Code = "g";//中医证候诊断录入
                         zyInfo.ICD9.Code = lbZYZHICD.Text;
                         zyInfo.ICD9.Name = txtZYZHName.Text;

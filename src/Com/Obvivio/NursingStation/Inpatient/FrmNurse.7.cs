@@ -592,10 +592,9 @@ namespace Com.Obvivio.NursingStation.Inpatient
 
                 DateTime.TryParseExact(upDate.Pxrq00, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out temp);
                  
-                // TryParseExact leaves temp at DateTime.MinValue when parsing fails, so the date
-                // string is compared with the MinValue text. This comparison depends on the short
-                // date pattern of the current culture producing "0001-01-01".
-                if (temp.ToShortDateString() == "0001-01-01")
+                // TryParseExact leaves temp at DateTime.MinValue when parsing fails, so a failed
+                // parse is recognised by that value.
+                if (temp == DateTime.MinValue)
                 {
                     MessageBox.Show("请修改 '_' 前面的日期，录入正确的日期格式，如一月一号0101");
                     trvDocGroup_AfterSelect(null, null);

@@ -51,7 +51,7 @@ namespace Medical.Entity.Resident.Interface
             try
             {
                 DataTable dt = new DataTable();
-                dt.Columns.Add("ZYID00", typeof(int)); dt.Columns.Add("反馈单号"); dt.Columns.Add("床号"); dt.Columns.Add("姓名");
+                dt.Columns.Add("ZYID00", typeof(int)); dt.Columns.Add("ZT0000"); dt.Columns.Add("反馈单号"); dt.Columns.Add("床号"); dt.Columns.Add("姓名");
                 dt.Columns.Add("质控类型"); dt.Columns.Add("状态"); dt.Columns.Add("处理医师"); dt.Columns.Add("处理日期");
                 if (inpatientList != null && inpatientList.Count > 0)
                 {
@@ -71,7 +71,7 @@ namespace Medical.Entity.Resident.Interface
                     }
                     foreach (DataRow r in Table(sql + " order by c.RYCWH0, b.ID0000", ps.ToArray()).Rows)
                     {
-                        dt.Rows.Add(Int(r, "ZYID00"), Str(r, "ID0000"), Str(r, "RYCWH0"), Str(r, "XM0000"), Str(r, "ZKLX00") == "2" ? "交叉质控" : "科室质控",
+                        dt.Rows.Add(Int(r, "ZYID00"), Str(r, "ZT0000"), Str(r, "ID0000"), Str(r, "RYCWH0"), Str(r, "XM0000"), Str(r, "ZKLX00") == "2" ? "交叉质控" : "科室质控",
                             StateName(Str(r, "ZT0000")), Str(r, "CLYSXM"), Str(r, "CLRQ00"));
                     }
                 }
@@ -79,6 +79,7 @@ namespace Medical.Entity.Resident.Interface
                 split.Panel2.Controls.Clear();
                 dgvDoc.DataSource = dt;
                 dgvDoc.Columns["ZYID00"].Visible = false;
+                dgvDoc.Columns["ZT0000"].Visible = false;
             }
             catch (Exception ex)
             {
@@ -113,7 +114,10 @@ namespace Medical.Entity.Resident.Interface
             }
             try
             {
-                CtrlCommentFeedbackDoc doc = new CtrlCommentFeedbackDoc(frmMain ?? FindForm() as FrmMain, From);
+                // 多环节（如 "23"）时按反馈单状态取本环节：状态 1 由医师组（2）、状态 2 由科室质控员（3）处理
+                string state = Convert.ToString(dgvDoc.CurrentRow.Cells["ZT0000"].Value);
+                string stage = state == "1" ? "2" : state == "2" ? "3" : "1";
+                CtrlCommentFeedbackDoc doc = new CtrlCommentFeedbackDoc(frmMain ?? FindForm() as FrmMain, From != null && From.Length > 1 && From.Contains(stage) ? stage : From);
                 doc.Dock = DockStyle.Fill;
                 split.Panel2.Controls.Clear();
                 split.Panel2.Controls.Add(doc);

@@ -14,7 +14,7 @@ namespace Com.Obvivio.NursingStation.Common.Handler
         /// <summary>病人（Zyid00）某文书类别（Wslb00）的有效文书，按排序日期</summary>
         public static ArrayList GetMedicalRecordWritListByDTO(Zs_blws00ExtDTO dto)
         {
-            string sql = "select " + Columns + " from ZS_BLWS00 where ZYID00 = :ZYID00 and WSLB00 = :WSLB00 and WSZT00 <> '3' order by PXRQ00, WSID00";
+            string sql = "select " + Columns + " from ZS_BLWS00 where ZYID00 = :ZYID00 and NVL(WSLB00, '0') = :WSLB00 and WSZT00 <> '3' order by PXRQ00, WSID00";
             return RowMapper.ToList<Zs_blws00ExtDTO>(OracleDataAccess.ExecuteDataSet(sql,
                 new OracleParameter(":ZYID00", dto.Zyid00), new OracleParameter(":WSLB00", dto.Wslb00)));
         }
