@@ -13,7 +13,7 @@ namespace Medical.Common.Handler
             Execute(@"insert into ZS_BLXX01 (ZYID00, BRID00, MRN000, ZYH000, CJYSBH, CJYSXM, CJRQ00, CJSJ00, BLZT00, DQKSBH, DQKSMC, YSZBH0, YSZMC0, JXBZ00, MMJB00, JSJB00)
  values (:ZYID00, :BRID00, :MRN000, :ZYH000, :CJYSBH, :CJYSXM, :CJRQ00, :CJSJ00, :BLZT00, :DQKSBH, :DQKSMC, :YSZBH0, :YSZMC0, :JXBZ00, :MMJB00, :JSJB00)",
                 P("ZYID00", e.InHospitalId), P("BRID00", e.BRID00), P("MRN000", e.CaseId), P("ZYH000", e.InHospitalNumber), P("CJYSBH", e.CreatorId),
-                P("CJYSXM", e.CreatorName), P("CJRQ00", Today), P("CJSJ00", NowTime), P("BLZT00", e.State ?? MedicalRecordState.NORMAL),
+                P("CJYSXM", e.CreatorName), P("CJRQ00", Today), P("CJSJ00", NowTime), P("BLZT00", string.IsNullOrEmpty(e.State) ? MedicalRecordState.NORMAL : e.State),
                 P("DQKSBH", e.CurrentDeptId), P("DQKSMC", e.CurrentDeptName), P("YSZBH0", e.CurrentDoctorGroupId), P("YSZMC0", e.CurrentDoctorGroupName),
                 P("JXBZ00", e.StudyFlag ?? "0"), P("MMJB00", e.SecretLevel ?? "0"), P("JSJB00", e.Retrievallevel ?? "1"));
         }
