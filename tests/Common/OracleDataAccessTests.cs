@@ -48,5 +48,18 @@ namespace Tests.Common
                 new OracleParameter(":A", a), new OracleParameter(":B", b)).Tables[0];
             Assert.Equal(new[] { "1", "2" }, new[] { (string)table.Rows[0][0], (string)table.Rows[1][0] });
         }
+    
+        [Fact]
+        public void OracleFormsTheGivenSqlUsesAreTranslated()
+        {
+            string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values (:NAME00, 'T_NO_SUCH_NAME')", new OracleParameter(":NAME00", name));
+            var row = OracleDataAccess.ExecuteDataSet("select to_char(12) A, rtrim('12.500', '0') B, ':NAME00' C from dual").Tables[0].Rows[0];
+            Assert.Equal(new[] { "12", "12.5", ":NAME00" }, new[] { Convert.ToString(row["A"]), Convert.ToString(row["B"]), Convert.ToString(row["C"]) });
+            var outer = OracleDataAccess.ExecuteDataSet("select a.NAME00, b.VALUE0 from XT_XTCS00 a, XT_XTCS00 b where a.NAME00 = :NAME00 and b.NAME00(+) = a.VALUE0",
+                new OracleParameter(":NAME00", name)).Tables[0];
+            Assert.Single(outer.Rows);
+            Assert.Equal(DBNull.Value, outer.Rows[0]["VALUE0"]);
+        }
     }
 }

@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Data.OracleClient;
 using System.Linq;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Inpatient;
+using Medical.Common.Data;
 using Xunit;
 
 namespace Tests.Screens
@@ -54,6 +56,89 @@ namespace Tests.Screens
                 Assert.Equal(new object[] { "床位费" }, rows.Rows.Cast<DataRow>().Select(r => r["XMMC00"]));
                 Assert.Empty(Sta.Messages);
             });
+        }
+
+        private static FrmNurse OpenNurse()
+        {
+            Form host = new Form();
+            FrmNurse nurse = new FrmNurse { Dock = DockStyle.Fill };
+            host.Controls.Add(nurse);
+            host.Show();
+            Sta.Pump();
+            return nurse;
+        }
+
+        private static void SelectPatient(FrmNurse nurse, long zyid)
+        {
+            TreeView list = Ui.Get<TreeView>(nurse, "trvDocGroup");
+            list.SelectedNode = list.Nodes.Cast<TreeNode>().First(n => n.Tag is com.obvivio.his.model.dto.Vw_bq_zybrlb_ydhlDTO
+                && ((com.obvivio.his.model.dto.Vw_bq_zybrlb_ydhlDTO)n.Tag).Zyid00 == zyid);
+            Sta.Pump();
+        }
+
+        [Fact]
+        public void NewOrderTickFlashesTheUrgentMarkOnThePatientsBedCard()
+        {
+            Sta.Run("0002", () =>
+            {
+                FrmNurse nurse = OpenNurse();
+                Ui.Call(nurse, "timerFrash_Tick", null, EventArgs.Empty);
+                CtrlNursePatientCardSingle card = Flatten(nurse).OfType<CtrlNursePatientCardSingle>().First(c => c.InpatientShow.Zyid00 == 1002);
+                Assert.Equal("急", Ui.Get<Control>(card, "labelTx").Tag);
+                Assert.True(Ui.Get<System.Windows.Forms.Timer>(nurse, "timerFrash").Enabled);
+                Assert.Empty(Sta.Messages);
+            });
+        }
+
+        [Fact]
+        public void DoctorsRecordsAreListedUnderTheCourseBranch()
+        {
+            Sta.Run("0002", () =>
+            {
+                FrmNurse nurse = OpenNurse();
+                SelectPatient(nurse, 1001);
+                TreeNode course = Ui.Get<TreeView>(nurse, "trvInpatient").Nodes.Cast<TreeNode>().First(n => n.Text == "病程");
+                Assert.Contains(Flatten(course.Nodes), n => n.Text == "入院记录" && n.Tag != null);
+                Assert.Empty(Sta.Messages);
+            });
+        }
+
+        [Fact]
+        public void RedatingANursingDocumentSavesAValidDateAndRefusesAnInvalidOne()
+        {
+            Sta.Run("0002", () =>
+            {
+                int wsid = Convert.ToInt32(OracleDataAccess.ExecuteDataSet("select SQ_ZS_BLWS00_WSID00.nextval from dual").Tables[0].Rows[0][0]);
+                OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, WSLB00, BLXMBH, WSMC00, WSZT00, YGBZ00, PXRQ00) values (:W, 1004, '1', '51', '改期测试', '1', '0', '20240110')",
+                    new OracleParameter(":W", wsid));
+                FrmNurse nurse = OpenNurse();
+                SelectPatient(nurse, 1004);
+                Func<string> saved = () => Convert.ToString(OracleDataAccess.ExecuteDataSet("select PXRQ00 from ZS_BLWS00 where WSID00 = :W", new OracleParameter(":W", wsid)).Tables[0].Rows[0][0]);
+                Action<string> rename = text =>
+                {
+                    TreeView tree = Ui.Get<TreeView>(nurse, "trvInpatient");
+                    TreeNode node = Flatten(tree.Nodes).First(n => n.Tag is com.obvivio.his.model.extdto.Zs_blws00ExtDTO && ((com.obvivio.his.model.extdto.Zs_blws00ExtDTO)n.Tag).Wsid00 == wsid);
+                    tree.SelectedNode = node;
+                    node.Text = text;
+                    Ui.Call(nurse, "ChangeWriterName");
+                    Sta.Pump();
+                };
+                rename("0105_改期测试");
+                Assert.Equal("20240105", saved());
+                Assert.Empty(Sta.Messages);
+                rename("1399_改期测试");
+                Assert.Equal("20240105", saved());
+                Assert.Single(Sta.Messages);
+            });
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Flatten(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in Flatten(child)) yield return inner;
+            }
         }
     }
 }

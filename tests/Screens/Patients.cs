@@ -5,22 +5,29 @@ using Medical.Entity.Common;
 
 namespace Tests.Screens
 {
-    /// <summary>A test's own inpatient, with its record row, in a department (909) that no list of the demo shows.</summary>
+    /// <summary>A test's own inpatient, with its record row, in a department (909) that no list of the demo shows, or in a department and doctor group of the demo.</summary>
     internal static class Patients
     {
         private static readonly Random random = new Random();
 
-        public static InpatientEntity New(string name)
+        public static InpatientEntity New(string name, int dept = 909, int? group = null)
         {
             int id = 700000 + random.Next(99999);
             OracleDataAccess.ExecuteNoneQuery("insert into ZY_BRXXB0 (ZYID00, BRID00, ZYH000, MRN000, XM0000, XB0000, CSRQ00, BRZT00, DQKS00, DQBQ00, RZKS00, YSZID0, RYCWH0, RYRQ00, RYSJ00)"
-                + " values (:ID, :ID, :ZYH, :ZYH, :XM, '男', '19900307', '2', 909, 909, 909, NULL, '+9', '20240110', '08:00:00')",
-                new OracleParameter(":ID", id), new OracleParameter(":ZYH", "T" + id), new OracleParameter(":XM", name));
+                + " values (:ID, :ID, :ZYH, :ZYH, :XM, '男', '19900307', '2', :KS, :KS, :KS, :G, '+9', '20240110', '08:00:00')",
+                new OracleParameter(":ID", id), new OracleParameter(":ZYH", "T" + id), new OracleParameter(":XM", name), new OracleParameter(":KS", dept), new OracleParameter(":G", (object)group ?? DBNull.Value));
             OracleDataAccess.ExecuteNoneQuery("insert into BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ) values (:ID, :XM, '男', '19900307')",
                 new OracleParameter(":ID", id), new OracleParameter(":XM", name));
-            OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLXX01 (ZYID00, BRID00, MRN000, ZYH000, BLZT00, DQKSBH, YSZBH0) values (:ID, :ID, :ZYH, :ZYH, '1', 909, NULL)",
-                new OracleParameter(":ID", id), new OracleParameter(":ZYH", "T" + id));
-            return new InpatientEntity { Id = id, InHospitalId = id, InHospitalNumber = "T" + id, Name = name, CurrentDeptId = 909 };
+            OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLXX01 (ZYID00, BRID00, MRN000, ZYH000, BLZT00, DQKSBH, YSZBH0) values (:ID, :ID, :ZYH, :ZYH, '1', :KS, :G)",
+                new OracleParameter(":ID", id), new OracleParameter(":ZYH", "T" + id), new OracleParameter(":KS", dept), new OracleParameter(":G", (object)group ?? DBNull.Value));
+            return new InpatientEntity { Id = id, InHospitalId = id, InHospitalNumber = "T" + id, Name = name, CurrentDeptId = dept };
+        }
+
+        /// <summary>Takes a patient made in a demo department out of the demo lists again.</summary>
+        public static void Leave(InpatientEntity patient)
+        {
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set DQKS00 = 909, YSZID0 = NULL where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
+            OracleDataAccess.ExecuteNoneQuery("update ZS_BLXX01 set DQKSBH = 909, YSZBH0 = NULL where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
         }
 
         public static object Value(string sql, int id)

@@ -12,11 +12,14 @@ namespace Tests.Screens
     internal static class Sta
     {
         public static List<string> Messages = new List<string>();
+        /// <summary>The button a test presses on a message box with the given text; Cancel when unset.</summary>
+        public static Func<string, DialogResult> Answer;
 
         public static void Run(string user, Action action)
         {
             Exception error = null;
             Messages = new List<string>();
+            Answer = null;
             Thread thread = new Thread(() =>
             {
                 Timer timer = new Timer { Interval = 100 };
@@ -53,6 +56,23 @@ namespace Tests.Screens
             }
         }
 
+        /// <summary>Acts on the modal dialog of type T once it is shown.</summary>
+        public static void When<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in EnumerateForms())
+                {
+                    if (!(form is T) || !form.Visible) continue;
+                    timer.Dispose();
+                    act((T)form);
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
         private static IEnumerable<Form> EnumerateForms()
         {
             foreach (Form form in Application.OpenForms) yield return form;
@@ -64,8 +84,9 @@ namespace Tests.Screens
             {
                 if (form.GetType().Name != "MessageBoxForm") continue;
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                Messages.Add(text == null ? form.Text : Convert.ToString(text.GetValue(form)));
-                form.DialogResult = DialogResult.Cancel;
+                string message = text == null ? form.Text : Convert.ToString(text.GetValue(form));
+                Messages.Add(message);
+                form.DialogResult = Answer == null ? DialogResult.Cancel : Answer(message);
                 form.Close();
             }
         }
