@@ -308,8 +308,8 @@ namespace ModuleLib
         private static readonly ResidentDiagnosesCreator instance = new ResidentDiagnosesCreator();
         public static ResidentDiagnosesCreator Instance { get { return instance; } }
 
-        public ResidentControl GetCtrlDiagnoses_ZYForm(InpatientEntity inpatient, string type) { return new ModuleView("住院诊断", inpatient, type); }
-        public ResidentControl GetCtrlDiagnoses_ZYForm(InpatientEntity inpatient, string type, string station) { return new ModuleView("住院诊断", inpatient, type, station); }
+        public ResidentControl GetCtrlDiagnoses_ZYForm(InpatientEntity inpatient, string type) { return new ModuleView("住院诊断", inpatient, "类别：" + type); }
+        public ResidentControl GetCtrlDiagnoses_ZYForm(InpatientEntity inpatient, string type, string station) { return new ModuleView("住院诊断", inpatient, "类别：" + type, "站点：" + station); }
         public void CtrlDiagnoses_ZYRemoveClose(Control control, EventHandler<MouseEventArgs> handler) { ModuleView.Find(control, null).On("RemoveClose", handler); }
         public void CtrlDiagnoses_ZYResetInpatient(Control control, int inHospitalId, int patientId) { ModuleView.Find(control, null).Reset("住院ID：" + inHospitalId, "病人ID：" + patientId); }
     }

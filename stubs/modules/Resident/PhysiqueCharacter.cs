@@ -26,7 +26,7 @@ namespace Medical.Resident.PhysiqueCharacter
 
     public class CtrlBloodGlucoseMonitor1 : ModuleView
     {
-        public CtrlBloodGlucoseMonitor1(int inHospitalId, bool readOnly) : base("血糖监测", "住院ID：" + inHospitalId) { }
+        public CtrlBloodGlucoseMonitor1(int inHospitalId, bool readOnly) : base("实时血糖监测", "住院ID：" + inHospitalId) { }
         public override void ResetInpatient(int inHospitalId) { Reset("住院ID：" + inHospitalId); }
         public void RebindPatientData(int inHospitalId) { ResetInpatient(inHospitalId); }
     }

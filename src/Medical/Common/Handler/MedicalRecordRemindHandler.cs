@@ -33,9 +33,9 @@ namespace Medical.Common.Handler
             if (DateTime.TryParseExact(e.StartDate + " " + e.StartTime, "yyyyMMdd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out start))
             {
                 TimeSpan remain = start.AddHours(e.TimeLimit) - DateTime.Now;
-                e.RemainTimeStr = (remain.Ticks < 0 ? "-" : "") + (int)Math.Abs(remain.TotalHours) + "：" + Math.Abs(remain.Minutes);
+                e.RemainTimeStr = (remain.Ticks < 0 ? "超时" : "剩余") + "：" + (int)Math.Abs(remain.TotalHours) + ":" + Math.Abs(remain.Minutes).ToString("00");
             }
-            else e.RemainTimeStr = "0：0";
+            else e.RemainTimeStr = "剩余：0:00";
             return e;
         }
 
