@@ -120,8 +120,8 @@ and a.zt0000='0'  ";
                         lst.Add(entity);
                         zyid = entity.ZYID00;
                     }
-                    this.dgvRemind.DataSource = lst;
                  }
+                this.dgvRemind.DataSource = lst;
             }
             catch (Exception ex)
             {

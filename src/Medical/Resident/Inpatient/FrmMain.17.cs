@@ -700,6 +700,7 @@ namespace Medical.Resident.Inpatient
                 // matches, or null.
                 TreeNode tmpNode = GetInpatientNodeByWritId(trvInpatient.Nodes, writId);
                 trvInpatient.SelectedNode = tmpNode;
+                AddPatientTabPage(selectTreeNode.Level, selectTreeNode.Tag);
                 control = LoadWs();
             }
             catch (Exception err)
