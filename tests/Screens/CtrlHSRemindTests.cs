@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Data.OracleClient;
+using System.Windows.Forms;
+using Medical.Common.Data;
+using Medical.Common.Handler;
+using Medical.Common.Util;
+using Medical.Entity.Common;
+using Medical.Resident.Inpatient;
+using Xunit;
+
+namespace Tests.Screens
+{
+    [Collection("Screens")]
+    public class CtrlHSRemindTests
+    {
+        private static List<string> Names(DataGridView grid)
+        {
+            List<string> names = new List<string>();
+            foreach (DataGridViewRow row in grid.Rows) names.Add(Convert.ToString(row.Cells["XM0000"].Value));
+            return names;
+        }
+
+        [Fact]
+        public void ListsTheDepartmentsPatientsWithoutANucleicAcidOrderAndRefreshDropsOnesThatGotOne()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity first = Patients.New("测试核酸甲", 101), second = Patients.New("测试核酸乙", 101);
+                Form host = new Form();
+                CtrlHSRemind panel = new CtrlHSRemind(new DoctorHandler().GetNeedHSJCInpatientList(SystemUtil.LoginUser.UserId, "101", "2"), "2");
+                host.Controls.Add(panel);
+                host.Show();
+                Sta.Pump();
+                DataGridView grid = Ui.Get<DataGridView>(panel, "dgv");
+                Assert.Contains("测试核酸甲", Names(grid));
+                Assert.Contains("测试核酸乙", Names(grid));
+                Assert.True(Ui.Get<DataGridViewColumn>(panel, "TXRQ00").Visible);
+
+                OracleDataAccess.ExecuteNoneQuery("insert into BQ_YJYZ00 (YZID00, ZYID00, YZMC00) values (:ID, :ID, '新冠病毒核酸检测')", new OracleParameter(":ID", first.InHospitalId));
+                Ui.Call(panel, "BtnRefresh_Flaw_Click", null, EventArgs.Empty);
+                Assert.DoesNotContain("测试核酸甲", Names(grid));
+                Assert.Contains("测试核酸乙", Names(grid));
+                Assert.Empty(Sta.Messages);
+            });
+        }
+    }
+}
