@@ -14,7 +14,7 @@ namespace Tests.Screens
         [Fact]
         public void FirstSaveInsertsTheSheetAndTheNextSaveUpdatesIt()
         {
-            int zyid = 800000 + new Random().Next(100000);
+            int zyid = 200000000 + new Random(Guid.NewGuid().GetHashCode()).Next(100000000);
             Sta.Run("0001", () =>
             {
                 Form host = new Form();

@@ -27,6 +27,7 @@ namespace Tests.Screens
             Sta.Run("0001", () =>
             {
                 InpatientEntity first = Patients.New("测试核酸甲", 101), second = Patients.New("测试核酸乙", 101);
+                OracleDataAccess.ExecuteNoneQuery("insert into ZS_HSJCYY (ID0000, ZYID00, CLLX00, YY0000, CZRQ00) values (:ID, :ID, '2', '已于外院检测', '20240111')", new OracleParameter(":ID", second.InHospitalId));
                 Form host = new Form();
                 CtrlHSRemind panel = new CtrlHSRemind(new DoctorHandler().GetNeedHSJCInpatientList(SystemUtil.LoginUser.UserId, "101", "2"), "2");
                 host.Controls.Add(panel);
@@ -41,7 +42,14 @@ namespace Tests.Screens
                 Ui.Call(panel, "BtnRefresh_Flaw_Click", null, EventArgs.Empty);
                 Assert.DoesNotContain("测试核酸甲", Names(grid));
                 Assert.Contains("测试核酸乙", Names(grid));
+                DataGridViewRow row = null;
+                foreach (DataGridViewRow r in grid.Rows) if (Convert.ToString(r.Cells["zyh000"].Value) == second.InHospitalNumber) row = r;
+                Assert.Equal("已于外院检测", Convert.ToString(row.Cells["JCJG00"].Value));
+                Assert.Equal("20240111", Convert.ToString(row.Cells["TXRQ00"].Value));
+                Assert.Equal((DateTime.Today - new DateTime(2024, 1, 10)).Days.ToString(), Convert.ToString(row.Cells["ts0000"].Value));
                 Assert.Empty(Sta.Messages);
+                Patients.Leave(first);
+                Patients.Leave(second);
             });
         }
     }

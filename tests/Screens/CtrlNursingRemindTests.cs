@@ -25,7 +25,7 @@ namespace Tests.Screens
             Sta.Run("0001", () =>
             {
                 InpatientEntity patient = Patients.New("测试护理提醒");
-                int dept = 900 + new Random().Next(99), id = patient.InHospitalId * 10;
+                int dept = 100000 + new Random(Guid.NewGuid().GetHashCode()).Next(800000), id = patient.InHospitalId * 10;
                 Rule(id + 1, "入院三日测体重", "1", 3, null, dept);
                 Rule(id + 2, "一级护理巡视", "3", 0, "一级护理", dept);
                 Rule(id + 3, "特级护理巡视", "3", 0, "特级护理", dept);

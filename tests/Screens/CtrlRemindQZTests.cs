@@ -24,7 +24,7 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                int dept = 900 + new Random().Next(99);
+                int dept = 100000 + new Random(Guid.NewGuid().GetHashCode()).Next(800000);
                 Medical.Common.Util.SystemUtil.CurrentDeptRight.DeptId = dept;
                 InpatientEntity patient = Patients.New("测试待签章", dept, 1);
                 int zyid = patient.InHospitalId;

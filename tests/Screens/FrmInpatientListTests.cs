@@ -15,7 +15,7 @@ namespace Tests.Screens
 
         private static int HisPatient(string name, int dept)
         {
-            int id = 800000 + random.Next(99999);
+            int id = Patients.NextId();
             OracleDataAccess.ExecuteNoneQuery("insert into ZY_BRXXB0 (ZYID00, BRID00, ZYH000, XM0000, XB0000, BRZT00, DQKS00, RYCWH0, RYRQ00) values (:ID, :ID, :ZYH, :XM, '女', '2', :KS, '+1', '20240110')",
                 new OracleParameter(":ID", id), new OracleParameter(":ZYH", "H" + id), new OracleParameter(":XM", name), new OracleParameter(":KS", dept));
             return id;
@@ -26,7 +26,7 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                int dept = 900 + random.Next(99);
+                int dept = 100000 + random.Next(800000);
                 int first = HisPatient("测试新入甲", dept), second = HisPatient("测试新入乙", dept);
                 FrmInpatientList form = new FrmInpatientList(dept, 7);
                 form.Show();

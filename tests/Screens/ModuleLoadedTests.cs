@@ -49,5 +49,88 @@ namespace Tests.Screens
                 OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'ZS_SFBLFYBGTS'");
             }
         }
+            private static List<string> Watch<T>(string grid) where T : Form
+        {
+            List<string> names = new List<string>();
+            Sta.When<T>(dialog =>
+            {
+                foreach (DataGridViewRow row in Ui.Get<DataGridView>(dialog, grid).Rows)
+                    names.Add(Convert.ToString(row.Cells["XM0000"].Value) + "|" + Convert.ToString(row.Cells[3].Value));
+                dialog.Close();
+            });
+            return names;
+        }
+
+        private static void Doctor(InpatientEntity patient, string set)
+        {
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set ZZYS00 = :U, ZRYS00 = :U, SXYS00 = :U, " + set + " where ZYID00 = :ID",
+                new OracleParameter(":U", SystemUtil.LoginUser.UserId), new OracleParameter(":ID", patient.InHospitalId));
+        }
+
+        [Fact]
+        public void SingleDiseasePatientsWithoutANameAreListedAfterADay()
+        {
+            OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'ZS_SFKQDBZTS'");
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('ZS_SFKQDBZTS', 'y')");
+            List<InpatientEntity> made = new List<InpatientEntity>();
+            try
+            {
+                Sta.Run("0001", () =>
+                {
+                    InpatientEntity due = Patients.New("测试单病种甲"), named = Patients.New("测试单病种乙"), today = Patients.New("测试单病种丙");
+                    made.AddRange(new[] { due, named, today });
+                    Doctor(due, "DBZBM0 = 'D01'");
+                    Doctor(named, "DBZBM0 = 'D01', DBZMC0 = '急性心肌梗死'");
+                    Doctor(today, "DBZBM0 = 'D01'");
+                    foreach (InpatientEntity p in made)
+                        OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCZRZ (ID0000, CZLX00, DATAID, CZRQ00) values (:ID, 6, :ID, :D)",
+                            new OracleParameter(":ID", p.InHospitalId), new OracleParameter(":D", DateTime.Today.AddDays(p == today ? 0 : -2).ToString("yyyyMMdd")));
+                    List<string> names = Watch<FrmDbzRemind>("dgvZrzy");
+                    SystemUtil.ModuleLoaded();
+                    Assert.Contains("测试单病种甲|" + DateTime.Today.AddDays(-2).ToString("yyyyMMdd"), names);
+                    Assert.DoesNotContain(names, n => n.StartsWith("测试单病种乙") || n.StartsWith("测试单病种丙"));
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'ZS_SFKQDBZTS'");
+                foreach (InpatientEntity p in made)
+                    OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set ZZYS00 = NULL, ZRYS00 = NULL, SXYS00 = NULL where ZYID00 = :ID", new OracleParameter(":ID", p.InHospitalId));
+            }
+        }
+
+        [Fact]
+        public void ScheduledAdmissionsAreShownOnceADayWithTheirDays()
+        {
+            OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'ZS_ZRZYBRTX'");
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('ZS_ZRZYBRTX', 'Y')");
+            List<InpatientEntity> made = new List<InpatientEntity>();
+            try
+            {
+                Sta.Run("0001", () =>
+                {
+                    OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCZRZ where CZLX00 = 4 and CZRQ00 = :D", new OracleParameter(":D", DateTime.Today.ToString("yyyyMMdd")));
+                    InpatientEntity scheduled = Patients.New("测试择日甲"), ordinary = Patients.New("测试择日乙");
+                    made.AddRange(new[] { scheduled, ordinary });
+                    Doctor(scheduled, "ZRZYBZ = '1', RYRQ00 = '" + DateTime.Today.AddDays(-3).ToString("yyyyMMdd") + "'");
+                    Doctor(ordinary, "ZRZYBZ = '0'");
+                    List<string> names = Watch<FrmZrzyRemind>("dgvZrzy");
+                    SystemUtil.ModuleLoaded();
+                    Assert.Contains("测试择日甲|3", names);
+                    Assert.DoesNotContain(names, n => n.StartsWith("测试择日乙"));
+
+                    names = Watch<FrmZrzyRemind>("dgvZrzy");
+                    SystemUtil.ModuleLoaded();
+                    Sta.Pump();
+                    Assert.Empty(names);
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'ZS_ZRZYBRTX'");
+                foreach (InpatientEntity p in made)
+                    OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set ZZYS00 = NULL, ZRYS00 = NULL, SXYS00 = NULL, ZRZYBZ = NULL where ZYID00 = :ID", new OracleParameter(":ID", p.InHospitalId));
+            }
+        }
     }
 }

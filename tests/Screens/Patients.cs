@@ -8,11 +8,9 @@ namespace Tests.Screens
     /// <summary>A test's own inpatient, with its record row, in a department (909) that no list of the demo shows, or in a department and doctor group of the demo.</summary>
     internal static class Patients
     {
-        private static readonly Random random = new Random();
-
         public static InpatientEntity New(string name, int dept = 909, int? group = null)
         {
-            int id = 700000 + random.Next(99999);
+            int id = NextId();
             OracleDataAccess.ExecuteNoneQuery("insert into ZY_BRXXB0 (ZYID00, BRID00, ZYH000, MRN000, XM0000, XB0000, CSRQ00, BRZT00, DQKS00, DQBQ00, RZKS00, YSZID0, RYCWH0, RYRQ00, RYSJ00)"
                 + " values (:ID, :ID, :ZYH, :ZYH, :XM, '男', '19900307', '2', :KS, :KS, :KS, :G, '+9', '20240110', '08:00:00')",
                 new OracleParameter(":ID", id), new OracleParameter(":ZYH", "T" + id), new OracleParameter(":XM", name), new OracleParameter(":KS", dept), new OracleParameter(":G", (object)group ?? DBNull.Value));
@@ -28,6 +26,14 @@ namespace Tests.Screens
         {
             OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set DQKS00 = 909, YSZID0 = NULL where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
             OracleDataAccess.ExecuteNoneQuery("update ZS_BLXX01 set DQKSBH = 909, YSZBH0 = NULL where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
+        }
+
+        private static readonly Random random = new Random(Guid.NewGuid().GetHashCode());
+
+        /// <summary>A fresh stay id for a test's own rows (10,000,000 and up, so that ids made from it by ×10 still fit).</summary>
+        public static int NextId()
+        {
+            return 10000000 + random.Next(90000000);
         }
 
         public static object Value(string sql, int id)

@@ -201,7 +201,9 @@ namespace Medical.Common.Handler
         {
             List<OracleParameter> paras = new List<OracleParameter>();
             paras.Add(new OracleParameter(":DQKS00", deptId));
-            string sql = "select A.ZYID00, A.BRID00, A.ZYH000, A.XM0000, A.XB0000, A.BRNL00, A.RYCWH0, A.RYRQ00, A.RYSJ00, A.RYZDMC"
+            string sql = "select A.ZYID00, A.BRID00, A.ZYH000, A.XM0000, A.XB0000, A.BRNL00, A.RYCWH0, A.RYRQ00, A.RYSJ00, A.RYZDMC, A.SXYSXM JGYSXM"
+                + ", (select max(R.CZRQ00) from ZS_HSJCYY R where R.ZYID00 = A.ZYID00) CZRQ00"
+                + ", (select max(R.YY0000) from ZS_HSJCYY R where R.ZYID00 = A.ZYID00 and R.CLLX00 = '2') JCJG00"
                 + " from ZY_BRXXB0 A where A.DQKS00 = :DQKS00 and A.BRZT00 not in ('3','4','5')"
                 + " and not exists (select 1 from BQ_YJYZ00 Y where Y.ZYID00 = A.ZYID00 and Y.YZMC00 like '%核酸%')";
             if (type == "1")
@@ -209,7 +211,15 @@ namespace Medical.Common.Handler
                 paras.Add(new OracleParameter(":YSBH00", userId));
                 sql += " and (A.SXYSBH = :YSBH00 or A.ZZYSBH = :YSBH00 or A.ZRYSBH = :YSBH00)";
             }
-            return Table(sql + " order by A.RYCWH0", paras.ToArray());
+            DataTable dt = Table(sql + " order by A.RYCWH0", paras.ToArray());
+            dt.Columns.Add("TS0000", typeof(int));
+            foreach (DataRow r in dt.Rows)
+            {
+                DateTime inDate;
+                if (DateTime.TryParseExact(Convert.ToString(r["RYRQ00"]), "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out inDate))
+                    r["TS0000"] = (DateTime.Today - inDate).Days;
+            }
+            return dt;
         }
 
         /// <summary>

@@ -96,6 +96,7 @@ namespace Medical.Resident.Inpatient.MedicalInfoView
         private void BindData(InpatientEntity inp)
         {
             inpatient = inp;
+            ShowUserInfo(inp ?? new InpatientEntity());
             try
             {
                 Fill(panelExams, "1");
@@ -105,6 +106,22 @@ namespace Medical.Resident.Inpatient.MedicalInfoView
             {
                 SystemUtil.LogError(ex, "医疗信息一览表");
                 MessageBox.Show(ex.Message, "医疗信息一览表", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 病人信息栏：病人实体有的项填上，其余清空
+        /// </summary>
+        private void ShowUserInfo(InpatientEntity inp)
+        {
+            string[] names = { "lblCwh", "lblBrid", "lblZyh", "lblXm", "lblXb", "lblNl", "lblRyrq", "lblRyzd", "lblGmyw", "lblZjh", "lblFb", "lblYe", "lblRyfs", "lblCsd", "lblSf", "lblXx", "lblRh", "lblYjj", "lblZfy", "lblYbzf" };
+            string[] values = { inp.BedNumber, inp.Id == 0 ? "" : inp.Id.ToString(), inp.InHospitalNumber, inp.Name, inp.Gender, inp.Brnl00, inp.InDate, inp.InDiagNoses, inp.BRGMJL, inp.CredentialsNumber, inp.MedicareTypeName, inp.KYJE00 };
+            for (int i = 0; i < names.Length; i++)
+            {
+                foreach (System.Windows.Forms.Control c in ctrlUserInfo.Controls.Find(names[i], true))
+                {
+                    c.Text = i < values.Length ? values[i] ?? "" : "";
+                }
             }
         }
 
