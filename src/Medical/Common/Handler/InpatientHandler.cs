@@ -367,12 +367,13 @@ namespace Medical.Common.Handler
                 int id;
                 if (int.TryParse(s.Trim(), out id))
                 {
-                    ids.Add(id.ToString());
+                    ids.Add(":G" + ids.Count);
+                    paras.Add(new OracleParameter(ids[ids.Count - 1], id));
                 }
             }
             if (ids.Count == 0)
             {
-                ids.Add("0");
+                ids.Add("null");
             }
             paras.Add(new OracleParameter(":CXZ000", "%" + (selectValue ?? "").Trim() + "%"));
             string sql = "select A.ZYID00, A.ZYH000, A.XM0000, A.RYCWH0, A.MRN000, C.BMMC00, A.SXYSXM, G.YSZMC0, A.RYRQ00, NVL(G.YSZID0,0) YSZBH0, A.CYDJRQ"

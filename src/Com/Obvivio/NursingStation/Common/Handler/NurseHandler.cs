@@ -71,12 +71,14 @@ namespace Com.Obvivio.NursingStation.Common.Handler
         public DataTable GetAllergyAndBalance(string brids)
         {
             List<string> ids = new List<string>();
+            List<OracleParameter> ps = new List<OracleParameter>();
             foreach (string id in (brids ?? "").Split(','))
             {
                 long value;
                 if (long.TryParse(id.Trim(), out value))
                 {
-                    ids.Add(value.ToString());
+                    ids.Add(":B" + ids.Count);
+                    ps.Add(new OracleParameter(ids[ids.Count - 1], value));
                 }
             }
             if (ids.Count == 0)
@@ -85,7 +87,7 @@ namespace Com.Obvivio.NursingStation.Common.Handler
             }
             string sql = "select BRID00, NVL(KYJE00, 0) KYJE00, NVL(BRGMJL, '') BRGMJL from VW_BQ_ZYBRLB_YDHL"
                 + " where ZYID00 > 0 and BRID00 in (" + string.Join(",", ids.ToArray()) + ")";
-            return OracleDataAccess.ExecuteDataSet(sql).Tables[0];
+            return OracleDataAccess.ExecuteDataSet(sql, ps.ToArray()).Tables[0];
         }
     }
 }
