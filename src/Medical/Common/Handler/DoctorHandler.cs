@@ -6,6 +6,7 @@ using System.Data.OracleClient;
 using System.Windows.Forms;
 using Medical.Common.Data;
 using Medical.Entity.Common;
+using static Medical.Common.Handler.RecordDb;
 
 namespace Medical.Common.Handler
 {
@@ -28,11 +29,6 @@ namespace Medical.Common.Handler
                 list.Add(g);
             }
             return list;
-        }
-
-        private static DataTable Table(string sql, params OracleParameter[] paras)
-        {
-            return OracleDataAccess.ExecuteDataSet(sql, paras).Tables[0];
         }
 
         /// <summary>按员工编号取医生及其所在医生组</summary>

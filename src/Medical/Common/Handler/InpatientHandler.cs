@@ -361,26 +361,13 @@ namespace Medical.Common.Handler
                 case "姓名": column = "A.XM0000"; break;
                 case "床号": column = "A.RYCWH0"; break;
             }
-            List<string> ids = new List<string>();
-            foreach (string s in (groupIds ?? "").Split(','))
-            {
-                int id;
-                if (int.TryParse(s.Trim(), out id))
-                {
-                    ids.Add(":G" + ids.Count);
-                    paras.Add(new OracleParameter(ids[ids.Count - 1], id));
-                }
-            }
-            if (ids.Count == 0)
-            {
-                ids.Add("null");
-            }
+            string ids = RecordDb.InList("G", RecordDb.Ids(groupIds), paras);
             paras.Add(new OracleParameter(":CXZ000", "%" + (selectValue ?? "").Trim() + "%"));
             string sql = "select A.ZYID00, A.ZYH000, A.XM0000, A.RYCWH0, A.MRN000, C.BMMC00, A.SXYSXM, G.YSZMC0, A.RYRQ00, NVL(G.YSZID0,0) YSZBH0, A.CYDJRQ"
                 + " from ZY_BRXXB0 A inner join ZS_BLXX01 B on B.ZYID00 = A.ZYID00 left join ZS_YSZ000 G on G.YSZID0 = B.YSZBH0"
                 + " left join BM_BMBM00 C on C.BMBH00 = A.DQKS00"
-                + " where " + column + " like :CXZ000 and (B.YSZBH0 in (" + string.Join(",", ids.ToArray()) + ")"
-                + " or exists (select 1 from ZS_HZJL00 H, ZS_YSZ000 K where H.ZYID00 = A.ZYID00 and K.SSKSBH = H.HZKSBH and K.YSZID0 in (" + string.Join(",", ids.ToArray()) + ")))"
+                + " where " + column + " like :CXZ000 and (B.YSZBH0 in (" + ids + ")"
+                + " or exists (select 1 from ZS_HZJL00 H, ZS_YSZ000 K where H.ZYID00 = A.ZYID00 and K.SSKSBH = H.HZKSBH and K.YSZID0 in (" + ids + ")))"
                 + StateCondition(inpatientCollectionState, startdate, enddate, paras) + " order by A.RYCWH0";
             return OracleDataAccess.ExecuteDataSet(sql, paras.ToArray()).Tables[0];
         }

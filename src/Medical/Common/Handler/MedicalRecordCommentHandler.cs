@@ -108,10 +108,8 @@ namespace Medical.Common.Handler
         {
             if (inHospitalIds == null || inHospitalIds.Count == 0) return "";
             List<OracleParameter> ps = new List<OracleParameter>();
-            List<string> ids = new List<string>(), states = new List<string>();
-            for (int i = 0; i < inHospitalIds.Count; i++) { ids.Add(":Z" + i); ps.Add(P("Z" + i, inHospitalIds[i])); }
-            for (int i = 0; i < from.Length; i++) { states.Add(":S" + i); ps.Add(P("S" + i, from.Substring(i, 1))); }
-            int n = System.Convert.ToInt32(Scalar("select count(*) from ZS_DPFKD0 where ZYID00 in (" + string.Join(",", ids) + ") and ZT0000 in (" + string.Join(",", states) + ")", ps.ToArray()));
+            string ids = InList("Z", inHospitalIds, ps), states = InList("S", from.Select(c => c.ToString()), ps);
+            int n = System.Convert.ToInt32(Scalar("select count(*) from ZS_DPFKD0 where ZYID00 in (" + ids + ") and ZT0000 in (" + states + ")", ps.ToArray()));
             return n == 0 ? "" : "(" + n + ")";
         }
     }

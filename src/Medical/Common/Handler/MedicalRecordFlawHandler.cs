@@ -13,15 +13,14 @@ namespace Medical.Common.Handler
         public List<MedicalRecordFlawEntity> GetWritFlawListByPatient(int inHospitalId, bool onlyValid, List<string> flawTypes)
         {
             List<OracleParameter> ps = new List<OracleParameter> { P("ZYID00", inHospitalId) };
-            List<string> types = new List<string>();
-            for (int i = 0; i < flawTypes.Count; i++) { types.Add(":T" + i); ps.Add(P("T" + i, flawTypes[i])); }
+            string types = InList("T", flawTypes, ps);
             string sql = @"select q.*, c.XM0000, c.RYCWH0, c.MRN000, c.DQKS00, c.YSZID0, c.RYRQ00, c.RYSJ00, c.CYDJRQ CYRQ00, c.CYDJSJ CYSJ00,
  d.BMMC00 KSMC00, e.YSZMC0, f.BMMC00 ZRKSMC, g.YSZMC0 ZRYSZM, w.WSMC00, w.CJRQ00, w.CJSJ00, w.TJRQ00, w.TJSJ00
  from ZS_BLQX00 q join ZY_BRXXB0 c on q.ZYID00 = c.ZYID00
  left join BM_BMBM00 d on c.DQKS00 = d.BMBH00 left join ZS_YSZ000 e on c.YSZID0 = e.YSZID0
  left join BM_BMBM00 f on q.ZRKS00 = f.BMBH00 left join ZS_YSZ000 g on q.ZRYSZ0 = g.YSZID0
  left join ZS_BLWS00 w on q.WSID00 = w.WSID00 where q.ZYID00 = :ZYID00";
-            if (types.Count > 0) sql += " and q.QXLX00 in (" + string.Join(",", types) + ")";
+            if (flawTypes.Count > 0) sql += " and q.QXLX00 in (" + types + ")";
             if (onlyValid) sql += " and q.ZT0000 = '1'";
             List<MedicalRecordFlawEntity> list = new List<MedicalRecordFlawEntity>();
             foreach (DataRow r in Table(sql + " order by q.XMBH00, q.ID0000", ps.ToArray()).Rows)

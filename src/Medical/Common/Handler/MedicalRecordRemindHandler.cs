@@ -54,14 +54,8 @@ namespace Medical.Common.Handler
         {
             List<MedicalRecordRemindEntity> list = new List<MedicalRecordRemindEntity>();
             List<OracleParameter> ps = new List<OracleParameter>();
-            List<string> ids = new List<string>();
-            for (int i = 0; i < inHospitalIds.Count; i++)
-            {
-                ids.Add(":Z" + i);
-                ps.Add(P("Z" + i, inHospitalIds[i]));
-            }
-            if (ids.Count == 0) return list;
-            foreach (DataRow r in Table(Select + " where t.WCZT00 = '0' and t.ZYID00 in (" + string.Join(",", ids) + ") order by c.RYCWH0, t.KSRQ00, t.KSSJ00", ps.ToArray()).Rows)
+            if (inHospitalIds.Count == 0) return list;
+            foreach (DataRow r in Table(Select + " where t.WCZT00 = '0' and t.ZYID00 in (" + InList("Z", inHospitalIds, ps) + ") order by c.RYCWH0, t.KSRQ00, t.KSSJ00", ps.ToArray()).Rows)
                 list.Add(ToEntity(r));
             return list;
         }

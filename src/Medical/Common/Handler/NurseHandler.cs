@@ -16,27 +16,11 @@ namespace Medical.Common.Handler
                 new OracleParameter(":BQH000", wardId)).Tables[0];
         }
 
-        /// <summary>逗号分隔的病人 ID 变成 ":B0,:B1,…"，值放进 ps</summary>
-        private static string IdList(string brIdList, List<OracleParameter> ps)
-        {
-            List<string> names = new List<string>();
-            foreach (string s in (brIdList ?? "").Split(','))
-            {
-                int id;
-                if (int.TryParse(s.Trim(), out id))
-                {
-                    names.Add(":B" + names.Count);
-                    ps.Add(new OracleParameter(names[names.Count - 1], id));
-                }
-            }
-            return names.Count == 0 ? "null" : string.Join(",", names.ToArray());
-        }
-
         /// <summary>病人过敏记录与可用金额（BRID00, BRGMJL, KYJE00），过敏取 ZY_BRXXB0.BRGMJL</summary>
         public DataTable GetAllergyAndBalance(string brIdList)
         {
             List<OracleParameter> ps = new List<OracleParameter>();
-            string ids = IdList(brIdList, ps);
+            string ids = RecordDb.InList("B", RecordDb.Ids(brIdList), ps);
             return OracleDataAccess.ExecuteDataSet("select BRID00, NVL(BRGMJL,'') BRGMJL, KYJE00 from ZY_BRXXB0 where BRZT00 not in ('3','4','5') and BRID00 in (" + ids + ")", ps.ToArray()).Tables[0];
         }
 
@@ -44,7 +28,7 @@ namespace Medical.Common.Handler
         public DataTable GetAllergyAndBalanceNew(string brIdList)
         {
             List<OracleParameter> ps = new List<OracleParameter>();
-            string ids = IdList(brIdList, ps);
+            string ids = RecordDb.InList("B", RecordDb.Ids(brIdList), ps);
             return OracleDataAccess.ExecuteDataSet("select A.BRID00, NVL((select max(G.MC0000) from BM_BRGMXX G where G.BRID00 = A.BRID00 and G.SFYX00 = 'Y'),'') BRGMJL, A.KYJE00"
                 + " from ZY_BRXXB0 A where A.BRZT00 not in ('3','4','5') and A.BRID00 in (" + ids + ")", ps.ToArray()).Tables[0];
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
 using Medical.Common.Data;
@@ -11,6 +12,33 @@ namespace Medical.Common.Handler
         public static OracleParameter P(string name, object value)
         {
             return new OracleParameter(":" + name, value ?? DBNull.Value);
+        }
+
+        /// <summary>The values as ":NAME0,:NAME1,…" for an IN list, each added to ps as a parameter; "null" (matches nothing) when there are none.</summary>
+        public static string InList<T>(string name, IEnumerable<T> values, List<OracleParameter> ps)
+        {
+            List<string> names = new List<string>();
+            foreach (T value in values)
+            {
+                names.Add(":" + name + names.Count);
+                ps.Add(new OracleParameter(names[names.Count - 1], value));
+            }
+            return names.Count == 0 ? "null" : string.Join(",", names.ToArray());
+        }
+
+        /// <summary>The numbers of a comma-separated list; what is not a number is left out.</summary>
+        public static List<long> Ids(string commaList)
+        {
+            List<long> ids = new List<long>();
+            foreach (string s in (commaList ?? "").Split(','))
+            {
+                long id;
+                if (long.TryParse(s.Trim(), out id))
+                {
+                    ids.Add(id);
+                }
+            }
+            return ids;
         }
 
         public static DataTable Table(string sql, params OracleParameter[] ps)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
+using System.Linq;
 using System.Windows.Forms;
 using Medical.Common.Util;
 using Medical.Entity.Common;
@@ -56,14 +57,9 @@ namespace Medical.Entity.Resident.Interface
                 if (inpatientList != null && inpatientList.Count > 0)
                 {
                     List<OracleParameter> ps = new List<OracleParameter>();
-                    List<string> ids = new List<string>();
-                    for (int i = 0; i < inpatientList.Count; i++)
-                    {
-                        ids.Add(":Z" + i);
-                        ps.Add(P("Z" + i, inpatientList[i].InHospitalId));
-                    }
+                    string ids = InList("Z", inpatientList.Select(p => p.InHospitalId), ps);
                     string sql = @"select b.ID0000, b.ZYID00, c.RYCWH0, c.XM0000, b.ZKLX00, b.ZT0000, b.CLYSXM, b.CLRQ00
- from ZS_DPFKD0 b join ZY_BRXXB0 c on b.ZYID00 = c.ZYID00 where b.ZT0000 not in ('0','5') and b.ZYID00 in (" + string.Join(",", ids) + ")";
+ from ZS_DPFKD0 b join ZY_BRXXB0 c on b.ZYID00 = c.ZYID00 where b.ZT0000 not in ('0','5') and b.ZYID00 in (" + ids + ")";
                     if (qcType != null && qcType != "0")
                     {
                         sql += " and b.ZKLX00 = :ZKLX00";

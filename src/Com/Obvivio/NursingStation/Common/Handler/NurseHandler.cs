@@ -70,23 +70,14 @@ namespace Com.Obvivio.NursingStation.Common.Handler
         /// <summary>病人（逗号分隔的病人 ID）的可用金额 KYJE00 与过敏记录 BRGMJL</summary>
         public DataTable GetAllergyAndBalance(string brids)
         {
-            List<string> ids = new List<string>();
-            List<OracleParameter> ps = new List<OracleParameter>();
-            foreach (string id in (brids ?? "").Split(','))
-            {
-                long value;
-                if (long.TryParse(id.Trim(), out value))
-                {
-                    ids.Add(":B" + ids.Count);
-                    ps.Add(new OracleParameter(ids[ids.Count - 1], value));
-                }
-            }
+            List<long> ids = Medical.Common.Handler.RecordDb.Ids(brids);
             if (ids.Count == 0)
             {
                 return new DataTable();
             }
+            List<OracleParameter> ps = new List<OracleParameter>();
             string sql = "select BRID00, NVL(KYJE00, 0) KYJE00, NVL(BRGMJL, '') BRGMJL from VW_BQ_ZYBRLB_YDHL"
-                + " where ZYID00 > 0 and BRID00 in (" + string.Join(",", ids.ToArray()) + ")";
+                + " where ZYID00 > 0 and BRID00 in (" + Medical.Common.Handler.RecordDb.InList("B", ids, ps) + ")";
             return OracleDataAccess.ExecuteDataSet(sql, ps.ToArray()).Tables[0];
         }
     }
