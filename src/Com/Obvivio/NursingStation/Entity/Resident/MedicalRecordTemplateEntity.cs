@@ -5,17 +5,13 @@ namespace Com.Obvivio.NursingStation.Entity.Resident
         Sections
     }
 
-    /// <summary>病历模板（模板树节点）</summary>
-    public class MedicalRecordTemplateEntity
+    /// <summary>病历模板（模板树节点）：医生站的同一实体</summary>
+    public class MedicalRecordTemplateEntity : Medical.Entity.Resident.MedicalRecordTemplateEntity
     {
-        public int Id { get; set; }
-        public string Name { get; set; }
     }
 
-    /// <summary>住院病人（选择模板窗体保留的字段类型）</summary>
-    public class InpatientEntity
+    /// <summary>住院病人（选择模板窗体保留的字段类型）：医生站的同一实体</summary>
+    public class InpatientEntity : Medical.Entity.Common.InpatientEntity
     {
-        /// <summary>医生组编号</summary>
-        public int DoctorGroupId { get; set; }
     }
 }
