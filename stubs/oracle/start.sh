@@ -21,7 +21,7 @@ if ! ping; then
   (mariadbd --no-defaults --datadir="$DATA" --socket="$SOCK" --port="$PORT" --bind-address=127.0.0.1 \
      --user="$(id -un)" --pid-file="$DATA/mysqld.pid" --log-error="$DATA/error.log" \
      --sql-mode=ORACLE --lower-case-table-names=1 --character-set-server=utf8mb4 \
-     --collation-server=utf8mb4_general_ci --log-bin-trust-function-creators=1 >/dev/null 2>&1 &)
+     --collation-server=utf8mb4_general_ci --log-bin-trust-function-creators=1 >/dev/null 2>&1 9>&- &)
   for i in $(seq 1 60); do ping && break; sleep 1; done
   ping || { echo "database stand-in did not start; see $DATA/error.log"; exit 1; }
 fi
