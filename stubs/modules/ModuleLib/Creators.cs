@@ -1,7 +1,9 @@
 // Stands in for ModuleLib's creators of the suite's other modules (orders, exams, reports, first page...): each returns a ModuleView naming the module.
 using System;
 using System.Data;
+using System.Data.OracleClient;
 using System.Windows.Forms;
+using Medical.Common.Data;
 using Medical.Entity.Common;
 using Medical.Entity.Resident;
 using Medical.Resident.ResidentControl;
@@ -35,8 +37,14 @@ namespace ModuleLib
         /// <summary>替身不录医嘱，没有未提交的医嘱</summary>
         public bool MainDoctorAdviceShowCommit(Control control) { return false; }
 
-        /// <summary>替身不计费，不拦截</summary>
-        public bool IsCashEnough(string diagnosis, Control control) { return true; }
+        /// <summary>页签里病人的可用余额（与护士站的可用余额同源）小于 0 时余额不足</summary>
+        public bool IsCashEnough(string diagnosis, Control control)
+        {
+            InpatientEntity inpatient = ModuleView.Find(control, null).Patient;
+            DataTable table = OracleDataAccess.ExecuteDataSet("select NVL(KYJE00, 0) KYJE00 from VW_BQ_ZYBRLB_YDHL where ZYID00 = :ZYID00",
+                new OracleParameter(":ZYID00", inpatient.InHospitalId)).Tables[0];
+            return table.Rows.Count == 0 || Convert.ToDecimal(table.Rows[0]["KYJE00"]) >= 0;
+        }
 
         /// <summary>页签里显示的是否为别的病人</summary>
         public bool IsOther(Control control, int inHospitalId)
@@ -133,7 +141,7 @@ namespace ModuleLib
         public ResidentControl GetUCAidsSaveForm(int inHospitalId) { return new ModuleView("艾滋病报告卡", "住院ID：" + inHospitalId); }
         public ResidentControl GetUCDeathCertificateForm(int inHospitalId) { return new ModuleView("死亡证明书", "住院ID：" + inHospitalId); }
         public ResidentControl GetUCDeathReportForm(int inHospitalId) { return new ModuleView("死亡报告卡", "住院ID：" + inHospitalId); }
-        public ResidentControl GetUCHeartheadbloodSaveForm(InpatientEntity inpatient) { return new ModuleView("心脑血管事件报告卡", inpatient); }
+        public ResidentControl GetUCHeartheadbloodSaveForm(InpatientEntity inpatient) { return new ModuleView("心脑血管疾病发病登记报告卡", inpatient); }
         public ResidentControl GetUCHeartheadbloodSaveNewForm(InpatientEntity inpatient, string icdbh) { return new ModuleView("心脑血管事件报告卡", inpatient, "ICD：" + icdbh); }
         public void MSHReportSetFocus(Control control) { control.Focus(); }
         public void SetMDROReportTabStripMouseDoubleClick(Control control, EventHandler close) { ModuleView.Find(control, null).OnClose(close); }
