@@ -1205,3 +1205,13 @@ BEGIN
 END;
 //
 DELIMITER ;
+-- modlib: an order detail's item application (YS_XMSQD0), read by the application module's stand-in by YZMXID and by 查看报告; the order tab's stand-in lists BQ_YJYZ00 by YZMXID
+CREATE TABLE IF NOT EXISTS YS_XMSQD0 (
+  SQID00 NUMBER(12) NOT NULL PRIMARY KEY,
+  YZMXID VARCHAR2(20),
+  ZYSQID NUMBER(12),
+  ZLXMJC VARCHAR2(100),
+  YJDJH0 NUMBER(12),
+  JCLBID NUMBER(10)
+);
+ALTER TABLE BQ_YJYZ00 ADD COLUMN IF NOT EXISTS YZMXID NUMBER(12);

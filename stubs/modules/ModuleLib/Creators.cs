@@ -17,8 +17,8 @@ namespace ModuleLib
         private static readonly DoctorAdviCeMSCreator instance = new DoctorAdviCeMSCreator();
         public static DoctorAdviCeMSCreator Instance { get { return instance; } }
 
-        public ResidentControl GetForm_MainDoctorAdvice(InpatientEntity inpatient) { return new ModuleView(MainAdvice, inpatient); }
-        public ResidentControl GetForm_MainDoctorAdvice(bool isNurse, InpatientEntity inpatient) { return new ModuleView(MainAdvice, inpatient); }
+        public ResidentControl GetForm_MainDoctorAdvice(InpatientEntity inpatient) { return new DoctorAdviceView(inpatient); }
+        public ResidentControl GetForm_MainDoctorAdvice(bool isNurse, InpatientEntity inpatient) { return new DoctorAdviceView(inpatient); }
         public ResidentControl GetForm_MainDoctorAdvice(Control control) { return ModuleView.Find(control, MainAdvice); }
         public ResidentControl GetForm_OperationApply(InpatientEntity inpatient) { return new ModuleView("手术申请", inpatient); }
         public void DoctorAdviceDoFun(Control control, EventHandler handler) { ModuleView.Find(control, null).On("DoFun", handler); }
@@ -331,23 +331,21 @@ namespace ModuleLib
         public ResidentControl GetForm_FrmNsOfficeEditorApply() { return new ModuleView("项目申请"); }
         public void SetFrmNsOfficeEditorApply(Control control, InpatientEntity inpatient, string applyKind) { ModuleView.Find(control, null).Reset(inpatient, "申请类别：" + applyKind); }
         public void SetFrmNsOfficeEditorApply(Control control, int inHospitalId, string orderId, int applyKind, InpatientEntity inpatient) { ModuleView.Find(control, null).Keep("医嘱明细", orderId); }
-        public void SetFrmNsOfficeEditorApply(Control control, YS_XMSQD0Entity apply) { ModuleView.Find(control, null).Keep("申请单", apply); }
+        public void SetFrmNsOfficeEditorApply(Control control, YS_XMSQD0Entity apply) { ModuleView.Find(control, null).Keep("申请单", "已保存"); }
         public void EditorApplyDoFun(Control control) { }
         public void EditorApplyDoFun(Control control, EventHandler close) { ModuleView.Find(control, null).OnClose(close); }
 
-        /// <summary>替身不保存项目申请：返回空表</summary>
+        /// <summary>医嘱明细的项目申请单（YS_XMSQD0）</summary>
         public DataSet Get_FrmNsOfficeEditorApplyDataSet(string orderId)
         {
-            DataSet ds = new DataSet();
-            DataTable table = ds.Tables.Add("YS_XMSQD0");
-            table.Columns.Add("ZYSQID");
-            table.Columns.Add("ZLXMJC");
-            table.Columns.Add("YJDJH0");
-            table.Columns.Add("JCLBID");
-            return ds;
+            return OracleDataAccess.ExecuteDataSet("select ZYSQID, ZLXMJC, YJDJH0, JCLBID from YS_XMSQD0 where YZMXID = :YZMXID", new OracleParameter(":YZMXID", orderId));
         }
 
-        public YS_XMSQD0Entity Get_FrmNsOfficeEditorApplyEntity(int orderId) { return null; }
+        /// <summary>医嘱明细已有申请单时返回它，没有时返回 null</summary>
+        public YS_XMSQD0Entity Get_FrmNsOfficeEditorApplyEntity(int orderId)
+        {
+            return Get_FrmNsOfficeEditorApplyDataSet(orderId.ToString()).Tables[0].Rows.Count > 0 ? new YS_XMSQD0Entity() : null;
+        }
     }
 }
 

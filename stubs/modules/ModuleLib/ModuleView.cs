@@ -1,9 +1,11 @@
-// Stands in for the screens of the suite's other modules: a panel (or dialog) that names the module and what it was handed, and keeps it.
+// Stands in for the screens of the suite's other modules: a panel (or dialog) that names the module and what it was handed, and keeps it; the order tab also lists the patient's orders and raises the application events for the chosen one.
 using System;
 using System.Collections.Generic;
+using System.Data.OracleClient;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using Medical.Common.Data;
 using Medical.Entity.Common;
 
 namespace ModuleLib
@@ -68,7 +70,7 @@ namespace ModuleLib
             }
         }
 
-        public void Reset(params object[] args)
+        public virtual void Reset(params object[] args)
         {
             Args = args ?? new object[0];
             ShowState();
@@ -136,6 +138,59 @@ namespace ModuleLib
                 control = control.Controls.Count > 0 ? control.Controls[0] : null;
             }
             return null;
+        }
+    }
+
+    /// <summary>
+    /// 医嘱管理的替身：列出病人的医技医嘱，为选中的医嘱触发调用方交来的项目申请、抗菌药物使用申请事件
+    /// </summary>
+    public class DoctorAdviceView : ModuleView
+    {
+        private readonly DataGridView dgvOrders = new DataGridView();
+
+        public DoctorAdviceView(InpatientEntity inpatient) : base("医嘱管理", inpatient)
+        {
+            dgvOrders.Dock = DockStyle.Bottom;
+            dgvOrders.Height = 240;
+            dgvOrders.ReadOnly = true;
+            dgvOrders.AllowUserToAddRows = false;
+            dgvOrders.RowHeadersVisible = false;
+            dgvOrders.MultiSelect = false;
+            dgvOrders.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dgvOrders.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            Button btnApply = new Button();
+            btnApply.Text = "项目申请";
+            btnApply.AutoSize = true;
+            btnApply.Click += delegate { if (dgvOrders.CurrentRow != null) Raise("Apply", Convert.ToInt32(dgvOrders.CurrentRow.Cells[0].Value)); };
+            Button btnApplyKjyw = new Button();
+            btnApplyKjyw.Text = "抗菌药物使用申请";
+            btnApplyKjyw.AutoSize = true;
+            btnApplyKjyw.Click += delegate { if (dgvOrders.CurrentRow != null) Raise("ApplyKjyw", new Medical.Resident.Inpatient.Antibiotic.VW_ZS_YZLL00()); };
+            FlowLayoutPanel bar = new FlowLayoutPanel();
+            bar.Dock = DockStyle.Bottom;
+            bar.AutoSize = true;
+            bar.Controls.Add(btnApply);
+            bar.Controls.Add(btnApplyKjyw);
+            Controls.Add(dgvOrders);
+            Controls.Add(bar);
+        }
+
+        /// <summary>换病人时重新列出其医嘱</summary>
+        public override void Reset(params object[] args)
+        {
+            base.Reset(args);
+            InpatientEntity inpatient = Patient;
+            dgvOrders.DataSource = OracleDataAccess.ExecuteDataSet("select YZMXID \"医嘱明细ID\", YZMC00 \"医嘱\" from BQ_YJYZ00 where ZYID00 = :ZYID00 and YZMXID is not null order by YZMXID",
+                new OracleParameter(":ZYID00", inpatient == null ? 0 : inpatient.InHospitalId)).Tables[0];
+        }
+
+        private void Raise(string name, object sender)
+        {
+            Delegate handler;
+            if (Handlers.TryGetValue(name, out handler))
+            {
+                ((EventHandler)handler)(sender, EventArgs.Empty);
+            }
         }
     }
 
