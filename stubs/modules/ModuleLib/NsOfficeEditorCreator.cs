@@ -17,6 +17,7 @@ namespace ModuleLib
         private readonly Label lblTitle = new Label();
         private readonly TextBox txtContent = new TextBox();
         private readonly Button btnSave = new Button();
+        private readonly Button btnClose = new Button();
         private bool loading;
         private bool holdsLock;
 
@@ -32,6 +33,10 @@ namespace ModuleLib
             btnSave.Text = "保存";
             btnSave.Dock = DockStyle.Right;
             btnSave.Click += delegate { Save(); };
+            btnClose.Text = "关闭";
+            btnClose.Dock = DockStyle.Right;
+            btnClose.Visible = false;
+            btnClose.Click += delegate { CloseTab(Writ ?? new MedicalRecordWritEntity { InHospitalId = Inpatient.InHospitalId, ItemCode = Item.Code, WritName = WritName }, EventArgs.Empty); };
             Panel bar = new Panel();
             bar.Dock = DockStyle.Top;
             bar.Height = 30;
@@ -39,6 +44,7 @@ namespace ModuleLib
             lblTitle.TextAlign = ContentAlignment.MiddleLeft;
             bar.Controls.Add(lblTitle);
             bar.Controls.Add(btnSave);
+            bar.Controls.Add(btnClose);
             Controls.Add(txtContent);
             Controls.Add(bar);
             State = "CLOSE";
@@ -53,7 +59,19 @@ namespace ModuleLib
         public bool Modified { get; private set; }
         /// <summary>保护模式：文书正被别的用户或电脑占用，只读</summary>
         public bool ProtectedMode { get; private set; }
-        public EventHandler DoFun, OpenRecord, CloseTab, TabText;
+        public EventHandler DoFun, OpenRecord, TabText;
+        private EventHandler closeTab;
+
+        /// <summary>调用方交来的关闭页签事件：“关闭”按钮以文书（未保存时以其病人、项目和名称）触发它</summary>
+        public EventHandler CloseTab
+        {
+            get { return closeTab; }
+            set
+            {
+                closeTab = value;
+                btnClose.Visible = value != null;
+            }
+        }
 
         public string Content { get { return txtContent.Text; } }
 
