@@ -1,7 +1,9 @@
 // Stands in for ModuleLib's creators of the suite's other modules (orders, exams, reports, first page...): each returns a ModuleView naming the module.
 using System;
 using System.Data;
+using System.Data.OracleClient;
 using System.Windows.Forms;
+using Medical.Common.Data;
 using Medical.Entity.Common;
 using Medical.Entity.Resident;
 using Medical.Resident.ResidentControl;
@@ -15,8 +17,8 @@ namespace ModuleLib
         private static readonly DoctorAdviCeMSCreator instance = new DoctorAdviCeMSCreator();
         public static DoctorAdviCeMSCreator Instance { get { return instance; } }
 
-        public ResidentControl GetForm_MainDoctorAdvice(InpatientEntity inpatient) { return new ModuleView(MainAdvice, inpatient); }
-        public ResidentControl GetForm_MainDoctorAdvice(bool isNurse, InpatientEntity inpatient) { return new ModuleView(MainAdvice, inpatient); }
+        public ResidentControl GetForm_MainDoctorAdvice(InpatientEntity inpatient) { return new DoctorAdviceView(inpatient); }
+        public ResidentControl GetForm_MainDoctorAdvice(bool isNurse, InpatientEntity inpatient) { return new DoctorAdviceView(inpatient); }
         public ResidentControl GetForm_MainDoctorAdvice(Control control) { return ModuleView.Find(control, MainAdvice); }
         public ResidentControl GetForm_OperationApply(InpatientEntity inpatient) { return new ModuleView("手术申请", inpatient); }
         public void DoctorAdviceDoFun(Control control, EventHandler handler) { ModuleView.Find(control, null).On("DoFun", handler); }
@@ -35,8 +37,14 @@ namespace ModuleLib
         /// <summary>替身不录医嘱，没有未提交的医嘱</summary>
         public bool MainDoctorAdviceShowCommit(Control control) { return false; }
 
-        /// <summary>替身不计费，不拦截</summary>
-        public bool IsCashEnough(string diagnosis, Control control) { return true; }
+        /// <summary>页签里病人的可用余额（与护士站的可用余额同源）小于 0 时余额不足</summary>
+        public bool IsCashEnough(string diagnosis, Control control)
+        {
+            InpatientEntity inpatient = ModuleView.Find(control, null).Patient;
+            DataTable table = OracleDataAccess.ExecuteDataSet("select NVL(KYJE00, 0) KYJE00 from VW_BQ_ZYBRLB_YDHL where ZYID00 = :ZYID00",
+                new OracleParameter(":ZYID00", inpatient.InHospitalId)).Tables[0];
+            return table.Rows.Count == 0 || Convert.ToDecimal(table.Rows[0]["KYJE00"]) >= 0;
+        }
 
         /// <summary>页签里显示的是否为别的病人</summary>
         public bool IsOther(Control control, int inHospitalId)
@@ -133,7 +141,7 @@ namespace ModuleLib
         public ResidentControl GetUCAidsSaveForm(int inHospitalId) { return new ModuleView("艾滋病报告卡", "住院ID：" + inHospitalId); }
         public ResidentControl GetUCDeathCertificateForm(int inHospitalId) { return new ModuleView("死亡证明书", "住院ID：" + inHospitalId); }
         public ResidentControl GetUCDeathReportForm(int inHospitalId) { return new ModuleView("死亡报告卡", "住院ID：" + inHospitalId); }
-        public ResidentControl GetUCHeartheadbloodSaveForm(InpatientEntity inpatient) { return new ModuleView("心脑血管事件报告卡", inpatient); }
+        public ResidentControl GetUCHeartheadbloodSaveForm(InpatientEntity inpatient) { return new ModuleView("心脑血管疾病发病登记报告卡", inpatient); }
         public ResidentControl GetUCHeartheadbloodSaveNewForm(InpatientEntity inpatient, string icdbh) { return new ModuleView("心脑血管事件报告卡", inpatient, "ICD：" + icdbh); }
         public void MSHReportSetFocus(Control control) { control.Focus(); }
         public void SetMDROReportTabStripMouseDoubleClick(Control control, EventHandler close) { ModuleView.Find(control, null).OnClose(close); }
@@ -323,23 +331,21 @@ namespace ModuleLib
         public ResidentControl GetForm_FrmNsOfficeEditorApply() { return new ModuleView("项目申请"); }
         public void SetFrmNsOfficeEditorApply(Control control, InpatientEntity inpatient, string applyKind) { ModuleView.Find(control, null).Reset(inpatient, "申请类别：" + applyKind); }
         public void SetFrmNsOfficeEditorApply(Control control, int inHospitalId, string orderId, int applyKind, InpatientEntity inpatient) { ModuleView.Find(control, null).Keep("医嘱明细", orderId); }
-        public void SetFrmNsOfficeEditorApply(Control control, YS_XMSQD0Entity apply) { ModuleView.Find(control, null).Keep("申请单", apply); }
+        public void SetFrmNsOfficeEditorApply(Control control, YS_XMSQD0Entity apply) { ModuleView.Find(control, null).Keep("申请单", "已保存"); }
         public void EditorApplyDoFun(Control control) { }
         public void EditorApplyDoFun(Control control, EventHandler close) { ModuleView.Find(control, null).OnClose(close); }
 
-        /// <summary>替身不保存项目申请：返回空表</summary>
+        /// <summary>医嘱明细的项目申请单（YS_XMSQD0）</summary>
         public DataSet Get_FrmNsOfficeEditorApplyDataSet(string orderId)
         {
-            DataSet ds = new DataSet();
-            DataTable table = ds.Tables.Add("YS_XMSQD0");
-            table.Columns.Add("ZYSQID");
-            table.Columns.Add("ZLXMJC");
-            table.Columns.Add("YJDJH0");
-            table.Columns.Add("JCLBID");
-            return ds;
+            return OracleDataAccess.ExecuteDataSet("select ZYSQID, ZLXMJC, YJDJH0, JCLBID from YS_XMSQD0 where YZMXID = :YZMXID", new OracleParameter(":YZMXID", orderId));
         }
 
-        public YS_XMSQD0Entity Get_FrmNsOfficeEditorApplyEntity(int orderId) { return null; }
+        /// <summary>医嘱明细已有申请单时返回它，没有时返回 null</summary>
+        public YS_XMSQD0Entity Get_FrmNsOfficeEditorApplyEntity(int orderId)
+        {
+            return Get_FrmNsOfficeEditorApplyDataSet(orderId.ToString()).Tables[0].Rows.Count > 0 ? new YS_XMSQD0Entity() : null;
+        }
     }
 }
 
