@@ -1,4 +1,4 @@
-// Stands in for DevComponents DotNetBar: bars (tool bars over a ToolStrip, docking bars showing a panel), dock sites and the bar manager.
+// Stands in for DevComponents DotNetBar: bars (tool bars over a ToolStrip, with the controls put on a bar above it; docking bars showing a panel), dock sites and the bar manager.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -153,7 +153,9 @@ namespace DevComponents.DotNetBar
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            if (layoutType == eLayoutType.DockContainer && e.Control != strip && e.Control != caption && e.Control != dockTabs) ShowDockItem();
+            if (e.Control == strip || e.Control == caption || e.Control == dockTabs) return;
+            if (layoutType == eLayoutType.DockContainer) ShowDockItem();
+            else e.Control.BringToFront();
         }
 
         int ITabHost.TabCount { get { return dockItems.Count; } }
