@@ -1,6 +1,7 @@
 // Stands in for the nurse station's other subsystems (orders, admission/discharge, beds, cost queries, signs, observation, first page, pathway, reports...): each names its module and keeps what it is handed.
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Data;
 using System.Data.OracleClient;
 using System.Drawing;
@@ -301,46 +302,91 @@ namespace Com.Obvivio.NursingStation.BIZ
 
 namespace Com.Obvivio.NursingStation.DataGridViewTextFilter
 {
-    /// <summary>表格文字过滤：列出含所输文字的行</summary>
+    /// <summary>表格文字过滤：只列出含所输文字的行（按绑定的数据过滤，空文字列出全部）</summary>
     public static class Filter
     {
         public static void Show(DataGridView grid)
         {
-            using (Form dialog = new Form())
+            using (FilterForm dialog = new FilterForm())
             {
-                TextBox txt = new TextBox();
-                txt.Dock = DockStyle.Top;
-                Button btnOk = new Button();
-                btnOk.Text = "过滤";
-                btnOk.Dock = DockStyle.Bottom;
-                btnOk.DialogResult = DialogResult.OK;
-                dialog.Text = "过滤";
-                dialog.StartPosition = FormStartPosition.CenterParent;
-                dialog.Size = new Size(300, 110);
-                dialog.AcceptButton = btnOk;
-                dialog.Controls.Add(txt);
-                dialog.Controls.Add(btnOk);
                 if (dialog.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
-                string text = txt.Text.Trim();
+                FilteredList shown = grid.DataSource as FilteredList;
+                IList source = shown != null ? shown.Source : grid.DataSource as IList;
+                if (source == null)
+                {
+                    return;
+                }
+                string text = dialog.FilterText;
                 CurrencyManager manager = (CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember];
-                manager.SuspendBinding();
-                foreach (DataGridViewRow row in grid.Rows)
+                PropertyDescriptorCollection columns = manager.GetItemProperties();
+                FilteredList rows = new FilteredList(source, columns);
+                foreach (object item in source)
                 {
                     bool match = text.Length == 0;
-                    foreach (DataGridViewCell cell in row.Cells)
+                    foreach (DataGridViewColumn column in grid.Columns)
                     {
-                        if (!match && cell.Value != null && Convert.ToString(cell.Value).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                        PropertyDescriptor property = string.IsNullOrEmpty(column.DataPropertyName) ? null : columns.Find(column.DataPropertyName, true);
+                        object value = property == null ? null : property.GetValue(item);
+                        if (!match && value != null && Convert.ToString(value).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
                         {
                             match = true;
                         }
                     }
-                    row.Visible = match;
+                    if (match)
+                    {
+                        rows.Add(item);
+                    }
                 }
-                manager.ResumeBinding();
+                grid.DataSource = text.Length == 0 ? (object)source : rows;
             }
+        }
+
+        /// <summary>过滤后留下的行，列与原数据相同</summary>
+        private class FilteredList : ArrayList, ITypedList
+        {
+            private readonly PropertyDescriptorCollection columns;
+
+            public FilteredList(IList source, PropertyDescriptorCollection columns)
+            {
+                Source = source;
+                this.columns = columns;
+            }
+
+            public IList Source { get; private set; }
+
+            public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) { return columns; }
+
+            public string GetListName(PropertyDescriptor[] listAccessors) { return ""; }
+        }
+    }
+
+    /// <summary>过滤文字输入框</summary>
+    public class FilterForm : Form
+    {
+        private readonly TextBox txt = new TextBox();
+
+        public FilterForm()
+        {
+            txt.Dock = DockStyle.Top;
+            Button btnOk = new Button();
+            btnOk.Text = "过滤";
+            btnOk.Dock = DockStyle.Bottom;
+            btnOk.DialogResult = DialogResult.OK;
+            Text = "过滤";
+            StartPosition = FormStartPosition.CenterParent;
+            Size = new Size(300, 110);
+            AcceptButton = btnOk;
+            Controls.Add(txt);
+            Controls.Add(btnOk);
+        }
+
+        public string FilterText
+        {
+            get { return txt.Text.Trim(); }
+            set { txt.Text = value; }
         }
     }
 }
