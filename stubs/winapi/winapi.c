@@ -3,6 +3,8 @@
 #include <stdio.h>
 #include <string.h>
 #include <ctype.h>
+#include <stdint.h>
+#include <stdlib.h>
 
 static void trim(char *s)
 {
@@ -53,6 +55,47 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     return (int)strlen(ret);
 }
 
-/* user32: the X11 window system of Mono's WinForms has no native scroll positions to read or set. */
-int GetScrollPos(int hwnd, int bar) { (void)hwnd; (void)bar; return 0; }
-int SetScrollPos(void *hwnd, int bar, int pos, int redraw) { (void)hwnd; (void)bar; (void)redraw; return pos; }
+/* user32: the X11 window system of Mono's WinForms has no native scroll positions, so the position
+   set for a window's bar is kept here and read back. A window is known by the low 32 bits of its
+   handle, since GetScrollPos is declared with an int handle and SetScrollPos with an IntPtr. */
+struct scroll_pos { unsigned int hwnd; int bar; int pos; };
+static struct scroll_pos *positions;
+static size_t position_count, position_size;
+
+static struct scroll_pos *find_pos(unsigned int hwnd, int bar, int add)
+{
+    size_t i;
+    for (i = 0; i < position_count; i++)
+        if (positions[i].hwnd == hwnd && positions[i].bar == bar) return &positions[i];
+    if (!add) return NULL;
+    if (position_count == position_size) {
+        size_t size = position_size ? position_size * 2 : 16;
+        struct scroll_pos *grown = realloc(positions, size * sizeof *grown);
+        if (!grown) return NULL;
+        positions = grown;
+        position_size = size;
+    }
+    positions[position_count].hwnd = hwnd;
+    positions[position_count].bar = bar;
+    positions[position_count].pos = 0;
+    return &positions[position_count++];
+}
+
+/* The position last set for the window's bar; 0 before any was set. */
+int GetScrollPos(int hwnd, int bar)
+{
+    struct scroll_pos *p = find_pos((unsigned int)hwnd, bar, 0);
+    return p ? p->pos : 0;
+}
+
+/* Keeps the position for the window's bar and returns the one it had before. */
+int SetScrollPos(void *hwnd, int bar, int pos, int redraw)
+{
+    struct scroll_pos *p = find_pos((unsigned int)(uintptr_t)hwnd, bar, 1);
+    int previous;
+    (void)redraw;
+    if (!p) return 0;
+    previous = p->pos;
+    p->pos = pos;
+    return previous;
+}
