@@ -1,4 +1,4 @@
-// Stands in for the nurse station's other subsystems (orders, admission/discharge, beds, cost queries, signs, observation, first page, pathway, reports...): each names its module and keeps what it is handed.
+// Stands in for the nurse station's other subsystems (orders, admission/discharge, beds, cost queries, signs, observation, first page, pathway, reports...): each names its module and keeps what it is handed; the service bus answers the patient's vital signs from the database.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -7,6 +7,7 @@ using System.Data.OracleClient;
 using System.Drawing;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
+using com.obvivio.his.model.mobilepc.dto;
 using Com.Obvivio.NursingStation.StandIn;
 using Medical.Common.Data;
 
@@ -67,12 +68,28 @@ namespace Com.Obvivio.NursingStation.DocAdviceManager
         public Vw_bq_zybrlb_ydhlDTO CurrInpatient { get { return Inpatient; } set { Rebind(value); } }
     }
 
-    /// <summary>服务总线取数；本程序没有该服务，取不到数据时返回 null</summary>
+    /// <summary>服务总线取数：HS_BACK_VITAL_0003 为病人的体征记录（按记录日期，最新的在后）；其它服务本程序没有，返回 null</summary>
     public static class GetOutPutDataFromService
     {
         public static object GetSelectObject(string serviceCode, object condition)
         {
-            return null;
+            if (serviceCode != "HS_BACK_VITAL_0003")
+            {
+                return null;
+            }
+            View_bq_brtzxx_tzlbExtDTO query = (View_bq_brtzxx_tzlbExtDTO)condition;
+            DataTable table = OracleDataAccess.ExecuteDataSet("select ZYID00, TZLBID, TZNR00 from BQ_BRTZXX where ZYID00 = :ZYID00 order by JLRQ00, ID0000",
+                new OracleParameter(":ZYID00", query.Bq_brtzxx_zyid00)).Tables[0];
+            ArrayList list = new ArrayList();
+            foreach (DataRow row in table.Rows)
+            {
+                View_bq_brtzxx_tzlbExtDTO vital = new View_bq_brtzxx_tzlbExtDTO();
+                vital.Bq_brtzxx_zyid00 = Convert.ToInt64(row["ZYID00"]);
+                vital.Bq_brtzxx_tzlbid = Convert.ToInt64(row["TZLBID"]);
+                vital.Bq_brtzxx_tznr00 = Convert.ToString(row["TZNR00"]);
+                list.Add(vital);
+            }
+            return list;
         }
     }
 }
@@ -182,9 +199,25 @@ namespace Com.Obvivio.NursingStation.NursingClinicalPathway
         public bool isEndPath { get; private set; }
     }
 
+    /// <summary>病人出径：确定后结束病人执行中的路径，病人不再是路径病人</summary>
     public class FrmEnd : NurseModuleForm
     {
-        public FrmEnd(long zyid00, long brid00) : base("病人出径", null, "住院ID", zyid00, "病人ID", brid00) { }
+        private readonly long zyid00;
+
+        public FrmEnd(long zyid00, long brid00) : base("病人出径", null, "住院ID", zyid00, "病人ID", brid00)
+        {
+            this.zyid00 = zyid00;
+            AddOk();
+            ((Button)AcceptButton).Click += delegate { EndPath(); };
+        }
+
+        private void EndPath()
+        {
+            string today = Medical.Common.Util.SystemUtil.Now.ToString("yyyyMMdd");
+            OracleDataAccess.ExecuteNoneQuery("update LJ_BRZXQK set ZXJSRQ = :ZXJSRQ, XGRQ00 = :ZXJSRQ where ZYID00 = :ZYID00 and ZXJSRQ is null",
+                new OracleParameter(":ZXJSRQ", today), new OracleParameter(":ZYID00", zyid00));
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SFLJBR = '0' where ZYID00 = :ZYID00", new OracleParameter(":ZYID00", zyid00));
+        }
     }
 }
 
