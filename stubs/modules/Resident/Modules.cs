@@ -1,9 +1,11 @@
-// Stands in for the screens of the suite's other subsystems the doctor station opens (antibiotics, path, multimedia, consultation, quality control, browser...): each names its module and keeps what it is handed.
+// Stands in for the screens of the suite's other subsystems the doctor station opens (antibiotics, path, multimedia, consultation, quality control, browser...): each names its module and keeps what it is handed; the single-disease dialogs choose from the database and answer as their callers read them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.OracleClient;
 using System.Windows.Forms;
+using Medical.Common.Data;
 using Medical.Entity.Common;
 using ModuleLib;
 
@@ -73,9 +75,19 @@ namespace Medical.Resident.PatientPath
         }
     }
 
+    /// <summary>单病种退出原因：填写原因后确定</summary>
     public class FrmDbzReason : ModuleForm
     {
-        public FrmDbzReason(string type, InpatientEntity inpatient, string dbzbm, string dbzmc) : base("单病种退出原因", inpatient, "单病种：" + dbzmc + "（" + dbzbm + "）") { }
+        private readonly TextBox txtReason = new TextBox();
+
+        public FrmDbzReason(string type, InpatientEntity inpatient, string dbzbm, string dbzmc) : base("单病种退出原因", inpatient, "单病种：" + dbzmc + "（" + dbzbm + "）")
+        {
+            txtReason.Multiline = true;
+            txtReason.Dock = DockStyle.Top;
+            txtReason.Height = 80;
+            Controls.Add(txtReason);
+            AddOk();
+        }
     }
 
     public class FrmEnd : ModuleForm
@@ -87,20 +99,93 @@ namespace Medical.Resident.PatientPath
         public DataTable dt { get; private set; }
     }
 
+    /// <summary>单病种文书模板：列出以该文书命名（名称或项目编号）的病历项目的模板，选定后返回模板和项目编号</summary>
     public class FrmSelectDbzTemplate : ModuleForm
     {
-        public FrmSelectDbzTemplate(string wsName) : base("单病种文书模板", wsName) { }
+        private readonly ListBox lstTemplate = new ListBox();
+        private readonly CheckBox chkSubmit = new CheckBox();
+
+        public FrmSelectDbzTemplate(string wsName) : base("单病种文书模板", wsName)
+        {
+            DataTable templates = OracleDataAccess.ExecuteDataSet("select a.MBID00, a.MBMC00, a.XMBH00 from ZS_BLMB01 a, ZS_BLZCXM b"
+                + " where a.XMBH00 = b.BLXMBH and a.SFYX00 = '1' and b.SFYX00 = '1' and (b.BLXMMC = :WSMC or b.BLXMBH = :WSMC) order by a.PLXH00, a.MBID00",
+                new OracleParameter(":WSMC", wsName)).Tables[0];
+            lstTemplate.Dock = DockStyle.Top;
+            lstTemplate.Height = 120;
+            lstTemplate.DisplayMember = "MBMC00";
+            lstTemplate.DataSource = templates;
+            chkSubmit.Text = "新增文书后直接提交";
+            chkSubmit.Dock = DockStyle.Top;
+            Button btnOk = new Button();
+            btnOk.Text = "确定";
+            btnOk.Dock = DockStyle.Bottom;
+            btnOk.Enabled = templates.Rows.Count > 0;
+            btnOk.Click += delegate { Choose(); };
+            AcceptButton = btnOk;
+            Controls.Add(chkSubmit);
+            Controls.Add(lstTemplate);
+            Controls.Add(btnOk);
+        }
 
         public int templateId { get; private set; }
 
         public bool IsXzwssc { get; private set; }
 
         public string XmbhId { get; private set; }
+
+        private void Choose()
+        {
+            DataRowView row = lstTemplate.SelectedItem as DataRowView;
+            if (row == null)
+            {
+                MessageBox.Show("请选择模板！", "单病种文书模板");
+                return;
+            }
+            templateId = Convert.ToInt32(row["MBID00"]);
+            XmbhId = Convert.ToString(row["XMBH00"]);
+            IsXzwssc = chkSubmit.Checked;
+            DialogResult = DialogResult.OK;
+        }
     }
 
+    /// <summary>选择单病种：“纳入”把病人转入所选单病种（确定），“不纳入”不转入（是）</summary>
     public class FrmSelectSingleDisease : ModuleForm
     {
-        public FrmSelectSingleDisease(InpatientEntity inpatient) : base("选择单病种", inpatient) { }
+        private readonly ListBox lstDisease = new ListBox();
+        private readonly InpatientEntity inpatient;
+
+        public FrmSelectSingleDisease(InpatientEntity inpatient) : base("选择单病种", inpatient)
+        {
+            this.inpatient = inpatient;
+            lstDisease.Dock = DockStyle.Top;
+            lstDisease.Height = 120;
+            lstDisease.DisplayMember = "DBZMC0";
+            lstDisease.DataSource = OracleDataAccess.ExecuteDataSet("select DBZBM0, DBZMC0 from VW_ZY_DBZDEB order by DBZBM0").Tables[0];
+            Button btnIn = new Button();
+            btnIn.Text = "纳入";
+            btnIn.Dock = DockStyle.Bottom;
+            btnIn.Click += delegate { Enter(); };
+            Button btnOut = new Button();
+            btnOut.Text = "不纳入";
+            btnOut.Dock = DockStyle.Bottom;
+            btnOut.DialogResult = DialogResult.Yes;
+            Controls.Add(lstDisease);
+            Controls.Add(btnOut);
+            Controls.Add(btnIn);
+        }
+
+        private void Enter()
+        {
+            DataRowView row = lstDisease.SelectedItem as DataRowView;
+            if (row == null)
+            {
+                MessageBox.Show("请选择单病种！", "选择单病种");
+                return;
+            }
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set DBZBM0 = :DBZBM0, DBZMC0 = :DBZMC0 where ZYID00 = :ZYID00",
+                new OracleParameter(":DBZBM0", row["DBZBM0"]), new OracleParameter(":DBZMC0", row["DBZMC0"]), new OracleParameter(":ZYID00", inpatient.InHospitalId));
+            DialogResult = DialogResult.OK;
+        }
     }
 }
 
