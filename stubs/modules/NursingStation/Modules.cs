@@ -1,11 +1,13 @@
-// Stands in for the nurse station's other subsystems (orders, admission/discharge, beds, cost queries, signs, observation, first page, pathway, reports...): each names its module and keeps what it is handed.
+// Stands in for the nurse station's other subsystems (orders, admission/discharge, beds, cost queries, signs, observation, first page, pathway, reports...): each names its module and keeps what it is handed; the service bus answers the patient's vital signs from the database.
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Data;
 using System.Data.OracleClient;
 using System.Drawing;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
+using com.obvivio.his.model.mobilepc.dto;
 using Com.Obvivio.NursingStation.StandIn;
 using Medical.Common.Data;
 
@@ -66,12 +68,28 @@ namespace Com.Obvivio.NursingStation.DocAdviceManager
         public Vw_bq_zybrlb_ydhlDTO CurrInpatient { get { return Inpatient; } set { Rebind(value); } }
     }
 
-    /// <summary>服务总线取数；本程序没有该服务，取不到数据时返回 null</summary>
+    /// <summary>服务总线取数：HS_BACK_VITAL_0003 为病人的体征记录（按记录日期，最新的在后）；其它服务本程序没有，返回 null</summary>
     public static class GetOutPutDataFromService
     {
         public static object GetSelectObject(string serviceCode, object condition)
         {
-            return null;
+            if (serviceCode != "HS_BACK_VITAL_0003")
+            {
+                return null;
+            }
+            View_bq_brtzxx_tzlbExtDTO query = (View_bq_brtzxx_tzlbExtDTO)condition;
+            DataTable table = OracleDataAccess.ExecuteDataSet("select ZYID00, TZLBID, TZNR00 from BQ_BRTZXX where ZYID00 = :ZYID00 order by JLRQ00, ID0000",
+                new OracleParameter(":ZYID00", query.Bq_brtzxx_zyid00)).Tables[0];
+            ArrayList list = new ArrayList();
+            foreach (DataRow row in table.Rows)
+            {
+                View_bq_brtzxx_tzlbExtDTO vital = new View_bq_brtzxx_tzlbExtDTO();
+                vital.Bq_brtzxx_zyid00 = Convert.ToInt64(row["ZYID00"]);
+                vital.Bq_brtzxx_tzlbid = Convert.ToInt64(row["TZLBID"]);
+                vital.Bq_brtzxx_tznr00 = Convert.ToString(row["TZNR00"]);
+                list.Add(vital);
+            }
+            return list;
         }
     }
 }
@@ -181,9 +199,25 @@ namespace Com.Obvivio.NursingStation.NursingClinicalPathway
         public bool isEndPath { get; private set; }
     }
 
+    /// <summary>病人出径：确定后结束病人执行中的路径，病人不再是路径病人</summary>
     public class FrmEnd : NurseModuleForm
     {
-        public FrmEnd(long zyid00, long brid00) : base("病人出径", null, "住院ID", zyid00, "病人ID", brid00) { }
+        private readonly long zyid00;
+
+        public FrmEnd(long zyid00, long brid00) : base("病人出径", null, "住院ID", zyid00, "病人ID", brid00)
+        {
+            this.zyid00 = zyid00;
+            AddOk();
+            ((Button)AcceptButton).Click += delegate { EndPath(); };
+        }
+
+        private void EndPath()
+        {
+            string today = Medical.Common.Util.SystemUtil.Now.ToString("yyyyMMdd");
+            OracleDataAccess.ExecuteNoneQuery("update LJ_BRZXQK set ZXJSRQ = :ZXJSRQ, XGRQ00 = :ZXJSRQ where ZYID00 = :ZYID00 and ZXJSRQ is null",
+                new OracleParameter(":ZXJSRQ", today), new OracleParameter(":ZYID00", zyid00));
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SFLJBR = '0' where ZYID00 = :ZYID00", new OracleParameter(":ZYID00", zyid00));
+        }
     }
 }
 
@@ -301,46 +335,91 @@ namespace Com.Obvivio.NursingStation.BIZ
 
 namespace Com.Obvivio.NursingStation.DataGridViewTextFilter
 {
-    /// <summary>表格文字过滤：列出含所输文字的行</summary>
+    /// <summary>表格文字过滤：只列出含所输文字的行（按绑定的数据过滤，空文字列出全部）</summary>
     public static class Filter
     {
         public static void Show(DataGridView grid)
         {
-            using (Form dialog = new Form())
+            using (FilterForm dialog = new FilterForm())
             {
-                TextBox txt = new TextBox();
-                txt.Dock = DockStyle.Top;
-                Button btnOk = new Button();
-                btnOk.Text = "过滤";
-                btnOk.Dock = DockStyle.Bottom;
-                btnOk.DialogResult = DialogResult.OK;
-                dialog.Text = "过滤";
-                dialog.StartPosition = FormStartPosition.CenterParent;
-                dialog.Size = new Size(300, 110);
-                dialog.AcceptButton = btnOk;
-                dialog.Controls.Add(txt);
-                dialog.Controls.Add(btnOk);
                 if (dialog.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
-                string text = txt.Text.Trim();
+                FilteredList shown = grid.DataSource as FilteredList;
+                IList source = shown != null ? shown.Source : grid.DataSource as IList;
+                if (source == null)
+                {
+                    return;
+                }
+                string text = dialog.FilterText;
                 CurrencyManager manager = (CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember];
-                manager.SuspendBinding();
-                foreach (DataGridViewRow row in grid.Rows)
+                PropertyDescriptorCollection columns = manager.GetItemProperties();
+                FilteredList rows = new FilteredList(source, columns);
+                foreach (object item in source)
                 {
                     bool match = text.Length == 0;
-                    foreach (DataGridViewCell cell in row.Cells)
+                    foreach (DataGridViewColumn column in grid.Columns)
                     {
-                        if (!match && cell.Value != null && Convert.ToString(cell.Value).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                        PropertyDescriptor property = string.IsNullOrEmpty(column.DataPropertyName) ? null : columns.Find(column.DataPropertyName, true);
+                        object value = property == null ? null : property.GetValue(item);
+                        if (!match && value != null && Convert.ToString(value).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
                         {
                             match = true;
                         }
                     }
-                    row.Visible = match;
+                    if (match)
+                    {
+                        rows.Add(item);
+                    }
                 }
-                manager.ResumeBinding();
+                grid.DataSource = text.Length == 0 ? (object)source : rows;
             }
+        }
+
+        /// <summary>过滤后留下的行，列与原数据相同</summary>
+        private class FilteredList : ArrayList, ITypedList
+        {
+            private readonly PropertyDescriptorCollection columns;
+
+            public FilteredList(IList source, PropertyDescriptorCollection columns)
+            {
+                Source = source;
+                this.columns = columns;
+            }
+
+            public IList Source { get; private set; }
+
+            public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) { return columns; }
+
+            public string GetListName(PropertyDescriptor[] listAccessors) { return ""; }
+        }
+    }
+
+    /// <summary>过滤文字输入框</summary>
+    public class FilterForm : Form
+    {
+        private readonly TextBox txt = new TextBox();
+
+        public FilterForm()
+        {
+            txt.Dock = DockStyle.Top;
+            Button btnOk = new Button();
+            btnOk.Text = "过滤";
+            btnOk.Dock = DockStyle.Bottom;
+            btnOk.DialogResult = DialogResult.OK;
+            Text = "过滤";
+            StartPosition = FormStartPosition.CenterParent;
+            Size = new Size(300, 110);
+            AcceptButton = btnOk;
+            Controls.Add(txt);
+            Controls.Add(btnOk);
+        }
+
+        public string FilterText
+        {
+            get { return txt.Text.Trim(); }
+            set { txt.Text = value; }
         }
     }
 }
