@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data.OracleClient;
 using Medical.Common.Data;
@@ -25,13 +24,13 @@ namespace Tests.Common
         public void FailedTransactionKeepsNothing()
         {
             string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
-            ArrayList sql = new ArrayList
+            string sql = "insert into XT_XTCS00 (NAME00, VALUE0) values (:NAME00, :VALUE0)";
+            Assert.ThrowsAny<Exception>(() => OracleDataAccess.ExecuteTransaction(new List<string> { sql, sql }, new List<Dictionary<string, object>>
             {
-                "insert into XT_XTCS00 (NAME00, VALUE0) values ('" + name + "', '1')",
-                "insert into XT_XTCS00 (NAME00, VALUE0) values ('" + name + "', '2')"
-            };
-            Assert.ThrowsAny<Exception>(() => OracleDataAccess.ExecuteTransaction(sql));
-            Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select * from XT_XTCS00 where NAME00 = '" + name + "'").Tables[0].Rows.Count);
+                new Dictionary<string, object> { { "NAME00", name }, { "VALUE0", "1" } },
+                new Dictionary<string, object> { { "NAME00", name }, { "VALUE0", "2" } }
+            }));
+            Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select * from XT_XTCS00 where NAME00 = :NAME00", new OracleParameter(":NAME00", name)).Tables[0].Rows.Count);
         }
 
         [Fact]
@@ -60,6 +59,8 @@ namespace Tests.Common
                 new OracleParameter(":NAME00", name)).Tables[0];
             Assert.Single(outer.Rows);
             Assert.Equal(DBNull.Value, outer.Rows[0]["VALUE0"]);
+            var joined = OracleDataAccess.ExecuteDataSet("select NAME00, '1and' B from XT_XTCS00 where 1=1and NAME00 = :NAME00", new OracleParameter(":NAME00", name)).Tables[0];
+            Assert.Equal("1and", joined.Rows[0]["B"]);
         }
     }
 }

@@ -57,7 +57,16 @@ namespace Medical.Common.Data
                     c = '@';
                 sb.Append(c);
             }
-            return OuterJoinPlus(TwoArgumentRtrim(OneArgumentToChar(sb.ToString())));
+            return OuterJoinPlus(TwoArgumentRtrim(OneArgumentToChar(NumberBeforeWord(sb.ToString()))));
+        }
+
+        /// <summary>Oracle ends a number where a word follows it directly ("1001and"); MariaDB reads "1001and" as one name. Outside quotes such a number gets a space after it.</summary>
+        private static string NumberBeforeWord(string sql)
+        {
+            string[] parts = Regex.Split(sql, @"('(?:[^']|'')*'|""[^""]*"")");
+            for (int i = 0; i < parts.Length; i += 2)
+                parts[i] = Regex.Replace(parts[i], @"(?<![\w.@$#])(\d+(?:\.\d+)?)(?=[^\W\d])", "$1 ");
+            return string.Join("", parts);
         }
 
         /// <summary>MariaDB's TO_CHAR takes dates only: one-argument TO_CHAR(x) becomes CONCAT(x), the same text for numbers, strings and dates.</summary>
