@@ -61,6 +61,9 @@ namespace Tests.Common
             Assert.Equal(DBNull.Value, outer.Rows[0]["VALUE0"]);
             var joined = OracleDataAccess.ExecuteDataSet("select NAME00, '1and' B from XT_XTCS00 where 1=1and NAME00 = :NAME00", new OracleParameter(":NAME00", name)).Tables[0];
             Assert.Equal("1and", joined.Rows[0]["B"]);
+            var days = OracleDataAccess.ExecuteDataSet("select trunc(sysdate)-to_date(:D,'yyyymmdd') A from dual",
+                new OracleParameter(":D", DateTime.Today.AddDays(-3).ToString("yyyyMMdd"))).Tables[0];
+            Assert.Equal(3, Convert.ToInt32(days.Rows[0]["A"]));
         }
     }
 }

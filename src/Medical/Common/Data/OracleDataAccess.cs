@@ -57,7 +57,39 @@ namespace Medical.Common.Data
                     c = '@';
                 sb.Append(c);
             }
-            return OuterJoinPlus(TwoArgumentRtrim(OneArgumentToChar(NumberBeforeWord(sb.ToString()))));
+            return OuterJoinPlus(TwoArgumentRtrim(OneArgumentToChar(DateDifference(NumberBeforeWord(sb.ToString())))));
+        }
+
+        /// <summary>Oracle subtracts dates in days; MariaDB subtracts their digits. "sysdate - to_date(...)" and "trunc(sysdate) - to_date(...)" become the difference in days.</summary>
+        private static string DateDifference(string sql)
+        {
+            Match m;
+            while ((m = Regex.Match(sql, @"\b(trunc\(\s*sysdate\s*\)|sysdate)\s*-\s*(?=to_date\()", RegexOptions.IgnoreCase)).Success)
+            {
+                int start = m.Index + m.Length;
+                int close = ClosingParenthesis(sql, start + 7);
+                if (close < 0)
+                    break;
+                sql = sql.Substring(0, m.Index) + "((TO_SECONDS(" + m.Groups[1].Value + ") - TO_SECONDS(" + sql.Substring(start, close + 1 - start) + ")) / 86400)"
+                    + sql.Substring(close + 1);
+            }
+            return sql;
+        }
+
+        /// <summary>Where the "(" at open is closed, or -1.</summary>
+        private static int ClosingParenthesis(string sql, int open)
+        {
+            int depth = 0;
+            bool inString = false;
+            for (int i = open; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (c == '\'') inString = !inString;
+                if (inString) continue;
+                if (c == '(') depth++;
+                else if (c == ')' && --depth == 0) return i;
+            }
+            return -1;
         }
 
         /// <summary>Oracle ends a number where a word follows it directly ("1001and"); MariaDB reads "1001and" as one name. Outside quotes such a number gets a space after it.</summary>
