@@ -1030,9 +1030,11 @@ CREATE TABLE IF NOT EXISTS YS_BRBQB0 (
   CZRQ00 VARCHAR2(8)
 );
 DELIMITER //
+-- Oracle's TO_DATE; as there, the input may leave out the separators of the format ('20240104' read as 'yyyy-MM-dd')
 CREATE OR REPLACE FUNCTION TO_DATE(s VARCHAR2, fmt VARCHAR2) RETURN DATE AS
+  f VARCHAR2(100) := REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(UPPER(fmt), 'HH24', '%H'), 'MI', '%i'), 'YYYY', '%Y'), 'MM', '%m'), 'DD', '%d'), 'SS', '%s');
 BEGIN
-  RETURN STR_TO_DATE(s, REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(UPPER(fmt), 'HH24', '%H'), 'MI', '%i'), 'YYYY', '%Y'), 'MM', '%m'), 'DD', '%d'), 'SS', '%s'));
+  RETURN NVL(STR_TO_DATE(s, f), STR_TO_DATE(REGEXP_REPLACE(s, '[^0-9A-Za-z]', ''), REGEXP_REPLACE(f, '[^%A-Za-z]', '')));
 END;
 //
 CREATE OR REPLACE FUNCTION TRUNC(d DATETIME) RETURN DATE AS
