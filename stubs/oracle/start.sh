@@ -25,7 +25,7 @@ if ! ping; then
   for i in $(seq 1 60); do ping && break; sleep 1; done
   ping || { echo "database stand-in did not start; see $DATA/error.log"; exit 1; }
 fi
-SUM=$(cat "$ROOT/db/schema.sql" "$HERE/demo.sql" | md5sum | cut -d' ' -f1)
+SUM=$(cat "$ROOT/db/schema.sql" "$HERE/demo.sql" "$HERE/start.sh" | md5sum | cut -d' ' -f1)
 if [ "$(cat "$DATA/loaded.md5" 2>/dev/null)" != "$SUM" ]; then
   mariadb -S "$SOCK" -uroot <<SQL
 DROP DATABASE IF EXISTS $DB;
@@ -45,6 +45,13 @@ CREATE OR REPLACE VIEW sd_zs.ZS_BLZCFL AS SELECT * FROM $DB.ZS_BLZCFL;
 CREATE OR REPLACE VIEW sd_zs.ZS_BRHZ00 AS SELECT * FROM $DB.ZS_BRHZ00;
 GRANT SELECT ON sd_zs.* TO '$USER'@'127.0.0.1';
 GRANT SELECT ON sd_zs.* TO '$USER'@'localhost';
+SQL
+  # The PACS's exam list that the exam cards read (SPACS.V_EXAMS: application number and exam state): a table of that name, empty.
+  mariadb -S "$SOCK" -uroot <<SQL
+CREATE DATABASE IF NOT EXISTS spacs CHARACTER SET utf8mb4;
+CREATE TABLE IF NOT EXISTS spacs.V_EXAMS (APPLY_NO VARCHAR(30), EXAM_STATUS VARCHAR(4));
+GRANT SELECT ON spacs.* TO '$USER'@'127.0.0.1';
+GRANT SELECT ON spacs.* TO '$USER'@'localhost';
 SQL
   echo "$SUM" > "$DATA/loaded.md5"
 fi
