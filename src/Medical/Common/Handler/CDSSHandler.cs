@@ -1,8 +1,5 @@
 // Clinical decision support: hands the selected patient to the CDSS client (address in XT_XTCS00 ZS_CDSSDZ).
-using System;
-using System.Data;
-using System.Data.OracleClient;
-using Medical.Common.Data;
+using Medical.Common.Util;
 using Medical.Entity.Common;
 
 namespace Medical.Common.Handler
@@ -15,8 +12,7 @@ namespace Medical.Common.Handler
         /// <summary>未配置 CDSS 地址时不推送</summary>
         public static void CdssPatient(InpatientEntity patient)
         {
-            DataTable dt = OracleDataAccess.ExecuteDataSet("select VALUE0 from XT_XTCS00 where NAME00 = :NAME00", new OracleParameter(":NAME00", "ZS_CDSSDZ")).Tables[0];
-            string url = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]).Trim() : "";
+            string url = SystemUtil.GetSystemParameter("ZS_CDSSDZ", "").Trim();
             if (url == "" || url == "N" || patient == null)
             {
                 return;

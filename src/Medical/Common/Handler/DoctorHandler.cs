@@ -92,9 +92,14 @@ namespace Medical.Common.Handler
                 new OracleParameter(":SSKSBH", deptId)));
         }
 
+        /// <summary>病人（住院记录，已建病历时按病历的医生组）在 inpatientCollectionState 下的组 G，接在 StateCondition 与 ")" 之前</summary>
+        internal const string GROUP_HAS_PATIENTS = " and exists (select 1 from ZY_BRXXB0 A left join ZS_BLXX01 B on B.ZYID00 = A.ZYID00"
+            + " where NVL(B.YSZBH0, A.YSZID0) = G.YSZID0";
+
         /// <summary>
         /// 病人树的组节点。deptId 为科室时取该科的组（doctorId 非 0 时只取其所在组）；-4（本区非本组）取
         /// 当前科室中医生不在的组；其它虚拟节点（会诊、转科、授权、其他）没有组。groupState 非空时限定组状态。
+        /// 只取有 inpatientCollectionState（0 全部、1 在院、2 出院）病人的组。
         /// </summary>
         public List<DoctorGroupEntity> GetGroupListByDept(int deptId, int currentDeptId, int doctorId, string groupState, string inpatientCollectionState)
         {
@@ -125,6 +130,7 @@ namespace Medical.Common.Handler
                 paras.Add(new OracleParameter(":YSZZT0", groupState));
                 sql += " and G.YSZZT0 = :YSZZT0";
             }
+            sql += GROUP_HAS_PATIENTS + InpatientHandler.StateCondition(Convert.ToInt32(inpatientCollectionState), null, null, paras) + ")";
             return ToGroups(Table(sql + " order by G.YSZID0", paras.ToArray()));
         }
 
@@ -160,6 +166,7 @@ namespace Medical.Common.Handler
         /// <summary>本科被邀会诊的病人，按病人所在组 YSZID0 排序（含 HZSQYS、HZKSMC、HZJSBZ）</summary>
         public DataSet GetHZBRGroupDataSet(int deptId, int userId, int inpatientCollectionState, string startdate, string enddate)
         {
+            // userId 不用：会诊病人是全科受邀的病人，FrmMain.addHzbrNode 取的组级别也是会诊申请医生（HZSQYS）的，不是登录医生的。
             List<OracleParameter> paras = new List<OracleParameter>();
             paras.Add(new OracleParameter(":HZKSBH", deptId));
             string sql = InpatientHandler.SELECT_COLUMNS + ", G.YSZID0, G.SSKSBH, G.SSKSMC, G.YSZZT0, H.HZSQYS, H.HZKSMC, H.HZJSBZ"
@@ -170,14 +177,16 @@ namespace Medical.Common.Handler
             return DataSetOf(sql, paras);
         }
 
-        /// <summary>由本科转出到他科的病人（入住科室为本科、当前科室不是本科），按组排序</summary>
+        /// <summary>由本科转出到他科的病人（入住科室为本科、当前科室不是本科），病历在医生 userId 所在的组，按组排序</summary>
         public DataSet GetZkbrGroupDataSet(int deptId, int userId, int inpatientCollectionState, string startdate, string enddate)
         {
             List<OracleParameter> paras = new List<OracleParameter>();
             paras.Add(new OracleParameter(":RZKS00", deptId));
+            paras.Add(new OracleParameter(":YSBH00", userId));
             string sql = InpatientHandler.SELECT_COLUMNS + ", G.YSZID0, G.SSKSBH, G.SSKSMC, G.YSZZT0"
                 + " from ZY_BRXXB0 A inner join ZS_BLXX01 B on B.ZYID00 = A.ZYID00 inner join ZS_YSZ000 G on G.YSZID0 = B.YSZBH0"
                 + InpatientHandler.JOIN_NAMES + " where A.RZKS00 = :RZKS00 and A.DQKS00 <> A.RZKS00"
+                + " and exists (select 1 from ZS_YSZMX0 M where M.YSZID0 = G.YSZID0 and M.YSBH00 = :YSBH00 and M.YSZT00 in ('1','2'))"
                 + InpatientHandler.StateCondition(inpatientCollectionState, startdate, enddate, paras)
                 + " order by G.YSZID0, A.RYCWH0";
             return DataSetOf(sql, paras);

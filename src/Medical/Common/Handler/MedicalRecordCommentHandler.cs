@@ -14,11 +14,23 @@ namespace Medical.Common.Handler
         private static MedicalRecordCommentEntity ToComment(DataRow r)
         {
             MedicalRecordCommentEntity e = new MedicalRecordCommentEntity();
-            e.Id = Int(r, "ID0000"); e.RelateId = Int(r, "GLID00"); e.InHospitalId = Int(r, "ZYID00"); e.WritId = Int(r, "WSID00");
-            e.PatientName = Str(r, "XM0000"); e.BedNumber = Str(r, "RYCWH0"); e.CommentType = Str(r, "DPLX00"); e.Content = Str(r, "NR0000");
-            e.OriContent = Str(r, "YSNR00"); e.State = Str(r, "ZT0000"); e.OperateUserId = Int(r, "CZYBH0"); e.OperateUserName = Str(r, "CZYXM0");
-            e.OperateDate = Str(r, "CZRQ00"); e.OperateTime = Str(r, "CZSJ00"); e.MsgId = Str(r, "XXBH00");
-            e.FeedbackDocId = Int(r, "FKDID0"); e.FeedbackDocQCType = Str(r, "ZKLX00");
+            e.Id = Int(r, "ID0000");
+            e.RelateId = Int(r, "GLID00");
+            e.InHospitalId = Int(r, "ZYID00");
+            e.WritId = Int(r, "WSID00");
+            e.PatientName = Str(r, "XM0000");
+            e.BedNumber = Str(r, "RYCWH0");
+            e.CommentType = Str(r, "DPLX00");
+            e.Content = Str(r, "NR0000");
+            e.OriContent = Str(r, "YSNR00");
+            e.State = Str(r, "ZT0000");
+            e.OperateUserId = Int(r, "CZYBH0");
+            e.OperateUserName = Str(r, "CZYXM0");
+            e.OperateDate = Str(r, "CZRQ00");
+            e.OperateTime = Str(r, "CZSJ00");
+            e.MsgId = Str(r, "XXBH00");
+            e.FeedbackDocId = Int(r, "FKDID0");
+            e.FeedbackDocQCType = Str(r, "ZKLX00");
             e.CommentList = new List<MedicalRecordCommentEntity>();
             return e;
         }
@@ -78,9 +90,17 @@ namespace Medical.Common.Handler
             MedicalRecordCommentFeedbackDocEntity e = new MedicalRecordCommentFeedbackDocEntity();
             if (dt.Rows.Count == 0) return e;
             DataRow r = dt.Rows[0];
-            e.Id = Int(r, "ID0000"); e.InHospitalId = Int(r, "ZYID00"); e.Name = Str(r, "XM0000"); e.CurrentDeptId = Int(r, "DQKS00");
-            e.DoctorGroupId = Int(r, "YSZID0"); e.QCDoctorId = Int(r, "ZKYSBH"); e.QCType = Str(r, "ZKLX00"); e.State = Str(r, "ZT0000");
-            e.Correct = Str(r, "ZGNR00"); e.ReturnState = Str(r, "THZT00"); e.ReturnReason = Str(r, "THYY00");
+            e.Id = Int(r, "ID0000");
+            e.InHospitalId = Int(r, "ZYID00");
+            e.Name = Str(r, "XM0000");
+            e.CurrentDeptId = Int(r, "DQKS00");
+            e.DoctorGroupId = Int(r, "YSZID0");
+            e.QCDoctorId = Int(r, "ZKYSBH");
+            e.QCType = Str(r, "ZKLX00");
+            e.State = Str(r, "ZT0000");
+            e.Correct = Str(r, "ZGNR00");
+            e.ReturnState = Str(r, "THZT00");
+            e.ReturnReason = Str(r, "THYY00");
             return e;
         }
 
@@ -103,13 +123,21 @@ namespace Medical.Common.Handler
             UpdateFeedbackDocState(id, state, userId, userName);
         }
 
-        /// <summary>待处理反馈单数，形如"(2)"；from 为待处理状态（如 "1"、"12"）</summary>
+        /// <summary>待处理反馈单数，形如"(2)"；from 为待处理状态（如 "1"、"12"），qcType 为质控类型（"0" 不限，同反馈单列表）</summary>
         public string GetFeedbackDocNumState(List<int> inHospitalIds, string from, string qcType, int userId)
         {
             if (inHospitalIds == null || inHospitalIds.Count == 0) return "";
             List<OracleParameter> ps = new List<OracleParameter>();
-            string ids = InList("Z", inHospitalIds, ps), states = InList("S", from.Select(c => c.ToString()), ps);
-            int n = System.Convert.ToInt32(Scalar("select count(*) from ZS_DPFKD0 where ZYID00 in (" + ids + ") and ZT0000 in (" + states + ")", ps.ToArray()));
+            string ids = InList("Z", inHospitalIds, ps);
+            string states = InList("S", from.Select(c => c.ToString()), ps);
+            string sql = "select count(*) from ZS_DPFKD0 where ZYID00 in (" + ids + ") and ZT0000 in (" + states + ")";
+            if (qcType != null && qcType != "0")
+            {
+                sql += " and ZKLX00 = :ZKLX00";
+                ps.Add(P("ZKLX00", qcType));
+            }
+            // userId 不用：唯一的调用处（CtrlRemind2 的反馈单页签）传 0，标题数的是其下反馈单列表的单，而该列表不按用户筛选。
+            int n = System.Convert.ToInt32(Scalar(sql, ps.ToArray()));
             return n == 0 ? "" : "(" + n + ")";
         }
     }

@@ -42,19 +42,6 @@ namespace Medical.Common.Handler
             return " and ((b.MBGS00 = '0' and b.SYMBYS = :USERID) or (b.MBGS00 = '1' and (" + (allDepts ? "1 = 1" : "b.SYMBKS = :DEPTID") + ")) or b.MBGS00 = '2')";
         }
 
-        private static string InList(string column, string ids, List<OracleParameter> ps)
-        {
-            string[] parts = (ids ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            if (parts.Length == 0) return " and 1 = 0";
-            List<string> names = new List<string>();
-            for (int i = 0; i < parts.Length; i++)
-            {
-                names.Add(":ID" + i);
-                ps.Add(P("ID" + i, parts[i].Trim().Trim('\'')));
-            }
-            return " and " + column + " in (" + string.Join(",", names) + ")";
-        }
-
         /// <summary>取一个模板（含内容 MBNR01）</summary>
         public MedicalRecordTemplateEntity GetMedicalRecordTemplate(int templateId, MedicalRecordTemplateType type)
         {
@@ -74,15 +61,15 @@ namespace Medical.Common.Handler
         {
             List<OracleParameter> ps = new List<OracleParameter> { P("XMBH00", item.Code), P("USERID", userId), P("DEPTID", deptId) };
             string sql = Select + " and a.XMBH00 = :XMBH00" + Visible(allDepts);
-            if (!string.IsNullOrEmpty(templateIds)) sql += InList("a.MBID00", templateIds, ps);
+            if (!string.IsNullOrEmpty(templateIds)) sql += " and a.MBID00 in (" + InList("ID", Ids(templateIds), ps) + ")";
             return ToList(Table(sql + Order, ps.ToArray()));
         }
 
         /// <summary>项目在所选分类（分类编号清单，逗号分隔）下的模板</summary>
         public List<MedicalRecordTemplateEntity> GetMedicalRecordTemplateListBySelect(MedicalRecordItemEntity item, string userId, string deptId, string sortIds)
         {
-            List<OracleParameter> ps = new List<OracleParameter> { P("XMBH00", item.Code) };
-            return ToList(Table(Select + " and a.XMBH00 = :XMBH00" + InList("a.MBLBID", sortIds, ps) + Order, ps.ToArray()));
+            List<OracleParameter> ps = new List<OracleParameter> { P("XMBH00", item.Code), P("USERID", userId), P("DEPTID", deptId) };
+            return ToList(Table(Select + " and a.XMBH00 = :XMBH00" + Visible(false) + " and a.MBLBID in (" + InList("ID", Ids(sortIds), ps) + ")" + Order, ps.ToArray()));
         }
 
         public List<MedicalRecordTemplateEntity> GetMedicalRecordTemplateListBySort(int sortId, MedicalRecordTemplateType type)

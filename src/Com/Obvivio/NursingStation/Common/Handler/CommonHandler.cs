@@ -35,16 +35,10 @@ namespace Com.Obvivio.NursingStation.Common.Handler
         /// </summary>
         public static ArrayList getComboxList(string nameField, string valueField, string table, string where, string firstName, string firstValue, int index)
         {
-            string sql = "select " + nameField + " as C_NAME, " + valueField + " as C_VALUE from " + table + " " + where;
-            DataSet ds = OracleDataAccess.ExecuteDataSet(sql);
             ArrayList list = new ArrayList();
-            foreach (DataRow row in ds.Tables[0].Rows)
+            foreach (Medical.Entity.Common.NameValueEntity item in Medical.Common.CommonManager.getIns().getComboxList(nameField, valueField, table, where, firstName, firstValue, index))
             {
-                list.Add(new NameValueEntity(Convert.ToString(row[0]), Convert.ToString(row[1])));
-            }
-            if (firstName != null)
-            {
-                list.Insert(Math.Max(0, Math.Min(index, list.Count)), new NameValueEntity(firstName, firstValue));
+                list.Add(new NameValueEntity(item.Name, Convert.ToString(item.Value)));
             }
             return list;
         }
