@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Medical.Common.Data;
+using Medical.Common.Handler;
 using Medical.Entity.Common;
 using Medical.Entity.Resident;
 using ModuleLib;
@@ -97,9 +98,8 @@ namespace Medical.Common.Util
         }
 
         /// <summary>
-        /// 启动子系统：连接数据库，登录（工号、密码），载入当前用户、科室、权限和系统参数。
-        /// 环境变量 HIS_USER / HIS_PASSWORD 都有值时以它们登录，不弹出登录框（无人值守运行）。
-        /// 登录失败抛出异常，异常信息即提示。
+        /// 启动子系统：连接数据库，在登录框中登录（工号、密码；错了可再试），载入当前用户、科室、权限和系统参数。
+        /// 在登录框中取消时抛出异常，异常信息即提示。
         /// </summary>
         public static void StartSystem(string systemCode)
         {
@@ -107,19 +107,11 @@ namespace Medical.Common.Util
             DataTable dt = OracleDataAccess.ExecuteDataSet("select sysdate from dual").Tables[0];
             serverTimeOffset = Convert.ToDateTime(dt.Rows[0][0]) - DateTime.Now;
 
-            string user = Environment.GetEnvironmentVariable("HIS_USER");
-            string password = Environment.GetEnvironmentVariable("HIS_PASSWORD");
-            if (user == null || password == null)
+            using (FrmLogin frm = new FrmLogin())
             {
-                using (FrmLogin frm = new FrmLogin())
-                {
-                    if (frm.ShowDialog() != DialogResult.OK)
-                        throw new Exception("已取消登录。");
-                    user = frm.UserCode;
-                    password = frm.Password;
-                }
+                if (frm.ShowDialog() != DialogResult.OK)
+                    throw new Exception("已取消登录。");
             }
-            Login(user, password);
             Application.Idle += OnFirstIdle;
         }
 
@@ -158,20 +150,7 @@ namespace Medical.Common.Util
                     new OracleParameter(":YSLB00", doctor.DoctorType.TypeLevel)).Tables[0];
                 if (type.Rows.Count > 0) doctor.DoctorType.TypeName = Convert.ToString(type.Rows[0]["YSLBMC"]);
             }
-            DataTable groups = OracleDataAccess.ExecuteDataSet(
-                "select a.YSZID0, a.YSZMC0, a.SSKSBH, a.SSKSMC, a.YSZZT0, b.YSJB00 from ZS_YSZ000 a, ZS_YSZMX0 b"
-                + " where a.YSZID0 = b.YSZID0 and b.YSBH00 = :YSBH00 and a.YSZZT0 in ('1','2') and b.YSZT00 in ('1','2') order by a.YSZID0",
-                new OracleParameter(":YSBH00", doctor.UserId)).Tables[0];
-            foreach (DataRow g in groups.Rows)
-            {
-                DoctorGroupEntity group = new DoctorGroupEntity();
-                group.GroupId = Convert.ToInt32(g["YSZID0"]);
-                group.GroupName = Convert.ToString(g["YSZMC0"]);
-                group.GroupState = Convert.ToString(g["YSZZT0"]);
-                group.Department = new DepartmentEntity { DeptId = Convert.ToInt32(g["SSKSBH"]), DeptName = Convert.ToString(g["SSKSMC"]) };
-                group.CurrentDoctorLevel = g["YSJB00"] == DBNull.Value ? 0 : Convert.ToInt32(g["YSJB00"]);
-                doctor.DoctorGroupList.Add(group);
-            }
+            doctor.DoctorGroupList = new DoctorHandler().GetGroupListByDocotr(doctor.UserId);
 
             DataTable hospital = OracleDataAccess.ExecuteDataSet(
                 "select YYID00, YYMC00 from BM_YYXX00 where YYID00 = (select YYID00 from BM_BMBM00 where BMBH00 = :BMBH00)",
