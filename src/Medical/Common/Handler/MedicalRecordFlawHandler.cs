@@ -26,14 +26,39 @@ namespace Medical.Common.Handler
             foreach (DataRow r in Table(sql + " order by q.XMBH00, q.ID0000", ps.ToArray()).Rows)
             {
                 MedicalRecordFlawEntity e = new MedicalRecordFlawEntity();
-                e.Id = Int(r, "ID0000"); e.InHospitalId = Int(r, "ZYID00"); e.PatientName = Str(r, "XM0000"); e.BedNumber = Str(r, "RYCWH0");
-                e.CaseId = Str(r, "MRN000"); e.DeptId = Int(r, "DQKS00"); e.DeptName = Str(r, "KSMC00"); e.GroupId = Int(r, "YSZID0"); e.GroupName = Str(r, "YSZMC0");
-                e.InDate = Str(r, "RYRQ00"); e.InTime = Str(r, "RYSJ00"); e.OutDate = Str(r, "CYRQ00"); e.OutTime = Str(r, "CYSJ00");
-                e.ItemCode = Str(r, "XMBH00"); e.Content = Str(r, "NR0000"); e.Minus = Dec(r, "KF0000"); e.MinusStandard = Str(r, "KFBZ00"); e.Tip = Str(r, "TS0000");
-                e.OperateDate = Str(r, "CZRQ00"); e.OperateTime = Str(r, "CZSJ00"); e.DutyDeptId = Int(r, "ZRKS00"); e.DutyDeptName = Str(r, "ZRKSMC");
-                e.DutyDoctorGroupId = Int(r, "ZRYSZ0"); e.DutyDoctorGroupName = Str(r, "ZRYSZM"); e.DutyDoctorName = Str(r, "ZRYSXM");
-                e.EndDate = Str(r, "JSRQ00"); e.EndTime = Str(r, "JSSJ00"); e.WritId = Int(r, "WSID00"); e.WritName = Str(r, "WSMC00");
-                e.WritCreateDate = Str(r, "CJRQ00"); e.WritCreateTime = Str(r, "CJSJ00"); e.WritSubmitDate = Str(r, "TJRQ00") == "" ? Medical.Common.Util.SystemUtil.EndDate : Str(r, "TJRQ00"); e.WritSubmitTime = Str(r, "TJSJ00");
+                e.Id = Int(r, "ID0000");
+                e.InHospitalId = Int(r, "ZYID00");
+                e.PatientName = Str(r, "XM0000");
+                e.BedNumber = Str(r, "RYCWH0");
+                e.CaseId = Str(r, "MRN000");
+                e.DeptId = Int(r, "DQKS00");
+                e.DeptName = Str(r, "KSMC00");
+                e.GroupId = Int(r, "YSZID0");
+                e.GroupName = Str(r, "YSZMC0");
+                e.InDate = Str(r, "RYRQ00");
+                e.InTime = Str(r, "RYSJ00");
+                e.OutDate = Str(r, "CYRQ00");
+                e.OutTime = Str(r, "CYSJ00");
+                e.ItemCode = Str(r, "XMBH00");
+                e.Content = Str(r, "NR0000");
+                e.Minus = Dec(r, "KF0000");
+                e.MinusStandard = Str(r, "KFBZ00");
+                e.Tip = Str(r, "TS0000");
+                e.OperateDate = Str(r, "CZRQ00");
+                e.OperateTime = Str(r, "CZSJ00");
+                e.DutyDeptId = Int(r, "ZRKS00");
+                e.DutyDeptName = Str(r, "ZRKSMC");
+                e.DutyDoctorGroupId = Int(r, "ZRYSZ0");
+                e.DutyDoctorGroupName = Str(r, "ZRYSZM");
+                e.DutyDoctorName = Str(r, "ZRYSXM");
+                e.EndDate = Str(r, "JSRQ00");
+                e.EndTime = Str(r, "JSSJ00");
+                e.WritId = Int(r, "WSID00");
+                e.WritName = Str(r, "WSMC00");
+                e.WritCreateDate = Str(r, "CJRQ00");
+                e.WritCreateTime = Str(r, "CJSJ00");
+                e.WritSubmitDate = Str(r, "TJRQ00") == "" ? Medical.Common.Util.SystemUtil.EndDate : Str(r, "TJRQ00");
+                e.WritSubmitTime = Str(r, "TJSJ00");
                 list.Add(e);
             }
             return list;

@@ -21,14 +21,39 @@ namespace Medical.Common.Handler
         private static MedicalRecordRemindEntity ToEntity(DataRow r)
         {
             MedicalRecordRemindEntity e = new MedicalRecordRemindEntity();
-            e.Id = Int(r, "ID0000"); e.InHospitalId = Int(r, "ZYID00"); e.InpatientName = Str(r, "XM0000"); e.BedNumber = Str(r, "RYCWH0");
-            e.CaseId = Str(r, "MRN000"); e.DeptId = Int(r, "DQKS00"); e.DeptName = Str(r, "KSMC00"); e.DoctorGroupId = Int(r, "YSZID0");
-            e.DoctorGroupName = Str(r, "YSZMC0"); e.InDate = Str(r, "RYRQ00"); e.InTime = Str(r, "RYSJ00"); e.OutDate = Str(r, "CYRQ00"); e.OutTime = Str(r, "CYSJ00");
-            e.ItemCode = Str(r, "BLXMBH"); e.Name = Str(r, "TXMC00"); e.DrivenEvent = Str(r, "CFSJ00"); e.StartDate = Str(r, "KSRQ00"); e.StartTime = Str(r, "KSSJ00");
-            e.TimeLimit = Int(r, "SX0000"); e.EndDate = Str(r, "JSRQ00"); e.EndTime = Str(r, "JSSJ00"); e.FinishState = Str(r, "WCZT00"); e.MonitorType = Str(r, "JKLX00");
-            e.DutyDeptId = Int(r, "ZRKS00"); e.DutyDeptName = Str(r, "ZRKSMC"); e.DutyDoctorGroupId = Int(r, "ZRYSZ0"); e.DutyDoctorGroupName = Str(r, "ZRYSZM");
-            e.EntryId = Int(r, "WSID00"); e.EntryName = Str(r, "WSMC00"); e.EntryCreateDate = Str(r, "CJRQ00"); e.EntryCreateTime = Str(r, "CJSJ00");
-            e.EntrySubmitDate = Str(r, "TJRQ00") == "" ? SystemUtil.EndDate : Str(r, "TJRQ00"); e.EntrySubmitTime = Str(r, "TJSJ00");
+            e.Id = Int(r, "ID0000");
+            e.InHospitalId = Int(r, "ZYID00");
+            e.InpatientName = Str(r, "XM0000");
+            e.BedNumber = Str(r, "RYCWH0");
+            e.CaseId = Str(r, "MRN000");
+            e.DeptId = Int(r, "DQKS00");
+            e.DeptName = Str(r, "KSMC00");
+            e.DoctorGroupId = Int(r, "YSZID0");
+            e.DoctorGroupName = Str(r, "YSZMC0");
+            e.InDate = Str(r, "RYRQ00");
+            e.InTime = Str(r, "RYSJ00");
+            e.OutDate = Str(r, "CYRQ00");
+            e.OutTime = Str(r, "CYSJ00");
+            e.ItemCode = Str(r, "BLXMBH");
+            e.Name = Str(r, "TXMC00");
+            e.DrivenEvent = Str(r, "CFSJ00");
+            e.StartDate = Str(r, "KSRQ00");
+            e.StartTime = Str(r, "KSSJ00");
+            e.TimeLimit = Int(r, "SX0000");
+            e.EndDate = Str(r, "JSRQ00");
+            e.EndTime = Str(r, "JSSJ00");
+            e.FinishState = Str(r, "WCZT00");
+            e.MonitorType = Str(r, "JKLX00");
+            e.DutyDeptId = Int(r, "ZRKS00");
+            e.DutyDeptName = Str(r, "ZRKSMC");
+            e.DutyDoctorGroupId = Int(r, "ZRYSZ0");
+            e.DutyDoctorGroupName = Str(r, "ZRYSZM");
+            e.EntryId = Int(r, "WSID00");
+            e.EntryName = Str(r, "WSMC00");
+            e.EntryCreateDate = Str(r, "CJRQ00");
+            e.EntryCreateTime = Str(r, "CJSJ00");
+            e.EntrySubmitDate = Str(r, "TJRQ00") == "" ? SystemUtil.EndDate : Str(r, "TJRQ00");
+            e.EntrySubmitTime = Str(r, "TJSJ00");
             DateTime start;
             if (DateTime.TryParseExact(e.StartDate + " " + e.StartTime, "yyyyMMdd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out start))
             {

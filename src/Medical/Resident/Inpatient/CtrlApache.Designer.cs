@@ -678,6 +678,11 @@ namespace Medical.Resident.Inpatient
 
         private PanelEx panelEx2;
         private LabelX labelX15, labelX16;
+        /// <summary>
+        /// Most scored items below are declared as a group: a PanelEx, one or two LabelX, a
+        /// TextBoxX and a ComboBoxEx whose names share a stem, for example txt_SC01DF with
+        /// cmb_SC0100.
+        /// </summary>
         private TextBoxX txt_SC01DF;
         private ComboBoxEx cmb_SC0100;
 
@@ -710,8 +715,15 @@ namespace Medical.Resident.Inpatient
         private ComboBoxEx cmb_WBC000;
 
         private PanelEx panelEx23;
+        /// <summary>
+        /// buttonX1 is the only ButtonX here, while the other buttons are ButtonItem fields.
+        /// </summary>
         private ButtonX buttonX1;
         private LabelX labelX31, labelX30, labelX29, labelX27;
+        /// <summary>
+        /// txt_DCW000, txt_PDRA00, txt_PDR000 and txt_APADF0 have no matching ComboBoxEx among
+        /// these fields, unlike the other text boxes.
+        /// </summary>
         private TextBoxX txt_DCW000;
 
         private PanelEx panelEx21;
