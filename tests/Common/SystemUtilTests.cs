@@ -1,35 +1,91 @@
 using System;
 using System.Data.OracleClient;
+using System.Linq;
+using System.Windows.Forms;
 using Medical.Common.Data;
 using Medical.Common.Util;
 using Medical.Entity.Common;
+using Tests.Screens;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace Tests.Common
 {
     public class SystemUtilTests
     {
-        [Fact]
-        public void StartSystemLogsInTheDoctorWithDepartmentAndGroups()
+        /// <summary>
+        /// Answers the login dialog that StartSystem shows, one step a tick: each step fills in the staff number and password and
+        /// presses 登录, or presses 取消 when the password is null. A step runs only while the dialog is still open.
+        /// </summary>
+        private static Timer AnswerLogin(params string[][] steps)
         {
-            Environment.SetEnvironmentVariable("HIS_USER", "0001");
-            Environment.SetEnvironmentVariable("HIS_PASSWORD", "1");
-            try
+            int step = 0;
+            bool busy = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
             {
-                SystemUtil.StartSystem("Z");
-                DoctorEntity doctor = Assert.IsType<DoctorEntity>(SystemUtil.LoginUser);
-                Assert.Equal(1001, doctor.UserId);
-                Assert.Equal("心血管内科", SystemUtil.CurrentDeptRight.DeptName);
-                Assert.Contains(doctor.DoctorGroupList, g => g.GroupId == 1 && g.GroupName == "心内一组" && g.CurrentDoctorLevel == 2);
-                Assert.Contains(doctor.DoctorGroupList, g => g.GroupId == 2);
-                Assert.Equal("示范人民医院", SystemUtil.HospitalInfo.Name);
-            }
-            finally
+                Form login = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FrmLogin" && f.Visible);
+                if (busy || login == null || step >= steps.Length) return;
+                busy = true;
+                string[] answer = steps[step++];
+                if (answer[1] == null)
+                {
+                    login.CancelButton.PerformClick();
+                }
+                else
+                {
+                    Ui.Get<TextBox>(login, "txtUser").Text = answer[0];
+                    Ui.Get<TextBox>(login, "txtPassword").Text = answer[1];
+                    login.AcceptButton.PerformClick();
+                }
+                busy = false;
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void StartSystemKeepsTheLoginDialogAfterAWrongPasswordUntilTheDoctorLogsIn()
+        {
+            Sta.Run("0002", () =>
             {
-                SystemUtil.EndSystem();
-                Environment.SetEnvironmentVariable("HIS_USER", null);
-                Environment.SetEnvironmentVariable("HIS_PASSWORD", null);
-            }
+                Timer login = AnswerLogin(new[] { "0001", "2" }, new[] { "0001", "1" });
+                try
+                {
+                    SystemUtil.StartSystem("Z");
+                    Assert.Equal(new[] { "工号或密码错误！" }, Sta.Messages);
+                    DoctorEntity doctor = Assert.IsType<DoctorEntity>(SystemUtil.LoginUser);
+                    Assert.Equal(1001, doctor.UserId);
+                    Assert.Equal("心血管内科", SystemUtil.CurrentDeptRight.DeptName);
+                    Assert.Contains(doctor.DoctorGroupList, g => g.GroupId == 1 && g.GroupName == "心内一组" && g.CurrentDoctorLevel == 2);
+                    Assert.Contains(doctor.DoctorGroupList, g => g.GroupId == 2);
+                    Assert.Equal("示范人民医院", SystemUtil.HospitalInfo.Name);
+                }
+                finally
+                {
+                    login.Dispose();
+                    SystemUtil.EndSystem();
+                }
+            });
+        }
+
+        [Fact]
+        public void StartSystemEndsOnCancelOnly()
+        {
+            Sta.Run("0001", () =>
+            {
+                Timer login = AnswerLogin(new[] { "0002", "9" }, new[] { "0002", null });
+                try
+                {
+                    Assert.Equal("已取消登录。", Assert.ThrowsAny<Exception>(() => SystemUtil.StartSystem("H")).Message);
+                    Assert.Equal(new[] { "工号或密码错误！" }, Sta.Messages);
+                }
+                finally
+                {
+                    login.Dispose();
+                    SystemUtil.EndSystem();
+                }
+            });
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Data.OracleClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,22 +11,29 @@ using Xunit;
 
 namespace Tests.Control
 {
-    public class SelectBoxTests
+    /// <summary>The pick box over five disease rows of its own, coded SBX1..SBX5 (the setting's where clause is SQL text, so it names the code prefix, not ids).</summary>
+    public class SelectBoxTests : IDisposable
     {
         private readonly int baseId = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 900000000);
 
         public SelectBoxTests()
         {
+            Dispose();
             string[][] rows = { new[] { "XYZ", "甲" }, new[] { "XYZW", "乙" }, new[] { "AXYZ", "丙" }, new[] { "XAYBZ", "丁" }, new[] { "ZYX", "肺炎戊" } };
             for (int i = 0; i < rows.Length; i++)
-                OracleDataAccess.ExecuteNoneQuery("insert into ZS_JBZDZD (JBID00, ICD900, JBMC00, PYSM00) values ("
-                    + (baseId + i + 1) + ", 'T" + (i + 1) + "', '" + rows[i][1] + "', '" + rows[i][0] + "')");
+                OracleDataAccess.ExecuteNoneQuery("insert into ZS_JBZDZD (JBID00, ICD900, JBMC00, PYSM00) values (:ID, :ICD, :MC, :PY)",
+                    new OracleParameter(":ID", baseId + i + 1), new OracleParameter(":ICD", "SBX" + (i + 1)), new OracleParameter(":MC", rows[i][1]), new OracleParameter(":PY", rows[i][0]));
+        }
+
+        public void Dispose()
+        {
+            OracleDataAccess.ExecuteNoneQuery("delete from ZS_JBZDZD where ICD900 like 'SBX_'");
         }
 
         private SelectSettingEntity Setting(SelectMatch match)
         {
             SelectSettingEntity s = new SelectSettingEntity { TableName = "ZS_JBZDZD", NameField = "JBMC00", IdField = "ICD900", SelectMatch = match,
-                WhereClause = "JBID00 between " + (baseId + 1) + " and " + (baseId + 5), OrderClause = "JBID00 desc" };
+                WhereClause = "ICD900 like 'SBX_'", OrderClause = "JBID00 desc" };
             s.SelectFieldList.Add(new SelectFieldEntity("PYSM00", "拼音码"));
             s.SelectFieldList.Add(new SelectFieldEntity("JBMC00", "名称"));
             s.FieldList.Add(new FieldEntity("ICD900", "编码", 80));
@@ -76,7 +84,7 @@ namespace Tests.Control
                 Assert.Same(picked, box.ReturnObject);
                 Assert.False(picked.ContainsKey("OLD"));
                 Assert.Equal("乙", picked["RETURNNAME"]);
-                Assert.Equal("T2", picked["RETURNID"]);
+                Assert.Equal("SBX2", picked["RETURNID"]);
                 Assert.Equal("XYZW", picked["PYSM00"]);
                 Assert.Equal(1, changed);
                 Assert.True(selector.IsDisposed || !selector.Visible);

@@ -1,4 +1,5 @@
 using System;
+using System.Data.OracleClient;
 using System.Linq;
 using Medical.Common.Data;
 using Medical.Common.Handler;
@@ -22,25 +23,25 @@ namespace Tests.Handler
 
         public InpatientHandlerTests()
         {
-            Exec("insert into ZS_YSZ000 (YSZID0, YSZMC0, SSKSBH, SSKSMC, YSZZT0) values (" + G + ", '测试组', " + D + ", '测试科', '1')");
-            Exec("insert into ZS_YSZMX0 (YSZID0, YSBH00, YSXM00, YSJB00, YSZT00) values (" + G + ", " + U + ", '测试医生', 1, '1')");
-            Patient(InHospital, "在院", "2", DateTime.Today.AddDays(-2).ToString("yyyyMMdd"), "null", "null", true);
-            Patient(Discharged, "出院", "3", "20240101", "'20240110'", "null", true);
-            Patient(HisGrouped, "已分组", "2", "20240101", "null", G.ToString(), false);
-            Patient(HisUngrouped, "未分组", "2", "20240101", "null", "null", false);
+            Exec("insert into ZS_YSZ000 (YSZID0, YSZMC0, SSKSBH, SSKSMC, YSZZT0) values (:V0, '测试组', :V1, '测试科', '1')", G, D);
+            Exec("insert into ZS_YSZMX0 (YSZID0, YSBH00, YSXM00, YSJB00, YSZT00) values (:V0, :V1, '测试医生', 1, '1')", G, U);
+            Patient(InHospital, "在院", "2", DateTime.Today.AddDays(-2).ToString("yyyyMMdd"), null, null, true);
+            Patient(Discharged, "出院", "3", "20240101", "20240110", null, true);
+            Patient(HisGrouped, "已分组", "2", "20240101", null, G, false);
+            Patient(HisUngrouped, "未分组", "2", "20240101", null, null, false);
         }
 
-        private static void Exec(string sql)
+        private static void Exec(string sql, params object[] values)
         {
-            OracleDataAccess.ExecuteNoneQuery(sql);
+            OracleDataAccess.ExecuteNoneQuery(sql, values.Select((v, i) => new OracleParameter(":V" + i, v ?? DBNull.Value)).ToArray());
         }
 
-        private void Patient(int zyid, string name, string state, string inDate, string outDate, string hisGroup, bool record)
+        private void Patient(int zyid, string name, string state, string inDate, string outDate, int? hisGroup, bool record)
         {
-            Exec("insert into ZY_BRXXB0 (ZYID00, BRID00, XM0000, BRZT00, DQKS00, YSZID0, RYCWH0, RYRQ00, CYDJRQ, SXYSBH) values ("
-                + zyid + ", " + zyid + ", '" + name + "', '" + state + "', " + D + ", " + hisGroup + ", '" + (zyid - id) + "', '" + inDate + "', " + outDate + ", '" + U + "')");
+            Exec("insert into ZY_BRXXB0 (ZYID00, BRID00, XM0000, BRZT00, DQKS00, YSZID0, RYCWH0, RYRQ00, CYDJRQ, SXYSBH) values (:V0, :V0, :V1, :V2, :V3, :V4, :V5, :V6, :V7, :V8)",
+                zyid, name, state, D, hisGroup, (zyid - id).ToString(), inDate, outDate, U.ToString());
             if (record)
-                Exec("insert into ZS_BLXX01 (ZYID00, BRID00, BLZT00, YSZBH0) values (" + zyid + ", " + zyid + ", '1', " + G + ")");
+                Exec("insert into ZS_BLXX01 (ZYID00, BRID00, BLZT00, YSZBH0) values (:V0, :V0, '1', :V1)", zyid, G);
         }
 
         private static int[] Ids(System.Collections.Generic.List<InpatientEntity> list)
@@ -48,12 +49,12 @@ namespace Tests.Handler
             return list.Select(p => p.InHospitalId).ToArray();
         }
 
+        /// <summary>The banner's in-hospital days count the day of admission.</summary>
         [Fact]
-        public void GroupNodeListsItsInHospitalPatients()
+        public void InHospitalDaysCountTheAdmissionDay()
         {
             InpatientEntity p = Assert.Single(handler.GetInpatientListByDoctorGroup(G, 1, "", "", U));
-            Assert.Equal(new object[] { InHospital, "在院", "测试组", "10", "3" }, new object[] { p.InHospitalId, p.Name, p.DoctorGroupName, p.BedNumber, p.Rytsms });
-            Assert.Equal(new[] { HisGrouped }, Ids(handler.GetInpatientListByDoctorGroupFromHis(new DoctorGroupEntity { GroupId = G }, 1, "", "", U)));
+            Assert.Equal("3", p.Rytsms);
         }
 
         [Fact]

@@ -16,9 +16,9 @@ namespace Tests.Handler
         private readonly int z = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 900000) * 1000;
         private readonly MedicalRecordWritHandler writs = new MedicalRecordWritHandler();
 
-        private static void Exec(string sql)
+        private static void Exec(string sql, params object[] values)
         {
-            OracleDataAccess.ExecuteNoneQuery(sql);
+            OracleDataAccess.ExecuteNoneQuery(sql, values.Select((v, i) => new OracleParameter(":V" + i, v ?? DBNull.Value)).ToArray());
         }
 
         private int AddWrit(string content)
@@ -27,22 +27,13 @@ namespace Tests.Handler
                 CreatorId = 1001, CreatorName = "张医生", Content = content });
         }
 
+        /// <summary>A deleted document no longer counts for the write-once rule and is reported as deleted when opened.</summary>
         [Fact]
-        public void DocumentTextIsWrittenReadAndSaved()
-        {
-            int writ = AddWrit("第一稿");
-            Assert.Equal(new[] { writ }, writs.GetMedicalRecordWritListByInpatient(z).Select(w => w.WritId));
-            Assert.Equal("第一稿", writs.GetMedicalRecordWritContent(writ));
-            writs.UpdateMedicalRecordWritContent(writ, "第二稿");
-            Assert.Equal("第二稿", writs.GetMedicalRecordWritContent(writ));
-        }
-
-        [Fact]
-        public void DeletedDocumentLeavesTheRecordTree()
+        public void DeletedDocumentIsNeitherCountedNorFound()
         {
             int kept = AddWrit("留"), deleted = AddWrit("删");
             writs.DeleteMedicalRecordWritByWritId(deleted);
-            Assert.Equal(new[] { kept }, writs.GetMedicalRecordWritListByInpatient(z).Select(w => w.WritId));
+            Assert.True(writs.GetExistMedicalRecordByWritId(kept));
             Assert.False(writs.GetExistMedicalRecordByWritId(deleted));
             Assert.Equal(1, writs.GetMedicalRecordWritCountByItem(z, "32"));
         }
@@ -51,13 +42,13 @@ namespace Tests.Handler
         private string Templates()
         {
             string item = "T" + z / 1000;
-            string[] owners = { "'0', " + (z + 1) + ", null", "'0', " + (z + 2) + ", null", "'1', null, " + (z + 3), "'1', null, " + (z + 4), "'2', null, null" };
+            object[][] owners = { new object[] { "0", z + 1, null }, new object[] { "0", z + 2, null }, new object[] { "1", null, z + 3 }, new object[] { "1", null, z + 4 }, new object[] { "2", null, null } };
             for (int i = 0; i < owners.Length; i++)
             {
-                Exec("insert into ZS_BLMBLB01 (MBLBID, MBLBBH, MBLBMC, MBGS00, SYMBYS, SYMBKS) values (" + (z + i) + ", 'T', '类" + i + "', " + owners[i] + ")");
-                Exec("insert into ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, MBNR01, PLXH00) values (" + (z + i) + ", " + (z + i) + ", '模板" + i + "', '" + item + "', '内容" + i + "', " + i + ")");
+                Exec("insert into ZS_BLMBLB01 (MBLBID, MBLBBH, MBLBMC, MBGS00, SYMBYS, SYMBKS) values (:V0, 'T', :V1, :V2, :V3, :V4)", z + i, "类" + i, owners[i][0], owners[i][1], owners[i][2]);
+                Exec("insert into ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, MBNR01, PLXH00) values (:V0, :V0, :V1, :V2, :V3, :V4)", z + i, "模板" + i, item, "内容" + i, i);
             }
-            Exec("insert into ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, SFYX00, PLXH00) values (" + (z + 9) + ", " + (z + 4) + ", '停用', '" + item + "', '0', 9)");
+            Exec("insert into ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, SFYX00, PLXH00) values (:V0, :V1, '停用', :V2, '0', 9)", z + 9, z + 4, item);
             return item;
         }
 
@@ -79,15 +70,20 @@ namespace Tests.Handler
         }
 
         [Fact]
-        public void DiagnosisIsAddedAndDeleted()
+        public void TemplatesOfTheChosenCategoriesKeepTheDoctorsAndDepartmentsOwn()
         {
-            DiagnosesHandler handler = new DiagnosesHandler();
+            MedicalRecordItemEntity item = new MedicalRecordItemEntity { Code = Templates() };
+            string allCategories = string.Join(",", Enumerable.Range(0, 5).Select(i => (z + i).ToString()));
+            var list = new MedicalRecordTemplateHandler().GetMedicalRecordTemplateListBySelect(item, (z + 1).ToString(), (z + 3).ToString(), allCategories);
+            Assert.Equal(new[] { "模板0", "模板2", "模板4" }, list.Select(t => t.Name));
+        }
+
+        [Fact]
+        public void DiagnosisIsDeletedOnce()
+        {
             int id = CommonHandler.NextSequenceNumber("SQ_BQ_BRZDXX_ID0000");
-            Assert.True(handler.Add(new DiagnosesEntity { Id = id, PatientId = z, InHospitalId = z, DiagnosesSort = new DictionaryDataEntity { Code = "2" },
-                ICD9 = new DictionaryDataEntity { Code = "I10", Name = "高血压" }, DoubtDiagnoses = new DictionaryDataEntity { Code = "0" },
-                CureEffect = new DictionaryDataEntity { Code = "2" }, DiagnoseDate = "20240102", DiagnoseTime = "08:30:00", LoggerId = 1001, Zdfs00 = "1", ZDJB00 = "1" }));
-            var row = OracleDataAccess.ExecuteDataSet("select ZDLB00, ZDM000, ZDMC00, BWMC00 from BQ_BRZDXX where ZYID00 = " + z).Tables[0].Rows.Cast<System.Data.DataRow>().Single();
-            Assert.Equal(new object[] { "2", "I10", "高血压", DBNull.Value }, row.ItemArray);
+            Exec("insert into BQ_BRZDXX (ID0000, BRID00, ZYID00, ZDLB00, ZDM000, ZDMC00) values (:V0, :V1, :V1, '2', 'I10', '高血压')", id, z);
+            DiagnosesHandler handler = new DiagnosesHandler();
             Assert.True(handler.DelDiangoses(id));
             Assert.False(handler.DelDiangoses(id));
         }

@@ -28,7 +28,7 @@ namespace Tests.Screens
                 tw.SelectedIndex = tw.FindStringExact("101.3 - 102.02 °F");
                 Ui.Call(sheet, "btnSave_Click", null, EventArgs.Empty);
 
-                DataTable rows = OracleDataAccess.ExecuteDataSet("select TW0000, TWDF00, APADF0 from ZS_APACYE where ZYID00 = " + zyid).Tables[0];
+                DataTable rows = OracleDataAccess.ExecuteDataSet("select TW0000, TWDF00, APADF0 from ZS_APACYE where ZYID00 = :ID", new System.Data.OracleClient.OracleParameter(":ID", zyid)).Tables[0];
                 Assert.Single(rows.Rows);
                 Assert.Equal("101.3 - 102.02 °F", rows.Rows[0]["TW0000"]);
                 Assert.Equal(1, Convert.ToInt32(rows.Rows[0]["TWDF00"]));

@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using Medical.Common.Util;
+using Medical.Control.DictionarySelector;
 using Medical.Entity.Common;
 using Medical.Resident.Inpatient;
 using Xunit;
@@ -32,7 +34,8 @@ namespace Tests.Screens
                 Assert.Equal(new[] { "保存成功！" }, Sta.Messages);
                 Assert.Equal("测试甲改", Patients.Value("select XM0000 from ZY_BRXXB0 where ZYID00 = :ID", patient.InHospitalId));
                 Assert.Equal("110105199003071239", Patients.Value("select BRZJBH from BM_BRXXB0 where BRID00 = :ID", patient.Id));
-                Assert.NotEqual(DBNull.Value, Patients.Value("select ZJBH00 from ZS_BLXX01 where ZYID00 = :ID", patient.InHospitalId));
+                Assert.Equal(SMEncryption.SM4EncryptBase64_ECB("110105199003071239", OtherTool.MD5Encrypt32(patient.InHospitalNumber)),
+                    Patients.Value("select ZJBH00 from ZS_BLXX01 where ZYID00 = :ID", patient.InHospitalId));
             });
         }
 

@@ -40,7 +40,8 @@ namespace Tests.Screens
                 Assert.Empty(Sta.Messages);
                 foreach (string table in new[] { "ZY_BRXXB0", "ZS_BLXX01" })
                 {
-                    Medical.Common.Data.OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 in (" + first.InHospitalId + "," + second.InHospitalId + ")");
+                    Medical.Common.Data.OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 in (:A, :B)",
+                        new System.Data.OracleClient.OracleParameter(":A", first.InHospitalId), new System.Data.OracleClient.OracleParameter(":B", second.InHospitalId));
                 }
             });
         }
