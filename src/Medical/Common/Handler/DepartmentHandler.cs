@@ -17,7 +17,8 @@ namespace Medical.Common.Handler
             paras.Add(new OracleParameter(":YSBH00", userId));
             DataTable dt = OracleDataAccess.ExecuteDataSet("select distinct G.SSKSBH, D.BMMC00 from ZS_YSZ000 G inner join ZS_YSZMX0 M on M.YSZID0 = G.YSZID0"
                 + " inner join BM_BMBM00 D on D.BMBH00 = G.SSKSBH where M.YSBH00 = :YSBH00 and M.YSZT00 in ('1','2') and G.YSZZT0 in ('1','2')"
-                + DoctorHandler.GROUP_HAS_PATIENTS + InpatientHandler.StateCondition(Convert.ToInt32(inpatientCollectionState), null, null, paras) + ")"
+                + " and exists (select 1 from ZY_BRXXB0 A left join ZS_BLXX01 B on B.ZYID00 = A.ZYID00 where NVL(B.YSZBH0, A.YSZID0) = G.YSZID0"
+                + InpatientHandler.StateCondition(Convert.ToInt32(inpatientCollectionState), null, null, paras) + ")"
                 + " order by G.SSKSBH", paras.ToArray()).Tables[0];
             List<DepartmentEntity> list = new List<DepartmentEntity>();
             foreach (DataRow dr in dt.Rows)

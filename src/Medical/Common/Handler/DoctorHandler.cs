@@ -92,14 +92,9 @@ namespace Medical.Common.Handler
                 new OracleParameter(":SSKSBH", deptId)));
         }
 
-        /// <summary>病人（住院记录，已建病历时按病历的医生组）在 inpatientCollectionState 下的组 G，接在 StateCondition 与 ")" 之前</summary>
-        internal const string GROUP_HAS_PATIENTS = " and exists (select 1 from ZY_BRXXB0 A left join ZS_BLXX01 B on B.ZYID00 = A.ZYID00"
-            + " where NVL(B.YSZBH0, A.YSZID0) = G.YSZID0";
-
         /// <summary>
         /// 病人树的组节点。deptId 为科室时取该科的组（doctorId 非 0 时只取其所在组）；-4（本区非本组）取
         /// 当前科室中医生不在的组；其它虚拟节点（会诊、转科、授权、其他）没有组。groupState 非空时限定组状态。
-        /// 只取有 inpatientCollectionState（0 全部、1 在院、2 出院）病人的组。
         /// </summary>
         public List<DoctorGroupEntity> GetGroupListByDept(int deptId, int currentDeptId, int doctorId, string groupState, string inpatientCollectionState)
         {
@@ -130,7 +125,7 @@ namespace Medical.Common.Handler
                 paras.Add(new OracleParameter(":YSZZT0", groupState));
                 sql += " and G.YSZZT0 = :YSZZT0";
             }
-            sql += GROUP_HAS_PATIENTS + InpatientHandler.StateCondition(Convert.ToInt32(inpatientCollectionState), null, null, paras) + ")";
+            // inpatientCollectionState 不用：组节点连没有病人的组也列出（FrmMain 显示“组名(0)”，选入新病人要用它），查询窗口（GetGroupListByDeptNew）也取全部组。
             return ToGroups(Table(sql + " order by G.YSZID0", paras.ToArray()));
         }
 
