@@ -594,6 +594,10 @@ namespace Medical.Resident.Inpatient
                     this.AddPatientTabPage(this.trvDocGroup.SelectedNode.Level, this.trvDocGroup.SelectedNode.Tag);
                     this.ShowDiagnoses();
                 }
+                else if (((ButtonItem)sender).Name == "itemRemind")
+                {
+                    this.unRefreshShowRemindInfo();
+                }
                 else if (((ButtonItem)sender).Name == "itemSubmit")
                 {
                     this.SubmitRecord();
@@ -638,6 +642,15 @@ namespace Medical.Resident.Inpatient
             string filePath = Application.StartupPath + "\\";
             try
             {
+                // 独立运行（无父窗体）时直接打开当前病人的病历打印
+                if (this.ParentForm == null)
+                {
+                    Form frmPrint = MedicalRecordPrintCreator.Instance.GetForm_FrmPrint();
+                    DoctorGroupEntity dg = dh.GetGroupListByDept(SystemUtil.CurrentDeptRight.DeptId)[0];
+                    MedicalRecordPrintCreator.Instance.GetForm_FrmPrint(frmPrint, pInhospitalId, dg.GroupId);
+                    frmPrint.ShowDialog();
+                    return;
+                }
                 // The print plug-in is found by the menu captions "【病历管理】" and "病历打印"; renaming
                 // either menu item silently disables printing here. The method returns after the
                 // first matching top-level menu, whether or not the print item was found.
