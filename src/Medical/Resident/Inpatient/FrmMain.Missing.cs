@@ -67,7 +67,8 @@ namespace Medical.Resident.Inpatient
             TreeNode list = new TreeNode(type == 0 ? "会诊记录" : "抗菌药物会诊记录");
             foreach (MedicalRecordWritEntity writ in writHandler.GetMedicalRecordWritListByInpatient(Convert.ToInt32(zyid)))
             {
-                if (writ.WritName == null || !writ.WritName.Contains(key))
+                // 抗菌药物会诊文书列在抗菌药物会诊记录下，不再列入会诊记录
+                if (writ.WritName == null || !writ.WritName.Contains(key) || (type == 0 && writ.WritName.Contains("抗菌")))
                 {
                     continue;
                 }
@@ -338,10 +339,19 @@ namespace Medical.Resident.Inpatient
         }
 
         /// <summary>
-        /// 义齿登记（新）（YS_SFXMKQYY）：外部登记，本程序中没有其实现
+        /// 义齿登记（新）（YS_SFXMKQYY）：外部登记模块
         /// </summary>
         private void ShowFalseToothRegister()
         {
+            if (inpatientNode == null)
+            {
+                MessageBox.Show("请选择病人！");
+                return;
+            }
+            using (ModuleForm frm = new ModuleForm("义齿登记", (InpatientEntity)inpatientNode.Tag))
+            {
+                frm.ShowDialog();
+            }
         }
 
         /// <summary>
