@@ -67,7 +67,8 @@ namespace Medical.Common.Data
             while ((m = Regex.Match(sql, @"\b(trunc\(\s*sysdate\s*\)|sysdate)\s*-\s*(?=to_date\()", RegexOptions.IgnoreCase)).Success)
             {
                 int start = m.Index + m.Length;
-                int close = ClosingParenthesis(sql, start + 7);
+                bool secondArgument;
+                int close = ClosingParenthesis(sql, start + 7, out secondArgument);
                 if (close < 0)
                     break;
                 sql = sql.Substring(0, m.Index) + "((TO_SECONDS(" + m.Groups[1].Value + ") - TO_SECONDS(" + sql.Substring(start, close + 1 - start) + ")) / 86400)"
@@ -76,11 +77,12 @@ namespace Medical.Common.Data
             return sql;
         }
 
-        /// <summary>Where the "(" at open is closed, or -1.</summary>
-        private static int ClosingParenthesis(string sql, int open)
+        /// <summary>Where the "(" at open is closed, or -1; secondArgument: whether the call has a comma at its own level before that.</summary>
+        private static int ClosingParenthesis(string sql, int open, out bool secondArgument)
         {
             int depth = 0;
             bool inString = false;
+            secondArgument = false;
             for (int i = open; i < sql.Length; i++)
             {
                 char c = sql[i];
@@ -88,6 +90,7 @@ namespace Medical.Common.Data
                 if (inString) continue;
                 if (c == '(') depth++;
                 else if (c == ')' && --depth == 0) return i;
+                else if (c == ',' && depth == 1) secondArgument = true;
             }
             return -1;
         }
@@ -176,18 +179,9 @@ namespace Medical.Common.Data
         /// <summary>Whether the call whose "(" is at open has a second argument.</summary>
         private static bool HasTopLevelComma(string sql, int open)
         {
-            int depth = 0;
-            bool inString = false;
-            for (int i = open; i < sql.Length; i++)
-            {
-                char c = sql[i];
-                if (c == '\'') inString = !inString;
-                if (inString) continue;
-                if (c == '(') depth++;
-                else if (c == ')' && --depth == 0) return false;
-                else if (c == ',' && depth == 1) return true;
-            }
-            return false;
+            bool secondArgument;
+            ClosingParenthesis(sql, open, out secondArgument);
+            return secondArgument;
         }
 
         private static MySqlCommand CreateCommand(MySqlConnection connection, string sql, IEnumerable<DbParameter> parameters)
