@@ -19,52 +19,15 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class FrmMainJobsTests
     {
-        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode n in nodes)
-            {
-                yield return n;
-                foreach (TreeNode d in Nodes(n.Nodes)) yield return d;
-            }
-        }
-
-        /// <summary>Starts the station and selects the patient with the given stay id in the patient tree.</summary>
-        private static FrmMain Open(int inHospitalId)
-        {
-            FrmMain form = new FrmMain();
-            form.Show();
-            Sta.Pump();
-            TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
-            groups.SelectedNode = Nodes(groups.Nodes).First(n => n.Tag is InpatientEntity && ((InpatientEntity)n.Tag).InHospitalId == inHospitalId);
-            Sta.Pump();
-            return form;
-        }
-
-        /// <summary>A test's own patient in the login doctor's first group, listed under 本医生.</summary>
-        private static InpatientEntity OwnPatient(string name)
-        {
-            InpatientEntity patient = Patients.New(name, 101, 1);
-            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSBH = 1001 where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
-            return patient;
-        }
-
-        /// <summary>Clicks an item of the patient menu as the menu itself reports it (ItemClicked).</summary>
-        private static void MenuClick(FrmMain form, string item)
-        {
-            ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(form, "menuInpatientRight");
-            typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(Ui.Get<ToolStripItem>(form, item)) });
-        }
-
         [Fact]
         public void FunctionKeyRemindShowsTheSelectedPatientsNewReminders()
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = OwnPatient("测试时限");
+                InpatientEntity patient = Patients.Own("测试时限");
                 try
                 {
-                    FrmMain form = Open(patient.InHospitalId);
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
                     OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLTX00 (ID0000, ZYID00, BLXMBH, TXMC00, CFSJ00, KSRQ00, KSSJ00, SX0000, WCZT00, JKLX00, ZRKS00, ZRYSZ0)"
                         + " values (:ID, :ID, '21', '时限测试记录', '入院', :D, '00:00:00', 0, '0', '1', 101, 1)",
                         new OracleParameter(":ID", patient.InHospitalId), new OracleParameter(":D", DateTime.Now.ToString("yyyyMMdd")));
@@ -90,7 +53,7 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                FrmMain form = Open(1003);
+                FrmMain form = Stations.OpenDoctor(1003);
                 Dictionary<string, object> values = null;
                 Sta.When<ModuleForm>(dialog =>
                 {
@@ -109,14 +72,14 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                FrmMain form = Open(1002);
+                FrmMain form = Stations.OpenDoctor(1002);
                 ModuleForm opened = null;
                 Sta.When<ModuleForm>(dialog =>
                 {
                     opened = dialog;
                     dialog.Close();
                 });
-                MenuClick(form, "tsFalseToothRegister");
+                Ui.MenuClick(form, "tsFalseToothRegister");
                 Assert.NotNull(opened);
                 Assert.Equal("义齿登记", opened.ModuleName);
                 Assert.Equal(1002, opened.Args.OfType<InpatientEntity>().Single().InHospitalId);
@@ -128,7 +91,7 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                FrmMain form = Open(1001);
+                FrmMain form = Stations.OpenDoctor(1001);
                 Func<List<string>> calls = () => form.OwnedForms.Single(f => f.Text.StartsWith("医保事前提醒")).Controls.OfType<ListBox>().Single().Items.Cast<string>().ToList();
                 int before = calls().Count;
                 Ui.Get<ToolStripItem>(form, "btnYbsqtx").PerformClick();
@@ -144,7 +107,7 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = OwnPatient("测试会诊");
+                InpatientEntity patient = Patients.Own("测试会诊");
                 OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('ZS_PTJHGNHBHQCD', 'Y')");
                 try
                 {
@@ -153,8 +116,8 @@ namespace Tests.Screens
                         new OracleParameter(":ID", patient.InHospitalId));
                     OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, BRID00, BLXMBH, WSMC00, WSZT00) values (:ID + 1, :ID, :ID, '4E', '抗菌药物会诊记录', '1')",
                         new OracleParameter(":ID", patient.InHospitalId));
-                    FrmMain form = Open(patient.InHospitalId);
-                    List<TreeNode> records = Nodes(Ui.Get<TreeView>(form, "trvInpatient").Nodes).ToList();
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
+                    List<TreeNode> records = Ui.Nodes(Ui.Get<TreeView>(form, "trvInpatient").Nodes).ToList();
                     Assert.Equal(new[] { "会诊意见记录" }, records.Single(n => n.Text == "会诊记录").Nodes.Cast<TreeNode>().Select(n => n.Text));
                     Assert.Equal(new[] { "抗菌药物会诊记录" }, records.Single(n => n.Text == "抗菌药物会诊记录" && n.Parent.Text == "抗菌药物会诊管理").Nodes.Cast<TreeNode>().Select(n => n.Text));
                 }

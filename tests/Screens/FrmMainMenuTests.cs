@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
 using System.Linq;
@@ -12,60 +11,20 @@ using Xunit;
 
 namespace Tests.Screens
 {
-    using Control = System.Windows.Forms.Control;
-
     [Collection("Screens")]
     public class FrmMainMenuTests
     {
-        /// <summary>Clicks an item of the patient menu as the menu itself reports it (ItemClicked).</summary>
-        private static void MenuClick(FrmMain form, string item)
-        {
-            ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(form, "menuInpatientRight");
-            typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(Ui.Get<ToolStripItem>(form, item)) });
-        }
-
-        private static IEnumerable<Control> All(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
-
-        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode n in nodes)
-            {
-                yield return n;
-                foreach (TreeNode d in Nodes(n.Nodes)) yield return d;
-            }
-        }
-
-        private static FrmMain Open(InpatientEntity patient)
-        {
-            FrmMain form = new FrmMain();
-            form.Show();
-            Sta.Pump();
-            TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
-            groups.SelectedNode = Nodes(groups.Nodes).First(n => n.Tag is InpatientEntity && ((InpatientEntity)n.Tag).InHospitalId == patient.InHospitalId);
-            Sta.Pump();
-            return form;
-        }
-
         [Fact]
         public void NewDocumentFromTheTemplateSavesOpensAndDeletes()
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = Patients.New("测试庚", 101, 1);
+                InpatientEntity patient = Patients.Own("测试庚");
                 try
                 {
-                    OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSBH = 1001 where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
-                    FrmMain form = Open(patient);
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
                     TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
-                    records.SelectedNode = Nodes(records.Nodes).First(n => n.Text == "病历");
+                    records.SelectedNode = Ui.Nodes(records.Nodes).First(n => n.Text == "病历");
                     ToolStripMenuItem group = (ToolStripMenuItem)records.SelectedNode.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "住院记录");
                     Sta.When<FrmSelectRecordTemplate>(dialog =>
                     {
@@ -75,7 +34,7 @@ namespace Tests.Screens
                     });
                     group.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "出院记录").PerformClick();
                     Sta.Pump();
-                    NsOfficeEditor editor = All(form).OfType<NsOfficeEditor>().Single();
+                    NsOfficeEditor editor = Ui.All(form).OfType<NsOfficeEditor>().Single();
                     editor.Save();
                     Sta.Pump();
                     Assert.Empty(Sta.Messages);
@@ -87,20 +46,20 @@ namespace Tests.Screens
                     int writId = Convert.ToInt32(rows.Rows[0]["WSID00"]);
                     form.Dispose();
 
-                    form = Open(patient);
+                    form = Stations.OpenDoctor(patient.InHospitalId);
                     records = Ui.Get<TreeView>(form, "trvInpatient");
-                    TreeNode node = Nodes(records.Nodes).Single(n => n.Tag is Medical.Entity.Resident.MedicalRecordWritEntity && ((Medical.Entity.Resident.MedicalRecordWritEntity)n.Tag).WritId == writId);
+                    TreeNode node = Ui.Nodes(records.Nodes).Single(n => n.Tag is Medical.Entity.Resident.MedicalRecordWritEntity && ((Medical.Entity.Resident.MedicalRecordWritEntity)n.Tag).WritId == writId);
                     records.SelectedNode = node;
                     Ui.Call(form, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
                     Sta.Pump();
-                    Assert.Equal("出院记录\n入院情况：\n诊疗经过：\n出院情况：\n出院医嘱：", All(form).OfType<NsOfficeEditor>().Single().Content);
+                    Assert.Equal("出院记录\n入院情况：\n诊疗经过：\n出院情况：\n出院医嘱：", Ui.All(form).OfType<NsOfficeEditor>().Single().Content);
 
                     Sta.Answer = m => m.StartsWith("确定删除") ? DialogResult.OK : DialogResult.Cancel;
                     node.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "删除文书").PerformClick();
                     Sta.Pump();
                     Assert.Equal(new[] { "确定删除病人的出院记录？" }, Sta.Messages);
                     Assert.Equal("3", Patients.Value("select WSZT00 from ZS_BLWS00 where WSID00 = :ID", writId));
-                    Assert.DoesNotContain(Nodes(Ui.Get<TreeView>(form, "trvInpatient").Nodes), n => n.Tag is Medical.Entity.Resident.MedicalRecordWritEntity && ((Medical.Entity.Resident.MedicalRecordWritEntity)n.Tag).WritId == writId);
+                    Assert.DoesNotContain(Ui.Nodes(Ui.Get<TreeView>(form, "trvInpatient").Nodes), n => n.Tag is Medical.Entity.Resident.MedicalRecordWritEntity && ((Medical.Entity.Resident.MedicalRecordWritEntity)n.Tag).WritId == writId);
                 }
                 finally
                 {
@@ -153,13 +112,13 @@ namespace Tests.Screens
                     Sta.Pump();
                     TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
                     DevComponents.DotNetBar.ComboBoxItem range = Ui.Get<DevComponents.DotNetBar.ComboBoxItem>(form, "cmbXsfw");
-                    Func<TreeNode> listed = () => Nodes(groups.Nodes).FirstOrDefault(n => n.Tag is InpatientEntity && ((InpatientEntity)n.Tag).InHospitalId == patient.InHospitalId);
+                    Func<TreeNode> listed = () => Ui.Nodes(groups.Nodes).FirstOrDefault(n => n.Tag is InpatientEntity && ((InpatientEntity)n.Tag).InHospitalId == patient.InHospitalId);
                     Assert.Null(listed());
                     range.SelectedIndex = 2;
                     Sta.Pump();
                     groups.SelectedNode = listed();
                     Sta.Pump();
-                    MenuClick(form, "addToDoctor");
+                    Ui.MenuClick(form, "addToDoctor");
                     Sta.Pump();
                     Assert.Equal(new[] { "加入本医生成功！" }, Sta.Messages);
                     Assert.Equal(1001m, Convert.ToDecimal(Patients.Value("select SXYSBH from ZY_BRXXB0 where ZYID00 = :ID", patient.InHospitalId)));
@@ -175,7 +134,7 @@ namespace Tests.Screens
                         doctors.SelectedIndex = doctors.FindStringExact("测试医生");
                         Ui.Call(dialog, "btnTransfer_Click", null, EventArgs.Empty);
                     });
-                    MenuClick(form, "removeFormDoctor");
+                    Ui.MenuClick(form, "removeFormDoctor");
                     Sta.Pump();
                     Assert.Equal(other, Convert.ToInt32(Patients.Value("select SXYSBH from ZY_BRXXB0 where ZYID00 = :ID", patient.InHospitalId)));
                     Assert.Null(listed());
@@ -197,7 +156,7 @@ namespace Tests.Screens
                 form.Show();
                 Sta.Pump();
                 TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
-                groups.SelectedNode = Nodes(groups.Nodes).First(n => n.Text.Contains("赵明"));
+                groups.SelectedNode = Ui.Nodes(groups.Nodes).First(n => n.Text.Contains("赵明"));
                 Sta.Pump();
                 object[] args = null;
                 Sta.When<ModuleForm>(dialog =>

@@ -18,42 +18,10 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class ModuleStandInJobsTests
     {
-        private static IEnumerable<Control> All(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
-
-        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode n in nodes)
-            {
-                yield return n;
-                foreach (TreeNode d in Nodes(n.Nodes)) yield return d;
-            }
-        }
-
-        private static InpatientEntity NewPatient(string name)
-        {
-            InpatientEntity patient = Patients.New(name, 101, 1);
-            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSBH = 1001 where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
-            return patient;
-        }
-
-        private static void Choose(FrmMain form, InpatientEntity patient)
-        {
-            TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
-            groups.SelectedNode = Nodes(groups.Nodes).First(n => n.Tag is InpatientEntity && ((InpatientEntity)n.Tag).InHospitalId == patient.InHospitalId);
-            Sta.Pump();
-        }
-
         private static void DoubleClick(FrmMain form, Func<TreeNode, bool> which)
         {
             TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
-            TreeNode node = Nodes(records.Nodes).First(which);
+            TreeNode node = Ui.Nodes(records.Nodes).First(which);
             node.EnsureVisible();
             Ui.Call(form, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
             Sta.Pump();
@@ -61,25 +29,22 @@ namespace Tests.Screens
 
         private static FrmMain OpenOrders(InpatientEntity patient)
         {
-            FrmMain form = new FrmMain();
-            form.Show();
-            Sta.Pump();
-            Choose(form, patient);
+            FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
             DoubleClick(form, n => n.Name == "DoctorAdvice");
             return form;
         }
 
         private static List<string> TabTexts(Control form)
         {
-            return All(form).OfType<DevComponents.DotNetBar.TabControl>().SelectMany(t => t.Tabs).Select(t => t.Text).ToList();
+            return Ui.All(form).OfType<DevComponents.DotNetBar.TabControl>().SelectMany(t => t.Tabs).Select(t => t.Text).ToList();
         }
 
         private static void ClickOnOrder(FrmMain form, int orderId, string button)
         {
-            Control orders = All(form).Single(c => c.GetType().Name == "DoctorAdviceView");
-            DataGridView grid = All(orders).OfType<DataGridView>().Single();
+            Control orders = Ui.All(form).Single(c => c.GetType().Name == "DoctorAdviceView");
+            DataGridView grid = Ui.All(orders).OfType<DataGridView>().Single();
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == orderId).Cells[0];
-            All(orders).OfType<Button>().Single(b => b.Text == button).PerformClick();
+            Ui.All(orders).OfType<Button>().Single(b => b.Text == button).PerformClick();
             Sta.Pump();
         }
 
@@ -88,16 +53,16 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity paid = NewPatient("测试余额甲"), owing = NewPatient("测试余额乙");
+                InpatientEntity paid = Patients.Own("测试余额甲"), owing = Patients.Own("测试余额乙");
                 OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set KYJE00 = -20 where ZYID00 = :ID", new OracleParameter(":ID", owing.InHospitalId));
                 try
                 {
                     FrmMain form = OpenOrders(paid);
-                    Func<List<string>> warnings = () => Application.OpenForms.Cast<Form>().Where(f => f.Text == "提示").SelectMany(f => All(f).OfType<Label>()).Select(l => l.Text).ToList();
-                    Choose(form, owing);
+                    Func<List<string>> warnings = () => Application.OpenForms.Cast<Form>().Where(f => f.Text == "提示").SelectMany(f => Ui.All(f).OfType<Label>()).Select(l => l.Text).ToList();
+                    Stations.Choose(form, owing.InHospitalId);
                     Assert.Equal(new[] { "病人测试余额乙余额不足，请充值！" }, warnings());
                     foreach (Form tip in Application.OpenForms.Cast<Form>().Where(f => f.Text == "提示").ToList()) tip.Close();
-                    Choose(form, paid);
+                    Stations.Choose(form, paid.InHospitalId);
                     Assert.Empty(warnings());
                 }
                 finally
@@ -113,15 +78,12 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = NewPatient("测试发病登记");
+                InpatientEntity patient = Patients.Own("测试发病登记");
                 try
                 {
-                    FrmMain form = new FrmMain();
-                    form.Show();
-                    Sta.Pump();
-                    Choose(form, patient);
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
                     DoubleClick(form, n => n.Name == "HeartheadbloodNode");
-                    ModuleView card = All(form).OfType<ModuleView>().Single(v => v.Patient != null && v.Patient.InHospitalId == patient.InHospitalId);
+                    ModuleView card = Ui.All(form).OfType<ModuleView>().Single(v => v.Patient != null && v.Patient.InHospitalId == patient.InHospitalId);
                     Assert.Equal("心脑血管疾病发病登记报告卡", card.ModuleName);
                 }
                 finally
@@ -136,7 +98,7 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = NewPatient("测试项目申请");
+                InpatientEntity patient = Patients.Own("测试项目申请");
                 int order = patient.InHospitalId;
                 OracleDataAccess.ExecuteNoneQuery("insert into BQ_YJYZ00 (YZID00, ZYID00, YZMC00, YZMXID) values (:ID, :ID, '测试胸部CT', :ID)", new OracleParameter(":ID", order));
                 OracleDataAccess.ExecuteNoneQuery("insert into YS_XMSQD0 (SQID00, YZMXID, ZYSQID, ZLXMJC, JCLBID) values (:ID, :MX, 7, '测试CT', 1)",
@@ -161,7 +123,7 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = NewPatient("测试抗菌药物");
+                InpatientEntity patient = Patients.Own("测试抗菌药物");
                 int order = patient.InHospitalId;
                 OracleDataAccess.ExecuteNoneQuery("insert into BQ_YJYZ00 (YZID00, ZYID00, YZMC00, YZMXID) values (:ID, :ID, '测试头孢', :ID)", new OracleParameter(":ID", order));
                 OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, PYM000, MBNR01) values (:ID, 3, '测试抗菌药物申请', '4E', 1, 'CSKJ', '测试抗菌药物申请内容')",
@@ -177,7 +139,7 @@ namespace Tests.Screens
                     });
                     ClickOnOrder(form, order, "抗菌药物使用申请");
                     Assert.Contains("抗菌药物使用申请", TabTexts(form));
-                    Assert.Equal("测试抗菌药物申请内容", All(form).OfType<NsOfficeEditor>().Single().Content);
+                    Assert.Equal("测试抗菌药物申请内容", Ui.All(form).OfType<NsOfficeEditor>().Single().Content);
                 }
                 finally
                 {
@@ -192,22 +154,19 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = NewPatient("测试关闭文书");
+                InpatientEntity patient = Patients.Own("测试关闭文书");
                 OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, BRID00, BLXMBH, WSMC00, WSZT00) values (:ID, :ID, :ID, '21', '测试入院记录', '1')",
                     new OracleParameter(":ID", patient.InHospitalId));
                 try
                 {
-                    FrmMain form = new FrmMain();
-                    form.Show();
-                    Sta.Pump();
-                    Choose(form, patient);
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
                     DoubleClick(form, n => n.Tag is MedicalRecordWritEntity && ((MedicalRecordWritEntity)n.Tag).WritId == patient.InHospitalId);
-                    NsOfficeEditor editor = All(form).OfType<NsOfficeEditor>().Single();
+                    NsOfficeEditor editor = Ui.All(form).OfType<NsOfficeEditor>().Single();
                     Assert.Contains("测试入院记录", TabTexts(form));
-                    All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();
+                    Ui.All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();
                     Sta.Pump();
                     Assert.DoesNotContain("测试入院记录", TabTexts(form));
-                    Assert.Empty(All(form).OfType<NsOfficeEditor>());
+                    Assert.Empty(Ui.All(form).OfType<NsOfficeEditor>());
                 }
                 finally
                 {

@@ -19,26 +19,13 @@ namespace Tests.Screens
         {
             Sta.Run("0002", () =>
             {
-                Form host = new Form();
-                FrmNurse nurse = new FrmNurse { Dock = DockStyle.Fill };
-                host.Controls.Add(nurse);
-                host.Show();
-                Sta.Pump();
+                FrmNurse nurse = Stations.OpenNurse();
                 TreeView tree = Ui.Get<TreeView>(nurse, "trvDocGroup");
-                string[] names = Flatten(tree.Nodes).Select(n => n.Text).ToArray();
+                string[] names = Ui.Nodes(tree.Nodes).Select(n => n.Text).ToArray();
                 foreach (string name in new[] { "王建国", "李秀兰", "赵明", "陈芳", "刘强" })
                     Assert.Contains(names, t => t.Contains(name));
                 Assert.Empty(Sta.Messages);
             });
-        }
-
-        private static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode node in nodes)
-            {
-                yield return node;
-                foreach (TreeNode child in Flatten(node.Nodes)) yield return child;
-            }
         }
 
         [Fact]
@@ -58,16 +45,6 @@ namespace Tests.Screens
             });
         }
 
-        private static FrmNurse OpenNurse()
-        {
-            Form host = new Form();
-            FrmNurse nurse = new FrmNurse { Dock = DockStyle.Fill };
-            host.Controls.Add(nurse);
-            host.Show();
-            Sta.Pump();
-            return nurse;
-        }
-
         private static void SelectPatient(FrmNurse nurse, long zyid)
         {
             TreeView list = Ui.Get<TreeView>(nurse, "trvDocGroup");
@@ -81,9 +58,9 @@ namespace Tests.Screens
         {
             Sta.Run("0002", () =>
             {
-                FrmNurse nurse = OpenNurse();
+                FrmNurse nurse = Stations.OpenNurse();
                 Ui.Call(nurse, "timerFrash_Tick", null, EventArgs.Empty);
-                CtrlNursePatientCardSingle card = Flatten(nurse).OfType<CtrlNursePatientCardSingle>().First(c => c.InpatientShow.Zyid00 == 1002);
+                CtrlNursePatientCardSingle card = Ui.All(nurse).OfType<CtrlNursePatientCardSingle>().First(c => c.InpatientShow.Zyid00 == 1002);
                 Assert.Equal("急", Ui.Get<Control>(card, "labelTx").Tag);
                 Assert.True(Ui.Get<System.Windows.Forms.Timer>(nurse, "timerFrash").Enabled);
                 Assert.Empty(Sta.Messages);
@@ -95,10 +72,10 @@ namespace Tests.Screens
         {
             Sta.Run("0002", () =>
             {
-                FrmNurse nurse = OpenNurse();
+                FrmNurse nurse = Stations.OpenNurse();
                 SelectPatient(nurse, 1001);
                 TreeNode course = Ui.Get<TreeView>(nurse, "trvInpatient").Nodes.Cast<TreeNode>().First(n => n.Text == "病程");
-                Assert.Contains(Flatten(course.Nodes), n => n.Text == "入院记录" && n.Tag != null);
+                Assert.Contains(Ui.Nodes(course.Nodes), n => n.Text == "入院记录" && n.Tag != null);
                 Assert.Empty(Sta.Messages);
             });
         }
@@ -111,13 +88,13 @@ namespace Tests.Screens
                 int wsid = Convert.ToInt32(OracleDataAccess.ExecuteDataSet("select SQ_ZS_BLWS00_WSID00.nextval from dual").Tables[0].Rows[0][0]);
                 OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, WSLB00, BLXMBH, WSMC00, WSZT00, YGBZ00, PXRQ00) values (:W, 1004, '1', '51', '改期测试', '1', '0', '20240110')",
                     new OracleParameter(":W", wsid));
-                FrmNurse nurse = OpenNurse();
+                FrmNurse nurse = Stations.OpenNurse();
                 SelectPatient(nurse, 1004);
                 Func<string> saved = () => Convert.ToString(OracleDataAccess.ExecuteDataSet("select PXRQ00 from ZS_BLWS00 where WSID00 = :W", new OracleParameter(":W", wsid)).Tables[0].Rows[0][0]);
                 Action<string> rename = text =>
                 {
                     TreeView tree = Ui.Get<TreeView>(nurse, "trvInpatient");
-                    TreeNode node = Flatten(tree.Nodes).First(n => n.Tag is com.obvivio.his.model.extdto.Zs_blws00ExtDTO && ((com.obvivio.his.model.extdto.Zs_blws00ExtDTO)n.Tag).Wsid00 == wsid);
+                    TreeNode node = Ui.Nodes(tree.Nodes).First(n => n.Tag is com.obvivio.his.model.extdto.Zs_blws00ExtDTO && ((com.obvivio.his.model.extdto.Zs_blws00ExtDTO)n.Tag).Wsid00 == wsid);
                     tree.SelectedNode = node;
                     node.Text = text;
                     Ui.Call(nurse, "ChangeWriterName");
@@ -130,15 +107,6 @@ namespace Tests.Screens
                 Assert.Equal("20240105", saved());
                 Assert.Single(Sta.Messages);
             });
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Flatten(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in Flatten(child)) yield return inner;
-            }
         }
     }
 }

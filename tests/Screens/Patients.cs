@@ -21,6 +21,14 @@ namespace Tests.Screens
             return new InpatientEntity { Id = id, InHospitalId = id, InHospitalNumber = "T" + id, Name = name, CurrentDeptId = dept };
         }
 
+        /// <summary>A test's own patient of the login doctor (1001) in demo department 101, doctor group 1, listed under 本医生.</summary>
+        public static InpatientEntity Own(string name)
+        {
+            InpatientEntity patient = New(name, 101, 1);
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSBH = 1001 where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
+            return patient;
+        }
+
         /// <summary>Takes a patient made in a demo department out of the demo lists again.</summary>
         public static void Leave(InpatientEntity patient)
         {

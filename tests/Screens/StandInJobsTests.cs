@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data.OracleClient;
 using System.Drawing;
 using System.Linq;
@@ -24,58 +23,9 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class StandInJobsTests
     {
-        private static IEnumerable<Control> All(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
-
-        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode n in nodes)
-            {
-                yield return n;
-                foreach (TreeNode d in Nodes(n.Nodes)) yield return d;
-            }
-        }
-
-        private static void ClickMenu(object form, string item)
-        {
-            ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(form, "menuInpatientRight");
-            typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(Ui.Get<ToolStripItem>(form, item)) });
-        }
-
-        private static FrmNurse OpenNurse()
-        {
-            Form host = new Form { Size = new Size(1400, 900) };
-            FrmNurse nurse = new FrmNurse { Dock = DockStyle.Fill };
-            host.Controls.Add(nurse);
-            host.Show();
-            Sta.Pump();
-            return nurse;
-        }
-
         private static TreeNode NurseNode(FrmNurse nurse, int zyid)
         {
             return Ui.Get<TreeView>(nurse, "trvDocGroup").Nodes.Cast<TreeNode>().Single(n => n.Tag is Vw_bq_zybrlb_ydhlDTO && ((Vw_bq_zybrlb_ydhlDTO)n.Tag).Zyid00 == zyid);
-        }
-
-        private static FrmMain OpenDoctor(InpatientEntity patient)
-        {
-            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSBH = 1001 where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
-            FrmMain form = new FrmMain();
-            form.Show();
-            Sta.Pump();
-            TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
-            TreeNode node = Nodes(groups.Nodes).First(n => n.Tag is InpatientEntity && ((InpatientEntity)n.Tag).InHospitalId == patient.InHospitalId);
-            groups.SelectedNode = node;
-            Sta.Pump();
-            Ui.Call(form, "trvDocGroup_MouseClick", groups, new MouseEventArgs(MouseButtons.Right, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
-            return form;
         }
 
         [Fact]
@@ -86,13 +36,13 @@ namespace Tests.Screens
                 InpatientEntity patient = Patients.New("测试查", 201);
                 try
                 {
-                    FrmNurse nurse = OpenNurse();
+                    FrmNurse nurse = Stations.OpenNurse(new Size(1400, 900));
                     Control bar = Ui.Get<Control>(nurse, "bar2");
                     Button query = Ui.Get<Button>(nurse, "btnQuery");
                     Assert.Same(query, bar.GetChildAtPoint(new Point(query.Left + query.Width / 2, query.Top + query.Height / 2)));
                     Sta.When<FrmQuery>(dialog =>
                     {
-                        All(dialog).OfType<TextBox>().Single().Text = patient.InHospitalNumber;
+                        Ui.All(dialog).OfType<TextBox>().Single().Text = patient.InHospitalNumber;
                         ((Button)dialog.AcceptButton).PerformClick();
                     });
                     query.PerformClick();
@@ -143,7 +93,7 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = Patients.New("测试纳", 101, 1);
+                InpatientEntity patient = Patients.Own("测试纳");
                 int id = patient.InHospitalId;
                 string code = "T" + (id % 10000000);
                 OracleDataAccess.ExecuteNoneQuery("insert into ZY_DBZDEB (DBZBM0, DBZMC0) values (:BM, :MC)", new OracleParameter(":BM", code), new OracleParameter(":MC", "测试病种" + id));
@@ -155,23 +105,23 @@ namespace Tests.Screens
                 {
                     SystemUtil.SystemParameters["ZS_DZBLDBZJKQYSQM"] = "Y";
                     SystemUtil.SystemParameters["ZS_DBZNRWS"] = "纳入登记" + id;
-                    FrmMain form = OpenDoctor(patient);
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId, true);
                     Sta.When<Medical.Resident.PatientPath.FrmSelectSingleDisease>(dialog =>
                     {
-                        ListBox list = All(dialog).OfType<ListBox>().Single();
+                        ListBox list = Ui.All(dialog).OfType<ListBox>().Single();
                         list.SelectedIndex = list.Items.Cast<System.Data.DataRowView>().ToList().FindIndex(r => Convert.ToString(r["DBZBM0"]) == code);
-                        All(dialog).OfType<Button>().Single(b => b.Text == "纳入").PerformClick();
+                        Ui.All(dialog).OfType<Button>().Single(b => b.Text == "纳入").PerformClick();
                     });
                     Sta.When<Medical.Resident.PatientPath.FrmSelectDbzTemplate>(dialog =>
                     {
-                        All(dialog).OfType<ListBox>().Single().SelectedIndex = 1;
+                        Ui.All(dialog).OfType<ListBox>().Single().SelectedIndex = 1;
                         ((Button)dialog.AcceptButton).PerformClick();
                     });
-                    ClickMenu(form, "tsSingleDisease");
+                    Ui.MenuClick(form, "tsSingleDisease");
                     Sta.Pump();
-                    TreeNode node = Nodes(Ui.Get<TreeView>(form, "trvDocGroup").Nodes).Single(n => n.Tag is InpatientEntity && ((InpatientEntity)n.Tag).InHospitalId == id);
+                    TreeNode node = Ui.Nodes(Ui.Get<TreeView>(form, "trvDocGroup").Nodes).Single(n => n.Tag is InpatientEntity && ((InpatientEntity)n.Tag).InHospitalId == id);
                     Assert.Equal("测试病种" + id, ((InpatientEntity)node.Tag).DBZMC0);
-                    Assert.Equal("心内登记表", All(form).OfType<NsOfficeEditor>().Single().Content);
+                    Assert.Equal("心内登记表", Ui.All(form).OfType<NsOfficeEditor>().Single().Content);
                     Assert.Empty(Sta.Messages);
                 }
                 finally
@@ -189,17 +139,17 @@ namespace Tests.Screens
         {
             Sta.Run("0001", () =>
             {
-                InpatientEntity patient = Patients.New("测试退", 101, 1);
+                InpatientEntity patient = Patients.Own("测试退");
                 OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set DBZBM0 = 'DBZ003', DBZMC0 = '脑梗死' where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
                 try
                 {
                     SystemUtil.SystemParameters["ZS_DZBLDBZJKQYSQM"] = "Y";
-                    FrmMain form = OpenDoctor(patient);
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId, true);
                     SystemUtil.SystemParameters["ZS_QYXDBZLC"] = "Y";
                     SystemUtil.SystemParameters["XT_HISXTDBB"] = "9.0";
                     Sta.Answer = m => m.StartsWith("确定要退出") ? DialogResult.OK : DialogResult.Cancel;
                     Sta.When<Medical.Resident.PatientPath.FrmDbzReason>(dialog => ((Button)dialog.AcceptButton).PerformClick());
-                    ClickMenu(form, "tsSingleDisease");
+                    Ui.MenuClick(form, "tsSingleDisease");
                     Sta.Pump();
                     Assert.Equal("", Convert.ToString(Patients.Value("select DBZMC0 from ZY_BRXXB0 where ZYID00 = :ID", patient.InHospitalId)));
                     Assert.Contains("退出单病种成功", Sta.Messages);
@@ -222,12 +172,12 @@ namespace Tests.Screens
                 try
                 {
                     SystemUtil.SystemParameters["BQ_SFSYBYLCLJ"] = "y";
-                    FrmNurse nurse = OpenNurse();
+                    FrmNurse nurse = Stations.OpenNurse(new Size(1400, 900));
                     TreeNode node = NurseNode(nurse, patient.InHospitalId);
                     Assert.Contains("[CP]", node.Text);
                     Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode = node;
                     Sta.When<Com.Obvivio.NursingStation.NursingClinicalPathway.FrmEnd>(dialog => ((Button)dialog.AcceptButton).PerformClick());
-                    ClickMenu(nurse, "toolendpath");
+                    Ui.MenuClick(nurse, "toolendpath");
                     Sta.Pump();
                     Assert.DoesNotContain("[CP]", NurseNode(nurse, patient.InHospitalId).Text);
                     Assert.Empty(Sta.Messages);
@@ -250,8 +200,8 @@ namespace Tests.Screens
                 try
                 {
                     SystemUtil.SystemParameters["BQ_HLDSSYYMC"] = "MELTEVIO";
-                    FrmNurse nurse = OpenNurse();
-                    CtrlNursePatientCardSingle card = All(nurse).OfType<CtrlNursePatientCardSingle>().Single(c => c.InpatientShow.Zyid00 == patient.InHospitalId);
+                    FrmNurse nurse = Stations.OpenNurse(new Size(1400, 900));
+                    CtrlNursePatientCardSingle card = Ui.All(nurse).OfType<CtrlNursePatientCardSingle>().Single(c => c.InpatientShow.Zyid00 == patient.InHospitalId);
                     Control fever = Ui.Get<Control>(card, "labelTw");
                     Assert.True(fever.Visible);
                     Assert.Equal("38.5℃", fever.Text);

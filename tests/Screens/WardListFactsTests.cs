@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data.OracleClient;
 using System.Linq;
 using System.Windows.Forms;
@@ -31,11 +30,7 @@ namespace Tests.Screens
                 setUp(patient);
                 Sta.Run("0002", () =>
                 {
-                    Form host = new Form();
-                    FrmNurse nurse = new FrmNurse { Dock = DockStyle.Fill };
-                    host.Controls.Add(nurse);
-                    host.Show();
-                    Sta.Pump();
+                    FrmNurse nurse = Stations.OpenNurse();
                     check(nurse, patient);
                 });
             }
@@ -55,16 +50,7 @@ namespace Tests.Screens
 
         private static CtrlNursePatientCardSingle Card(Control parent, InpatientEntity patient)
         {
-            return All(parent).OfType<CtrlNursePatientCardSingle>().Single(c => c.InpatientShow != null && c.InpatientShow.Zyid00 == patient.InHospitalId);
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in All(child)) yield return inner;
-            }
+            return Ui.All(parent).OfType<CtrlNursePatientCardSingle>().Single(c => c.InpatientShow != null && c.InpatientShow.Zyid00 == patient.InHospitalId);
         }
 
         [Fact]
