@@ -32,7 +32,7 @@ namespace Tests.Screens
         /// <summary>Takes a patient made in a demo department out of the demo lists again.</summary>
         public static void Leave(InpatientEntity patient)
         {
-            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set DQKS00 = 909, YSZID0 = NULL where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set DQKS00 = 909, DQBQ00 = 909, YSZID0 = NULL where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
             OracleDataAccess.ExecuteNoneQuery("update ZS_BLXX01 set DQKSBH = 909, YSZBH0 = NULL where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
         }
 
