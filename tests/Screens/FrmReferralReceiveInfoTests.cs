@@ -40,7 +40,7 @@ namespace Tests.Screens
         }
 
         [Fact]
-        public void ConfirmingAReferralMarksItReceivedForThePatient()
+        public void ConfirmingAReferralMarksItReceivedOnceForThePatient()
         {
             int port;
             Process referral = StartReferral(out port);
@@ -62,6 +62,17 @@ namespace Tests.Screens
                     System.Data.DataRow row = OracleDataAccess.ExecuteDataSet("select ZZZT00, ZYID00 from ZS_SXZZJL where SQDH00 = :SQ", new OracleParameter(":SQ", "SQ" + patient.InHospitalId)).Tables[0].Rows[0];
                     Assert.Equal("2", row["ZZZT00"]);
                     Assert.Equal(patient.InHospitalId, Convert.ToInt32(row["ZYID00"]));
+
+                    // The platform refuses the same confirmation a second time: its reason is shown, the record stays as it is and the form stays open.
+                    OracleDataAccess.ExecuteNoneQuery("update ZS_SXZZJL set ZZZT00 = null where SQDH00 = :SQ", new OracleParameter(":SQ", "SQ" + patient.InHospitalId));
+                    form = new FrmReferralReceiveInfo(patient);
+                    form.Show();
+                    Sta.Pump();
+                    Ui.Get<System.Windows.Forms.Button>(form, "btnSave").PerformClick();
+                    Sta.Pump();
+                    Assert.Equal(new[] { "确认成功！", "该转诊单已确认，不能重复确认" }, Sta.Messages);
+                    Assert.Equal(DBNull.Value, OracleDataAccess.ExecuteDataSet("select ZZZT00 from ZS_SXZZJL where SQDH00 = :SQ", new OracleParameter(":SQ", "SQ" + patient.InHospitalId)).Tables[0].Rows[0][0]);
+                    Assert.True(form.Visible);
                 });
             }
             finally

@@ -4,7 +4,9 @@ using System.Data;
 using System.Data.OracleClient;
 using System.Security.Cryptography;
 using System.Text;
+using System.Windows.Forms;
 using Medical.Common.Data;
+using Newtonsoft.Json.Linq;
 
 namespace Medical.Common.Handler
 {
@@ -12,7 +14,15 @@ namespace Medical.Common.Handler
     {
         public static string GetPage(string url, string input)
         {
-            return CommonHandler.CommonPost(url, "application/json", input);
+            string reply = CommonHandler.CommonPost(url, "application/json", input);
+            // The platform refuses with {"code":"0","message":reason}: the reason is shown and the caller gets an empty reply.
+            JObject answer = reply.TrimStart().StartsWith("{") ? JObject.Parse(reply) : new JObject();
+            if ((string)answer["code"] == "0")
+            {
+                MessageBox.Show((string)answer["message"], "双向转诊平台", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return "";
+            }
+            return reply;
         }
 
         /// <summary>AES-128-ECB、PKCS7，结果为 Base64</summary>
