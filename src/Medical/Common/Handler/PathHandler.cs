@@ -10,7 +10,13 @@ namespace Medical.Common.Handler
 {
     public class PathHandler
     {
-        private const string PATH_SQL = "select LJID00, LJMC00, ZDM000, ZRZCID from LJ_LJXX00 where SFYX00 = '1' and (SYKS00 = :SYKS00 or NVL(SYKS00,0) = 0)"
+        // a：西医路径配上西医诊断；b：中医路径配上中医诊断或证候；c、d：中西医同病种路径配上西医诊断、中医诊断或证候
+        private const string PATH_SQL = "select LJID00, LJMC00, ZDM000, ZRZCID,"
+            + " case when LJLX00 = '1' and :ZDM001 like ZDM000 || '%' then '1' else '0' end a,"
+            + " case when LJLX00 = '2' and (:ZDM002 like ZDM000 || '%' or :ZDM003 like ZDM000 || '%') then '1' else '0' end b,"
+            + " case when LJLX00 = '3' and :ZDM001 like ZDM000 || '%' then '1' else '0' end c,"
+            + " case when LJLX00 = '3' and (:ZDM002 like ZDM000 || '%' or :ZDM003 like ZDM000 || '%') then '1' else '0' end d"
+            + " from LJ_LJXX00 where SFYX00 = '1' and (SYKS00 = :SYKS00 or NVL(SYKS00,0) = 0)"
             + " and ((:ZDM001 is not null and :ZDM001 like ZDM000 || '%') or (:ZDM002 is not null and :ZDM002 like ZDM000 || '%') or (:ZDM003 is not null and :ZDM003 like ZDM000 || '%'))"
             + " and not exists (select 1 from LJ_BRZXQK Q where Q.ZYID00 = :ZYID00 and Q.LJID00 = LJ_LJXX00.LJID00) order by LJID00";
 

@@ -1,0 +1,84 @@
+using System;
+using System.Data;
+using System.Data.OracleClient;
+using System.Linq;
+using System.Windows.Forms;
+using Medical.Common.Data;
+using Medical.Common.Handler;
+using Medical.Common.Util;
+using Medical.Entity.Common;
+using Medical.Resident.Inpatient;
+using Xunit;
+
+namespace Tests.Screens
+{
+    /// <summary>The doctor station's clinical-pathway jobs: the pathway offered on the admission diagnoses.</summary>
+    [Collection("Screens")]
+    public class PathwayJobsTests
+    {
+        [Fact]
+        public void ATcmPathwayMatchingTheAdmissionDiagnosesIsOfferedWithTheTcmDiagnosis()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.Own("测试入径");
+                int id = patient.InHospitalId;
+                OracleDataAccess.ExecuteNoneQuery("delete from ZS_BLXX01 where ZYID00 = :ID", new OracleParameter(":ID", id));
+                OracleDataAccess.ExecuteNoneQuery("insert into BQ_BRZDXX (ID0000, BRID00, ZYID00, ZDLB00, ZDM000, ZDMC00) values (:ID, :ID, :ID, '2', :XY, '测试西医诊断'), (:ID2, :ID, :ID, 'c', :ZY, '测试中医诊断')",
+                    new OracleParameter(":ID", id), new OracleParameter(":ID2", id + 1), new OracleParameter(":XY", "W" + id), new OracleParameter(":ZY", "Z" + id + ".1"));
+                OracleDataAccess.ExecuteNoneQuery("insert into LJ_LJXX00 (LJID00, LJMC00, ZDM000, SYKS00, LJLX00) values (:ID, :MC, :ZY, 101, '2')",
+                    new OracleParameter(":ID", id), new OracleParameter(":MC", "测试中医路径" + id), new OracleParameter(":ZY", "Z" + id));
+                try
+                {
+                    FrmMain form = Stations.OpenDoctor(id);
+                    SystemUtil.SystemParameters["ZS_SFSYZXYRYZD"] = "Y";
+                    string offered = null;
+                    Sta.When<FrmPathEnter>(dialog =>
+                    {
+                        offered = dialog.Args.OfType<InpatientEntity>().Single().InDiagNoses;
+                        dialog.Close();
+                    });
+                    Sta.When<Medical.Resident.PatientPath.FrmCJYY>(dialog =>
+                    {
+                        dialog.textBoxX1.Text = "测试不入径";
+                        ((Button)dialog.AcceptButton).PerformClick();
+                    });
+                    TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
+                    TreeNode node = groups.SelectedNode;
+                    Ui.Call(form, "trvDocGroup_MouseDoubleClick", groups, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
+                    Assert.Equal("测试中医诊断", offered);
+                    Assert.Equal("测试中医路径" + id, Patients.Value("select LJMC00 from LJ_WZRXX0 where ZYID00 = :ID", id));
+                }
+                finally
+                {
+                    foreach (string table in new[] { "LJ_WZRXX0", "LJ_ZLQKSR", "BQ_BRZDXX" })
+                        OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 = :ID", new OracleParameter(":ID", id));
+                    OracleDataAccess.ExecuteNoneQuery("delete from LJ_LJXX00 where LJID00 = :ID", new OracleParameter(":ID", id));
+                    SystemUtil.LoadSystemParameters();
+                    Patients.Leave(patient);
+                }
+            });
+        }
+
+        [Fact]
+        public void AWesternAndTcmPathwayIsMarkedByWhichDiagnosisMatchedIt()
+        {
+            Sta.Run("0001", () =>
+            {
+                int id = Patients.NextId();
+                OracleDataAccess.ExecuteNoneQuery("insert into LJ_LJXX00 (LJID00, LJMC00, ZDM000, SYKS00, LJLX00) values (:ID, '测试西医路径', :XY, :ID, '1'), (:ID2, '测试中西医路径', :ZXY, :ID, '3')",
+                    new OracleParameter(":ID", id), new OracleParameter(":ID2", id + 1), new OracleParameter(":XY", "W" + id), new OracleParameter(":ZXY", "X" + id));
+                try
+                {
+                    Func<DataTable, string> marks = table => string.Join(" ", table.Rows.Cast<DataRow>().Select(r => "" + r["a"] + r["b"] + r["c"] + r["d"]));
+                    Assert.Equal("1000 0001", marks(new PathHandler().Getpath(id, id, "W" + id + ".1", "X" + id + ".2", null)));
+                    Assert.Equal("0010", marks(new PathHandler().Getpath(id, id, "X" + id + ".1")));
+                }
+                finally
+                {
+                    OracleDataAccess.ExecuteNoneQuery("delete from LJ_LJXX00 where LJID00 in (:ID, :ID2)", new OracleParameter(":ID", id), new OracleParameter(":ID2", id + 1));
+                }
+            });
+        }
+    }
+}
