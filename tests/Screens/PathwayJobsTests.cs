@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests.Screens
 {
-    /// <summary>The doctor station's clinical-pathway jobs: the pathway offered on the admission diagnoses.</summary>
+    /// <summary>The doctor station's clinical-pathway jobs: the pathway offered on the admission diagnoses, and 结束路径.</summary>
     [Collection("Screens")]
     public class PathwayJobsTests
     {
@@ -77,6 +77,50 @@ namespace Tests.Screens
                 finally
                 {
                     OracleDataAccess.ExecuteNoneQuery("delete from LJ_LJXX00 where LJID00 in (:ID, :ID2)", new OracleParameter(":ID", id), new OracleParameter(":ID2", id + 1));
+                }
+            });
+        }
+
+        [Fact]
+        public void EndingAPathwayAsCompletedPrintsItsFormAndRefreshesTheTree()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.Own("测试出径");
+                int id = patient.InHospitalId;
+                OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SFLJBR = '1' where ZYID00 = :ID", new OracleParameter(":ID", id));
+                OracleDataAccess.ExecuteNoneQuery("insert into LJ_ZRZC00 (ZRZCID, ZYID00, LJID00, JSFS00, ZRRQ00) values (:ID, :ID, :ID, '执行中', '20240110')", new OracleParameter(":ID", id));
+                OracleDataAccess.ExecuteNoneQuery("insert into LJ_LJBD00 (LJID00, BDMC00) values (:ID, :BD)", new OracleParameter(":ID", id), new OracleParameter(":BD", "测试表单" + id + ".frx"));
+                try
+                {
+                    SystemUtil.SystemParameters["ZS_SFSYBYLCLJ"] = "Y";
+                    FrmMain form = Stations.OpenDoctor(id, true);
+                    Assert.Contains("[CP]", Stations.Choose(form, id).Text);
+                    Sta.Answer = m => m == "是否打印路径表单？" ? DialogResult.Yes : DialogResult.Cancel;
+                    Sta.When<Medical.Resident.PatientPath.FrmEnd>(dialog => ((Button)dialog.AcceptButton).PerformClick());
+                    string report = null;
+                    Timer timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text.StartsWith("报表："));
+                        if (shown == null) return;
+                        timer.Dispose();
+                        report = shown.Text;
+                        shown.Close();
+                    };
+                    timer.Start();
+                    Ui.MenuClick(form, "toolendpath");
+                    Sta.Pump();
+                    Assert.Equal("完成", Patients.Value("select JSFS00 from LJ_ZRZC00 where ZRZCID = :ID", id));
+                    Assert.EndsWith("测试表单" + id + ".frx", report);
+                    Assert.DoesNotContain("[CP]", Stations.Choose(form, id).Text);
+                }
+                finally
+                {
+                    OracleDataAccess.ExecuteNoneQuery("delete from LJ_ZRZC00 where ZRZCID = :ID", new OracleParameter(":ID", id));
+                    OracleDataAccess.ExecuteNoneQuery("delete from LJ_LJBD00 where LJID00 = :ID", new OracleParameter(":ID", id));
+                    SystemUtil.LoadSystemParameters();
+                    Patients.Leave(patient);
                 }
             });
         }

@@ -1,4 +1,4 @@
-// Stands in for the screens of the suite's other subsystems the doctor station opens (antibiotics, path, multimedia, consultation, quality control, browser...): each names its module and keeps what it is handed; the single-disease dialogs choose from the database and answer as their callers read them.
+// Stands in for the screens of the suite's other subsystems the doctor station opens (antibiotics, path, multimedia, consultation, quality control, browser...): each names its module and keeps what it is handed; the single-disease dialogs choose from the database and answer as their callers read them; the pathway's end dialog ends the stay's running pathway.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -90,13 +90,54 @@ namespace Medical.Resident.PatientPath
         }
     }
 
+    /// <summary>结束临床路径：选定结束方式（完成 / 变异退出）后结束本次住院执行中的路径，病人不再是路径病人</summary>
     public class FrmEnd : ModuleForm
     {
-        public FrmEnd(string inHospitalId, string patientId) : base("结束临床路径", "住院ID：" + inHospitalId, "病人ID：" + patientId) { }
+        private readonly int inHospitalId;
+        private readonly RadioButton rdoFinish = new RadioButton();
+        private readonly RadioButton rdoVariation = new RadioButton();
 
+        public FrmEnd(string inHospitalId, string patientId) : base("结束临床路径", "住院ID：" + inHospitalId, "病人ID：" + patientId)
+        {
+            this.inHospitalId = Convert.ToInt32(inHospitalId);
+            rdoFinish.Text = "完成";
+            rdoFinish.Checked = true;
+            rdoFinish.Dock = DockStyle.Top;
+            rdoVariation.Text = "变异退出";
+            rdoVariation.Dock = DockStyle.Top;
+            Controls.Add(rdoVariation);
+            Controls.Add(rdoFinish);
+            AddOk();
+            ((Button)AcceptButton).DialogResult = DialogResult.None;
+            ((Button)AcceptButton).Click += delegate { EndPath(); };
+        }
+
+        /// <summary>路径正常完成</summary>
         public bool BlnFinishNomal { get; private set; }
 
+        /// <summary>结束的入径记录（LJID00, ZRZCID）</summary>
         public DataTable dt { get; private set; }
+
+        private void EndPath()
+        {
+            DataTable running = OracleDataAccess.ExecuteDataSet("select LJID00, ZRZCID from LJ_ZRZC00 where ZYID00 = :ZYID00 and JSFS00 = :ZXZ order by ZRZCID desc",
+                new OracleParameter(":ZYID00", inHospitalId), new OracleParameter(":ZXZ", "执行中")).Tables[0];
+            if (running.Rows.Count == 0)
+            {
+                MessageBox.Show("该病人没有执行中的临床路径！", "结束临床路径", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            string today = Medical.Common.Util.SystemUtil.Now.ToString("yyyyMMdd");
+            OracleDataAccess.ExecuteNoneQuery("update LJ_ZRZC00 set JSFS00 = :JSFS00, JSRQ00 = :JSRQ00 where ZYID00 = :ZYID00 and JSFS00 = :ZXZ",
+                new OracleParameter(":JSFS00", rdoFinish.Checked ? "完成" : "变异退出"), new OracleParameter(":JSRQ00", today),
+                new OracleParameter(":ZYID00", inHospitalId), new OracleParameter(":ZXZ", "执行中"));
+            OracleDataAccess.ExecuteNoneQuery("update LJ_BRZXQK set ZXJSRQ = :ZXJSRQ, XGRQ00 = :ZXJSRQ where ZYID00 = :ZYID00 and ZXJSRQ is null",
+                new OracleParameter(":ZXJSRQ", today), new OracleParameter(":ZYID00", inHospitalId));
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SFLJBR = '0' where ZYID00 = :ZYID00", new OracleParameter(":ZYID00", inHospitalId));
+            BlnFinishNomal = rdoFinish.Checked;
+            dt = running;
+            DialogResult = DialogResult.OK;
+        }
     }
 
     /// <summary>单病种文书模板：列出以该文书命名（名称或项目编号）的病历项目的模板，选定后返回模板和项目编号</summary>
