@@ -12,7 +12,7 @@ namespace Tests.Screens
         {
             int id = NextId();
             OracleDataAccess.ExecuteNoneQuery("insert into ZY_BRXXB0 (ZYID00, BRID00, ZYH000, MRN000, XM0000, XB0000, CSRQ00, BRZT00, DQKS00, DQBQ00, RZKS00, YSZID0, RYCWH0, RYRQ00, RYSJ00)"
-                + " values (:ID, :ID, :ZYH, :ZYH, :XM, '男', '19900307', '2', :KS, :KS, :KS, :G, '+9', '20240110', '08:00:00')",
+                + " values (:ID, :ID, :ZYH, :ZYH, :XM, '男', '19900307', '20', :KS, :KS, :KS, :G, '+9', '20240110', '08:00:00')",
                 new OracleParameter(":ID", id), new OracleParameter(":ZYH", "T" + id), new OracleParameter(":XM", name), new OracleParameter(":KS", dept), new OracleParameter(":G", (object)group ?? DBNull.Value));
             OracleDataAccess.ExecuteNoneQuery("insert into BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ) values (:ID, :XM, '男', '19900307')",
                 new OracleParameter(":ID", id), new OracleParameter(":XM", name));
