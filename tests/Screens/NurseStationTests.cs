@@ -88,24 +88,31 @@ namespace Tests.Screens
                 int wsid = Convert.ToInt32(OracleDataAccess.ExecuteDataSet("select SQ_ZS_BLWS00_WSID00.nextval from dual").Tables[0].Rows[0][0]);
                 OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, WSLB00, BLXMBH, WSMC00, WSZT00, YGBZ00, PXRQ00) values (:W, 1004, '1', '51', '改期测试', '1', '0', '20240110')",
                     new OracleParameter(":W", wsid));
-                FrmNurse nurse = Stations.OpenNurse();
-                SelectPatient(nurse, 1004);
-                Func<string> saved = () => Convert.ToString(OracleDataAccess.ExecuteDataSet("select PXRQ00 from ZS_BLWS00 where WSID00 = :W", new OracleParameter(":W", wsid)).Tables[0].Rows[0][0]);
-                Action<string> rename = text =>
+                try
                 {
-                    TreeView tree = Ui.Get<TreeView>(nurse, "trvInpatient");
-                    TreeNode node = Ui.Nodes(tree.Nodes).First(n => n.Tag is com.obvivio.his.model.extdto.Zs_blws00ExtDTO && ((com.obvivio.his.model.extdto.Zs_blws00ExtDTO)n.Tag).Wsid00 == wsid);
-                    tree.SelectedNode = node;
-                    node.Text = text;
-                    Ui.Call(nurse, "ChangeWriterName");
-                    Sta.Pump();
-                };
-                rename("0105_改期测试");
-                Assert.Equal("20240105", saved());
-                Assert.Empty(Sta.Messages);
-                rename("1399_改期测试");
-                Assert.Equal("20240105", saved());
-                Assert.Single(Sta.Messages);
+                    FrmNurse nurse = Stations.OpenNurse();
+                    SelectPatient(nurse, 1004);
+                    Func<string> saved = () => Convert.ToString(OracleDataAccess.ExecuteDataSet("select PXRQ00 from ZS_BLWS00 where WSID00 = :W", new OracleParameter(":W", wsid)).Tables[0].Rows[0][0]);
+                    Action<string> rename = text =>
+                    {
+                        TreeView tree = Ui.Get<TreeView>(nurse, "trvInpatient");
+                        TreeNode node = Ui.Nodes(tree.Nodes).First(n => n.Tag is com.obvivio.his.model.extdto.Zs_blws00ExtDTO && ((com.obvivio.his.model.extdto.Zs_blws00ExtDTO)n.Tag).Wsid00 == wsid);
+                        tree.SelectedNode = node;
+                        node.Text = text;
+                        Ui.Call(nurse, "ChangeWriterName");
+                        Sta.Pump();
+                    };
+                    rename("0105_改期测试");
+                    Assert.Equal("20240105", saved());
+                    Assert.Empty(Sta.Messages);
+                    rename("1399_改期测试");
+                    Assert.Equal("20240105", saved());
+                    Assert.Single(Sta.Messages);
+                }
+                finally
+                {
+                    OracleDataAccess.ExecuteNoneQuery("delete from ZS_BLWS00 where WSID00 = :W", new OracleParameter(":W", wsid));
+                }
             });
         }
     }

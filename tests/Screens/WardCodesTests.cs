@@ -13,7 +13,7 @@ namespace Tests.Screens
 {
     using Control = System.Windows.Forms.Control;
 
-    /// <summary>The nurse station reads the stay state and the prepayment state under the codes the database gives them.</summary>
+    /// <summary>The nurse station reads the stay state, the prepayment state and the special category under the codes the database gives them.</summary>
     [Collection("Screens")]
     public class WardCodesTests
     {
@@ -70,6 +70,20 @@ namespace Tests.Screens
             {
                 Patients.Leave(patient);
             }
+        }
+
+        [Fact]
+        public void APatientWithoutACategoryShowsNoCategoryCaption()
+        {
+            Sta.Run("0002", () =>
+            {
+                FrmNurse nurse = Stations.OpenNurse();
+                Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode = Node(nurse, new InpatientEntity { InHospitalId = 1001 });
+                Sta.Pump();
+                Assert.Contains("王建国", Ui.Get<Control>(nurse, "lblinfo").Text);
+                Assert.Equal("", Ui.Get<Control>(nurse, "labelTssxmc").Text);
+                Assert.Empty(Sta.Messages);
+            });
         }
     }
 }
