@@ -37,8 +37,9 @@ namespace Medical.Common.Handler
                     end = DateTime.Now;
                 DateTime limit = start.AddHours(Int(r, "SX0000"));
                 if (end <= limit) continue;
-                Execute(@"insert into ZS_BLQX00 (ID0000, ZYID00, WSID00, XMBH00, NR0000, KF0000, KFBZ00, TS0000, QXLX00, ZT0000, CZRQ00, CZSJ00, ZRKS00, ZRYSZ0, TXID00, JSRQ00, JSSJ00)
- values (SQ_ZS_BLQX00_ID0000.nextval, :ZYID00, :WSID00, :XMBH00, :NR0000, :KF0000, :KFBZ00, :TS0000, '1', '1', :CZRQ00, :CZSJ00, :ZRKS00, :ZRYSZ0, :TXID00, :JSRQ00, :JSSJ00)",
+                Execute(@"insert into ZS_BLQX00 (ID0000, ZYID00, WSID00, XMBH00, NR0000, KF0000, KFBZ00, TS0000, QXLX00, ZT0000, CZRQ00, CZSJ00, ZRKS00, ZRYSZ0, TXID00, JSRQ00, JSSJ00, ZRYSXM)
+ values (SQ_ZS_BLQX00_ID0000.nextval, :ZYID00, :WSID00, :XMBH00, :NR0000, :KF0000, :KFBZ00, :TS0000, '1', '1', :CZRQ00, :CZSJ00, :ZRKS00, :ZRYSZ0, :TXID00, :JSRQ00, :JSSJ00,
+ (select SXYSXM from ZY_BRXXB0 where ZYID00 = :ZYID00))",
                     P("ZYID00", inHospitalId), P("WSID00", Int(r, "WSID00")), P("XMBH00", Str(r, "PGXMBH")),
                     P("NR0000", Str(r, "TXMC00") + (finished ? "超时完成" : "超时未完成")), P("KF0000", Dec(r, "KFZ000")), P("KFBZ00", Str(r, "KFBZ00")),
                     P("TS0000", "应于" + limit.ToString("yyyyMMdd HH:mm") + "前完成"), P("CZRQ00", Today), P("CZSJ00", NowTime),

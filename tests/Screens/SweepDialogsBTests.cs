@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Data.OracleClient;
+using System.Linq;
+using System.Windows.Forms;
+using Medical.Common.Data;
+using Medical.Entity.Common;
+using Medical.Resident.Inpatient;
+using Xunit;
+
+namespace Tests.Screens
+{
+    [Collection("Screens")]
+    public class SweepDialogsBTests
+    {
+        [Fact]
+        public void RecheckListsAnOverdueReminderWithThePatientsDoctorAndLowersTheEstimate()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.New("测试缺陷");
+                int zyid = patient.InHospitalId;
+                try
+                {
+                    OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSXM = '测试经管' where ZYID00 = :Z", new OracleParameter(":Z", zyid));
+                    OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLTX00 (ID0000, ZYID00, BLXMBH, TXMC00, KSRQ00, KSSJ00, SX0000, WCZT00, PGXMBH) values (:Z, :Z, '21', '入院记录', '20240110', '08:00:00', 24, '0', '0101')",
+                        new OracleParameter(":Z", zyid));
+                    Form host = new Form();
+                    CtrlFlaw panel = new CtrlFlaw();
+                    host.Controls.Add(panel);
+                    host.Show();
+                    panel.BindData(new List<InpatientEntity> { patient });
+                    Ui.Call(panel, "BtnRefresh_Flaw_Click", null, EventArgs.Empty);
+
+                    DataGridViewRow row = Assert.Single(Ui.Get<DataGridView>(panel, "dgvFlaw").Rows.Cast<DataGridViewRow>());
+                    Assert.Equal("入院记录超时未完成", Convert.ToString(row.Cells["ClmContent_Flaw"].Value));
+                    Assert.Equal("测试经管", Convert.ToString(row.Cells["ClmDoctorName_Flaw"].Value));
+                    Assert.Equal("95", Ui.Get<System.Windows.Forms.Control>(panel, "LblScore").Text);
+                    Assert.Equal("乙级", Ui.Get<System.Windows.Forms.Control>(panel, "LblLevel").Text);
+                    Assert.Empty(Sta.Messages);
+                    host.Close();
+                }
+                finally
+                {
+                    foreach (string table in new[] { "ZS_BLQX00", "ZS_BLTX00", "ZS_BLXX01", "ZY_BRXXB0" })
+                    {
+                        OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 = :Z", new OracleParameter(":Z", zyid));
+                    }
+                    OracleDataAccess.ExecuteNoneQuery("delete from BM_BRXXB0 where BRID00 = :Z", new OracleParameter(":Z", zyid));
+                }
+            });
+        }
+    }
+}
