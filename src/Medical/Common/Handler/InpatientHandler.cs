@@ -19,7 +19,7 @@ namespace Medical.Common.Handler
             + " F.YBMC00, A.HLJB00, DECODE(A.HLJB00,'特级护理','特','一级护理','一','二级护理','二','三级护理','三','') HLJBJC,"
             + " A.ZDMC00, A.SSMC00, A.SSRQ00, A.SFLJBR, A.ERAS00, A.SXYSBH, A.SXYSXM SXYS00, A.ZZYSBH, A.ZZYSXM ZZYS00,"
             + " A.ZRYSBH, A.ZRYSXM ZRYS00, A.DBZBM0, A.DBZMC0, A.ZRZYBZ, A.SFJZFP, A.FPXSBS, A.SFYLJZ, A.SFZZBR, A.VTEFX0,"
-            + " NULL ISPATH";
+            + " A.BRGMJL, A.KYJE00, NULL ISPATH";
 
         internal const string JOIN_NAMES =
             " left join BM_BMBM00 C on C.BMBH00 = A.DQKS00 left join BM_BMBM00 D on D.BMBH00 = A.DQBQ00"
@@ -158,6 +158,8 @@ namespace Medical.Common.Handler
             e.SFYLJZ = Convert.ToString(dr["SFYLJZ"]);
             e.SFZZBR = Convert.ToString(dr["SFZZBR"]);
             e.VTEFX0 = Convert.ToString(dr["VTEFX0"]);
+            e.BRGMJL = Convert.ToString(dr["BRGMJL"]);
+            e.KYJE00 = Convert.ToString(dr["KYJE00"]);
             if (dr["SSTS00"] == DBNull.Value)
             {
                 e.Sstsms = "";
