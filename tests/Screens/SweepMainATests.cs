@@ -1,5 +1,6 @@
 using System.Data.OracleClient;
 using System.Linq;
+using System.Windows.Forms;
 using Medical.Common.Data;
 using Medical.Common.Util;
 using Medical.Entity.Common;
@@ -31,6 +32,29 @@ namespace Tests.Screens
                 finally
                 {
                     OracleDataAccess.ExecuteNoneQuery("update XT_XTCS00 set VALUE0 = 'N' where NAME00 = 'ZS_YLXXYL'");
+                    SystemUtil.LoadSystemParameters();
+                    Patients.Leave(patient);
+                }
+            });
+        }
+
+        [Fact]
+        public void RecordTreeByConfiguredCategoriesListsTheCategoryFolders()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.Own("测试病历分类");
+                OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('ZS_XBLZCFL', 'Y')");
+                try
+                {
+                    SystemUtil.LoadSystemParameters();
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
+                    TreeNode records = Ui.Nodes(Ui.Get<TreeView>(form, "trvInpatient").Nodes).First(n => n.Text == "病历");
+                    Assert.Contains("住院记录", records.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                }
+                finally
+                {
+                    OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'ZS_XBLZCFL'");
                     SystemUtil.LoadSystemParameters();
                     Patients.Leave(patient);
                 }

@@ -43,7 +43,7 @@ namespace Medical.Common.Data
             return connection;
         }
 
-        /// <summary>Rewrites Oracle ":NAME" placeholders (outside quotes) as "@NAME".</summary>
+        /// <summary>Rewrites Oracle ":NAME" placeholders (outside quotes) as "@NAME"; an ideographic space outside quotes, which Oracle reads as a blank, becomes a blank.</summary>
         private static string Translate(string sql)
         {
             StringBuilder sb = new StringBuilder(sql.Length);
@@ -55,6 +55,8 @@ namespace Medical.Common.Data
                 if (!inString && c == ':' && i + 1 < sql.Length && (char.IsLetter(sql[i + 1]) || sql[i + 1] == '_')
                     && (i == 0 || sql[i - 1] != ':'))
                     c = '@';
+                if (!inString && c == '\u3000')
+                    c = ' ';
                 sb.Append(c);
             }
             return OuterJoinPlus(TwoArgumentRtrim(OneArgumentToChar(DateDifference(NumberBeforeWord(sb.ToString())))));
