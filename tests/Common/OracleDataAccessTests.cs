@@ -6,12 +6,18 @@ using Xunit;
 
 namespace Tests.Common
 {
-    public class OracleDataAccessTests
+    public class OracleDataAccessTests : IDisposable
     {
+        private readonly string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
+
+        public void Dispose()
+        {
+            OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 like :NAME00", new OracleParameter(":NAME00", name + "%"));
+        }
+
         [Fact]
         public void NamedParametersWriteAndRead()
         {
-            string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
             int n = OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values (:NAME00, :VALUE0)",
                 new OracleParameter(":NAME00", name), new OracleParameter("VALUE0", "it's"));
             Assert.Equal(1, n);
@@ -23,7 +29,6 @@ namespace Tests.Common
         [Fact]
         public void FailedTransactionKeepsNothing()
         {
-            string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
             string sql = "insert into XT_XTCS00 (NAME00, VALUE0) values (:NAME00, :VALUE0)";
             Assert.ThrowsAny<Exception>(() => OracleDataAccess.ExecuteTransaction(new List<string> { sql, sql }, new List<Dictionary<string, object>>
             {
@@ -36,7 +41,7 @@ namespace Tests.Common
         [Fact]
         public void EachStatementOfATransactionTakesItsOwnValues()
         {
-            string a = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20), b = a + "B";
+            string a = name, b = name + "B";
             string sql = "insert into XT_XTCS00 (NAME00, VALUE0) values (:NAME00, :VALUE0)";
             Assert.True(OracleDataAccess.ExecuteTransaction(new List<string> { sql, sql }, new List<Dictionary<string, object>>
             {
@@ -51,7 +56,6 @@ namespace Tests.Common
         [Fact]
         public void OracleFormsTheGivenSqlUsesAreTranslated()
         {
-            string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
             OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values (:NAME00, 'T_NO_SUCH_NAME')", new OracleParameter(":NAME00", name));
             var row = OracleDataAccess.ExecuteDataSet("select to_char(12) A, rtrim('12.500', '0') B, ':NAME00' C from dual").Tables[0].Rows[0];
             Assert.Equal(new[] { "12", "12.5", ":NAME00" }, new[] { Convert.ToString(row["A"]), Convert.ToString(row["B"]), Convert.ToString(row["C"]) });

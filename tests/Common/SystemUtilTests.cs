@@ -102,10 +102,17 @@ namespace Tests.Common
             string name = "T_" + Guid.NewGuid().ToString("N").Substring(0, 20);
             OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values (:A, 'Y')", new OracleParameter(":A", name));
             OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values (:A, null)", new OracleParameter(":A", name + "0"));
-            SystemUtil.LoadSystemParameters();
-            Assert.Equal("Y", SystemUtil.GetSystemParameter(name, "N"));
-            Assert.Equal("N", SystemUtil.GetSystemParameter(name + "0", "N"));
-            Assert.Equal("N", SystemUtil.GetSystemParameter(name + "X", "N"));
+            try
+            {
+                SystemUtil.LoadSystemParameters();
+                Assert.Equal("Y", SystemUtil.GetSystemParameter(name, "N"));
+                Assert.Equal("N", SystemUtil.GetSystemParameter(name + "0", "N"));
+                Assert.Equal("N", SystemUtil.GetSystemParameter(name + "X", "N"));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 in (:A, :B)", new OracleParameter(":A", name), new OracleParameter(":B", name + "0"));
+            }
         }
     }
 }

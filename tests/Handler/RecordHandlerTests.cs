@@ -11,10 +11,17 @@ using Xunit;
 namespace Tests.Handler
 {
     /// <summary>The patient's record tree: documents, templates, diagnoses and the table-named models, on a fresh admission Z.</summary>
-    public class RecordHandlerTests
+    public class RecordHandlerTests : IDisposable
     {
         private readonly int z = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 900000) * 1000;
         private readonly MedicalRecordWritHandler writs = new MedicalRecordWritHandler();
+
+        /// <summary>The hospital-wide template categories would otherwise show in every template dialog.</summary>
+        public void Dispose()
+        {
+            Exec("delete from ZS_BLMB01 where MBID00 between :V0 and :V1", z, z + 9);
+            Exec("delete from ZS_BLMBLB01 where MBLBID between :V0 and :V1", z, z + 9);
+        }
 
         private static void Exec(string sql, params object[] values)
         {
