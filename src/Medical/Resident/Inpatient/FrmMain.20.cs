@@ -764,6 +764,7 @@ namespace Medical.Resident.Inpatient {
                 foreach (DevComponents.DotNetBar.TabItem item in tabcontrol.Tabs) {
                     if (item.AttachedControl.Controls[0] is PhysiqueCharacter.NanJingHospital.CtrlClinicalNursing) {
                         nursingRecord = (PhysiqueCharacter.NanJingHospital.CtrlClinicalNursing)item.AttachedControl.Controls[0];
+                        tabName = item.Text;
                         exists = true;
                         break;
                     }

@@ -519,9 +519,7 @@ namespace Medical.Resident.Inpatient
         private void ShowFallingBedNursing()
         {
             TreeNode selectNode = this.trvInpatient.SelectedNode;
-            // Unlike the other record pages, this one acts only when the selected node has a
-            // grandparent.
-            if (selectNode != null && selectNode.Parent.Parent != null)
+            if (selectNode != null && selectNode.Parent.Parent == null)
             {
                 InpatientEntity currInpatient = (InpatientEntity)this.inpatientNode.Tag;
                 CtrlFallingBedNursing page = new CtrlFallingBedNursing(currInpatient);
