@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests.Screens
 {
     [Collection("Screens")]
-    public class SweepMainATests
+    public class FrmMainPatientViewsTests
     {
         [Fact]
         public void MedicalInfoViewOfTheSelectedPatientShowsItsAllergyAndBalance()

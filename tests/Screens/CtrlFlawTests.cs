@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests.Screens
 {
     [Collection("Screens")]
-    public class SweepDialogsBTests
+    public class CtrlFlawTests
     {
         [Fact]
         public void RecheckListsAnOverdueReminderWithThePatientsDoctorAndLowersTheEstimate()

@@ -13,7 +13,7 @@ namespace Tests.Screens
 {
     /// <summary>Nursing documents of the doctor station's record tree (护理文书) under the sites' switches.</summary>
     [Collection("Screens")]
-    public class SweepMainCTests
+    public class FrmMainNursingDocumentTests
     {
         private static void DoubleClick(FrmMain form, string name)
         {
