@@ -168,5 +168,19 @@ namespace Tests.Screens
                 Assert.Equal(new object[] { "住院ID：1003", "医疗组：2" }, args);
             });
         }
+
+        [Fact]
+        public void ReferralConfirmationIsOfferedForTheReferredPatientOnly()
+        {
+            Sta.Run("0001", () =>
+            {
+                FrmMain form = Stations.OpenDoctor(1003, true);
+                ToolStripItem upward = Ui.Get<ToolStripItem>(form, "tsUpward");
+                Assert.True(upward.Available);
+                TreeNode other = Stations.Choose(form, 1001);
+                Ui.Call(form, "trvDocGroup_MouseClick", other.TreeView, new MouseEventArgs(MouseButtons.Right, 1, other.Bounds.X + 2, other.Bounds.Y + 2, 0));
+                Assert.False(upward.Available);
+            });
+        }
     }
 }

@@ -400,6 +400,10 @@ namespace Medical.Resident.Inpatient
                     {
                         tsUpward.Visible = true;
                     }
+                    else
+                    {
+                        tsUpward.Visible = false;
+                    }
                     //控制分分付费的显示
                     if (Medical.Common.Util.SystemUtil.GetSystemParameter("XT_HISXTDBB", "5.0") == "5.0")
                     {
