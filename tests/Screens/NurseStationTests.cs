@@ -48,8 +48,7 @@ namespace Tests.Screens
         private static void SelectPatient(FrmNurse nurse, long zyid)
         {
             TreeView list = Ui.Get<TreeView>(nurse, "trvDocGroup");
-            list.SelectedNode = list.Nodes.Cast<TreeNode>().First(n => n.Tag is com.obvivio.his.model.dto.Vw_bq_zybrlb_ydhlDTO
-                && ((com.obvivio.his.model.dto.Vw_bq_zybrlb_ydhlDTO)n.Tag).Zyid00 == zyid);
+            list.SelectedNode = Stations.NurseNodes(nurse, zyid).First();
             Sta.Pump();
         }
 

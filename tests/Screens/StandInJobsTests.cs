@@ -3,7 +3,6 @@ using System.Data.OracleClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using com.obvivio.his.model.dto;
 using Medical.Common.Data;
 using Medical.Common.Util;
 using Medical.Entity.Common;
@@ -23,11 +22,6 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class StandInJobsTests
     {
-        private static TreeNode NurseNode(FrmNurse nurse, int zyid)
-        {
-            return Ui.Get<TreeView>(nurse, "trvDocGroup").Nodes.Cast<TreeNode>().Single(n => n.Tag is Vw_bq_zybrlb_ydhlDTO && ((Vw_bq_zybrlb_ydhlDTO)n.Tag).Zyid00 == zyid);
-        }
-
         [Fact]
         public void PatientListQueryButtonIsOnTopAndSelectsTheFoundPatient()
         {
@@ -47,7 +41,7 @@ namespace Tests.Screens
                     });
                     query.PerformClick();
                     Sta.Pump();
-                    Assert.Same(NurseNode(nurse, patient.InHospitalId), Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode);
+                    Assert.Same(Stations.NurseNodes(nurse, patient.InHospitalId).Single(), Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode);
                     Assert.Empty(Sta.Messages);
                 }
                 finally
@@ -173,13 +167,13 @@ namespace Tests.Screens
                 {
                     SystemUtil.SystemParameters["BQ_SFSYBYLCLJ"] = "y";
                     FrmNurse nurse = Stations.OpenNurse(new Size(1400, 900));
-                    TreeNode node = NurseNode(nurse, patient.InHospitalId);
+                    TreeNode node = Stations.NurseNodes(nurse, patient.InHospitalId).Single();
                     Assert.Contains("[CP]", node.Text);
                     Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode = node;
                     Sta.When<Com.Obvivio.NursingStation.NursingClinicalPathway.FrmEnd>(dialog => ((Button)dialog.AcceptButton).PerformClick());
                     Ui.MenuClick(nurse, "toolendpath");
                     Sta.Pump();
-                    Assert.DoesNotContain("[CP]", NurseNode(nurse, patient.InHospitalId).Text);
+                    Assert.DoesNotContain("[CP]", Stations.NurseNodes(nurse, patient.InHospitalId).Single().Text);
                     Assert.Empty(Sta.Messages);
                 }
                 finally

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using com.obvivio.his.model.dto;
 using Medical.Entity.Common;
 using Medical.Resident.Inpatient;
 
@@ -90,6 +91,12 @@ namespace Tests.Screens
             groups.SelectedNode = node;
             Sta.Pump();
             return node;
+        }
+
+        /// <summary>The nurse station's patient-list nodes of the stay with the given id.</summary>
+        public static IEnumerable<TreeNode> NurseNodes(FrmNurse nurse, long inHospitalId)
+        {
+            return Ui.Get<TreeView>(nurse, "trvDocGroup").Nodes.Cast<TreeNode>().Where(n => n.Tag is Vw_bq_zybrlb_ydhlDTO && ((Vw_bq_zybrlb_ydhlDTO)n.Tag).Zyid00 == inHospitalId);
         }
 
         /// <summary>Starts the nurse station filling a host form (of the given size, else the default one).</summary>

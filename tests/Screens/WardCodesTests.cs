@@ -3,7 +3,6 @@ using System.Data.OracleClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Inpatient;
 using Medical.Common.Data;
 using Medical.Entity.Common;
@@ -17,12 +16,6 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class WardCodesTests
     {
-        private static TreeNode Node(FrmNurse nurse, InpatientEntity patient)
-        {
-            return Ui.Get<TreeView>(nurse, "trvDocGroup").Nodes.Cast<TreeNode>()
-                .FirstOrDefault(n => n.Tag is Vw_bq_zybrlb_ydhlDTO && ((Vw_bq_zybrlb_ydhlDTO)n.Tag).Zyid00 == patient.InHospitalId);
-        }
-
         [Fact]
         public void NursingGroupListsAStayInTheDefaultStateWithAFirstLevelCareOrder()
         {
@@ -37,7 +30,7 @@ namespace Tests.Screens
                 {
                     FrmNurse nurse = Stations.OpenNurse();
                     Ui.Call(nurse, "btnHc_Click", null, EventArgs.Empty);
-                    Assert.NotNull(Node(nurse, patient));
+                    Assert.NotNull(Stations.NurseNodes(nurse, patient.InHospitalId).FirstOrDefault());
                     Assert.Empty(Sta.Messages);
                 });
             }
@@ -59,7 +52,7 @@ namespace Tests.Screens
                 Sta.Run("0002", () =>
                 {
                     FrmNurse nurse = Stations.OpenNurse();
-                    Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode = Node(nurse, patient);
+                    Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode = Stations.NurseNodes(nurse, patient.InHospitalId).FirstOrDefault();
                     Sta.Pump();
                     Assert.Equal(Color.Red, Ui.Get<Control>(nurse, "labelBrye").ForeColor);
                     Assert.Equal(Color.Red, Ui.Get<Control>(nurse, "labelxxxx").ForeColor);
@@ -78,7 +71,7 @@ namespace Tests.Screens
             Sta.Run("0002", () =>
             {
                 FrmNurse nurse = Stations.OpenNurse();
-                Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode = Node(nurse, new InpatientEntity { InHospitalId = 1001 });
+                Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode = Stations.NurseNodes(nurse, 1001).FirstOrDefault();
                 Sta.Pump();
                 Assert.Contains("王建国", Ui.Get<Control>(nurse, "lblinfo").Text);
                 Assert.Equal("", Ui.Get<Control>(nurse, "labelTssxmc").Text);

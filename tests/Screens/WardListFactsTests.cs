@@ -2,7 +2,6 @@ using System;
 using System.Data.OracleClient;
 using System.Linq;
 using System.Windows.Forms;
-using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Inpatient;
 using Medical.Common.Data;
 using Medical.Entity.Common;
@@ -44,8 +43,7 @@ namespace Tests.Screens
 
         private static string NodeText(FrmNurse nurse, InpatientEntity patient)
         {
-            return Ui.Get<TreeView>(nurse, "trvDocGroup").Nodes.Cast<TreeNode>()
-                .Single(n => n.Tag is Vw_bq_zybrlb_ydhlDTO && ((Vw_bq_zybrlb_ydhlDTO)n.Tag).Zyid00 == patient.InHospitalId).Text;
+            return Stations.NurseNodes(nurse, patient.InHospitalId).Single().Text;
         }
 
         private static CtrlNursePatientCardSingle Card(Control parent, InpatientEntity patient)
