@@ -56,7 +56,7 @@ namespace Tests.Screens
         {
             WithWardPatient("测试转入", "BQ_BRLBSFXZZRBZ", "Y",
                 p => OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set ZCBQ00 = 301, ZKCZRQ = '20240110' where ZYID00 = :ID", new OracleParameter(":ID", p.InHospitalId)),
-                (nurse, p) => Assert.Contains("[转]", NodeText(nurse, p)));
+                (nurse, p) => Assert.Equal("+9_测试转入[转]_" + p.InHospitalNumber + "_20240110", NodeText(nurse, p)));
         }
 
         [Fact]

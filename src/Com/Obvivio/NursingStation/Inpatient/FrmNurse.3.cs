@@ -483,16 +483,16 @@ namespace Com.Obvivio.NursingStation.Inpatient
 
                         }
 
-                        // When this parameter is "Y", a patient flagged Zrbr00 "1" gets a text
-                        // with [CP] and [转]. This replaces any text set above, and the colour
-                        // already chosen is kept.
+                        // When this parameter is "Y", a patient flagged Zrbr00 "1" gets [转] after
+                        // the marks. This replaces the text set above, keeping [CP] only where the
+                        // pathway test added it, and the colour already chosen is kept.
                         if (SystemUtil.GetSystemParameter("BQ_BRLBSFXZZRBZ", "N") == "Y")
                         {
                             if (entity.Zrbr00 != null && entity.Zrbr00 == "1")
                             {
-                                trnPatientNode.Text = entity.Rycwh0.Trim() + "_" + entity.Xm0000 + "[CP]" +
+                                trnPatientNode.Text = entity.Rycwh0.Trim() + "_" + entity.Xm0000 + (trnPatientNode.Text.Contains("[CP]") ? "[CP]" : "") +
                                     (string.IsNullOrEmpty(entity.Ffbzbm) ? "" : "[单]") +
-                               ((entity.Zrzybz == "1" || entity.Zrzybz == "2") ? "[择日]" : "") + "[转]" +
+                               ((entity.Zrzybz == "1" || entity.Zrzybz == "2") ? "[择日]" : "") + "[转]_" +
                                 entity.Zyh000 + "_" + entity.Ryrq00;
                             }
                         }
