@@ -19,6 +19,15 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class FrmMainJobsTests
     {
+        private static void DoubleClick(FrmMain form, Func<TreeNode, bool> which)
+        {
+            TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
+            TreeNode node = Ui.Nodes(records.Nodes).First(which);
+            node.EnsureVisible();
+            Ui.Call(form, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
+            Sta.Pump();
+        }
+
         [Fact]
         public void FunctionKeyRemindShowsTheSelectedPatientsNewReminders()
         {
@@ -124,6 +133,30 @@ namespace Tests.Screens
                 finally
                 {
                     OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'ZS_PTJHGNHBHQCD'");
+                    SystemUtil.LoadSystemParameters();
+                    Patients.Leave(patient);
+                }
+            });
+        }
+
+        [Fact]
+        public void MedicationReconciliationNodeOpensItsRecordForThePatient()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.Own("测试药物重整");
+                OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('ZS_SFQYYZCZJL', 'Y')");
+                try
+                {
+                    SystemUtil.LoadSystemParameters();
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
+                    DoubleClick(form, n => n.Name == "AdviceReo");
+                    ModuleView record = Ui.All(form).OfType<ModuleView>().Single(v => v.ModuleName == "药物重整记录");
+                    Assert.Equal(patient.InHospitalId, record.Patient.InHospitalId);
+                }
+                finally
+                {
+                    OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'ZS_SFQYYZCZJL'");
                     SystemUtil.LoadSystemParameters();
                     Patients.Leave(patient);
                 }

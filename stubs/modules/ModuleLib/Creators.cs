@@ -135,6 +135,7 @@ namespace ModuleLib
         private static readonly CaseReportCardCreator instance = new CaseReportCardCreator();
         public static CaseReportCardCreator Instance { get { return instance; } }
 
+        public ResidentControl GetAdviceReoForm(InpatientEntity inpatient) { return new ModuleView("药物重整记录", inpatient); }
         public ResidentControl GetMDROReportForm(InpatientEntity inpatient) { return new ModuleView("多重耐药菌报告", inpatient); }
         public ResidentControl GetMSHReportForm(InpatientEntity inpatient) { return new ModuleView("医疗安全隐患报告", inpatient); }
         public ResidentControl GetQCTargetSticicsForm(int inHospitalId, bool readOnly) { return new ModuleView("质控指标统计", "住院ID：" + inHospitalId); }
@@ -144,6 +145,7 @@ namespace ModuleLib
         public ResidentControl GetUCHeartheadbloodSaveForm(InpatientEntity inpatient) { return new ModuleView("心脑血管疾病发病登记报告卡", inpatient); }
         public ResidentControl GetUCHeartheadbloodSaveNewForm(InpatientEntity inpatient, string icdbh) { return new ModuleView("心脑血管事件报告卡", inpatient, "ICD：" + icdbh); }
         public void MSHReportSetFocus(Control control) { control.Focus(); }
+        public void SetAdviceReoTabStripMouseDoubleClick(Control control, EventHandler close) { ModuleView.Find(control, null).OnClose(close); }
         public void SetMDROReportTabStripMouseDoubleClick(Control control, EventHandler close) { ModuleView.Find(control, null).OnClose(close); }
         public void SetMSHReportTabStripMouseDoubleClick(Control control, EventHandler close) { ModuleView.Find(control, null).OnClose(close); }
         public void SetQCTargetSticicsFormTabStripMouseDoubleClick(Control control, EventHandler close) { ModuleView.Find(control, null).OnClose(close); }

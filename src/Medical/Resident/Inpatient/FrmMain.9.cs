@@ -542,6 +542,10 @@ namespace Medical.Resident.Inpatient
         //打开重整记录
         private void ShowAdviceReo()
         {
+            InpatientEntity inpatient = (InpatientEntity)this.inpatientNode.Tag;
+            ResidentControl.ResidentControl ctrl = CaseReportCardCreator.Instance.GetAdviceReoForm(inpatient);
+            CaseReportCardCreator.Instance.SetAdviceReoTabStripMouseDoubleClick(ctrl, new EventHandler(baogao_TabStripMouseDoubleClick));
+            this.AddTabs(Convert.ToString(inpatient.InHospitalId), ctrl, "药物重整记录");
         }
 
         /// <summary>
