@@ -531,7 +531,10 @@ namespace Medical.Resident.Inpatient
                     // closed and removed; the break avoids index shifts after RemoveAt.
                     if (editorControl != null)
                     {
-                        editorControl.Close();
+                        if (!editorControl.Close())
+                        {
+                            return;
+                        }
                         writTabs.Tabs.RemoveAt(index);
                         break;
                     }
