@@ -279,7 +279,8 @@ INSERT INTO BQ_YJYZ00 (YZID00, ZYID00, YZMC00, YZMXID) VALUES (1001, 1001, '胸�
 INSERT INTO BQ_YJYZ00 (YZID00, ZYID00, YZMC00, YZMXID) VALUES (1002, 1001, '头孢呋辛钠 1.5g', 1002);
 INSERT INTO YS_XMSQD0 (SQID00, YZMXID, ZYSQID, ZLXMJC, JCLBID) VALUES (1001, '1001', 3, '胸部CT', 1);
 
--- clinical pathways: a 西医 pathway for 原发性高血压 in 心血管内科 (offered on an admission diagnosis I10...); 李秀兰 is running in it (结束路径, shown under ZS_SFSYBYLCLJ = Y)
+-- clinical pathways: 西医 pathways for 原发性高血压 and 心房颤动 in 心血管内科 (offered on an admission diagnosis I10..., I48...); 李秀兰 is running in the first (结束路径, shown under ZS_SFSYBYLCLJ = Y), 赵明 can enter the second (转入路径)
 INSERT INTO LJ_LJXX00 (LJID00, LJMC00, ZDM000, SYKS00, LJLX00) VALUES (1, '原发性高血压临床路径', 'I10', 101, '1');
+INSERT INTO LJ_LJXX00 (LJID00, LJMC00, ZDM000, SYKS00, LJLX00) VALUES (2, '心房颤动临床路径', 'I48', 101, '1');
 INSERT INTO LJ_ZRZC00 (ZRZCID, ZYID00, LJID00, JSFS00, ZRRQ00) VALUES (1, 1002, 1, '执行中', '20240103');
 UPDATE ZY_BRXXB0 SET SFLJBR = '1' WHERE ZYID00 = 1002;

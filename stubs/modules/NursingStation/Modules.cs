@@ -1,4 +1,4 @@
-// Stands in for the nurse station's other subsystems (orders, admission/discharge, beds, cost queries, signs, observation, first page, pathway, reports...): each names its module and keeps what it is handed; the service bus answers the patient's vital signs from the database.
+// Stands in for the nurse station's other subsystems (orders, admission/discharge, beds, cost queries, signs, observation, first page, pathway, reports...): each names its module and keeps what it is handed; the service bus answers the patient's vital signs from the database; the pathway entry and end dialogs are the doctor station's.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -10,6 +10,7 @@ using com.obvivio.his.model.dto;
 using com.obvivio.his.model.mobilepc.dto;
 using Com.Obvivio.NursingStation.StandIn;
 using Medical.Common.Data;
+using Medical.Common.Handler;
 
 namespace Com.Obvivio.NursingStation.StandIn
 {
@@ -183,11 +184,10 @@ namespace Com.Obvivio.NursingStation.FirstPage
 
 namespace Com.Obvivio.NursingStation.NursingClinicalPathway
 {
-    public class FrmPathEnter : NurseModuleForm
+    /// <summary>病人入径：与医生站的进入临床路径同一对话框</summary>
+    public class FrmPathEnter : Medical.Resident.Inpatient.FrmPathEnter
     {
-        public FrmPathEnter(Vw_bq_zybrlb_ydhlDTO inpatient) : base("病人入径", inpatient) { }
-        public bool BlnAllawExist { get; set; }
-        public bool blnAllowVisible { get; set; }
+        public FrmPathEnter(Vw_bq_zybrlb_ydhlDTO inpatient) : base(new InpatientHandler().GetInpatientByInHospitalId((int)inpatient.Zyid00)) { }
     }
 
     public class FrmPathAdvice : NurseModuleForm
@@ -199,25 +199,10 @@ namespace Com.Obvivio.NursingStation.NursingClinicalPathway
         public bool isEndPath { get; private set; }
     }
 
-    /// <summary>病人出径：确定后结束病人执行中的路径，病人不再是路径病人</summary>
-    public class FrmEnd : NurseModuleForm
+    /// <summary>病人出径：与医生站的结束临床路径同一对话框</summary>
+    public class FrmEnd : Medical.Resident.PatientPath.FrmEnd
     {
-        private readonly long zyid00;
-
-        public FrmEnd(long zyid00, long brid00) : base("病人出径", null, "住院ID", zyid00, "病人ID", brid00)
-        {
-            this.zyid00 = zyid00;
-            AddOk();
-            ((Button)AcceptButton).Click += delegate { EndPath(); };
-        }
-
-        private void EndPath()
-        {
-            string today = Medical.Common.Util.SystemUtil.Now.ToString("yyyyMMdd");
-            OracleDataAccess.ExecuteNoneQuery("update LJ_BRZXQK set ZXJSRQ = :ZXJSRQ, XGRQ00 = :ZXJSRQ where ZYID00 = :ZYID00 and ZXJSRQ is null",
-                new OracleParameter(":ZXJSRQ", today), new OracleParameter(":ZYID00", zyid00));
-            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SFLJBR = '0' where ZYID00 = :ZYID00", new OracleParameter(":ZYID00", zyid00));
-        }
+        public FrmEnd(long zyid00, long brid00) : base(zyid00.ToString(), brid00.ToString()) { }
     }
 }
 

@@ -1,4 +1,4 @@
-// Stands in for the screens of the suite's other subsystems the doctor station opens (antibiotics, path, multimedia, consultation, quality control, browser...): each names its module and keeps what it is handed; the single-disease dialogs choose from the database and answer as their callers read them; the pathway's end dialog ends the stay's running pathway.
+// Stands in for the screens of the suite's other subsystems the doctor station opens (antibiotics, path, multimedia, consultation, quality control, browser...): each names its module and keeps what it is handed; the single-disease dialogs choose from the database and answer as their callers read them; the pathway's end dialog (the nurse station's too) ends the stay's running pathway.
 using System;
 using System.Collections;
 using System.Collections.Generic;
