@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OracleClient;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Medical.Common.Data;
@@ -12,7 +13,9 @@ using Xunit;
 
 namespace Tests.Screens
 {
-    /// <summary>The doctor station's clinical-pathway jobs: the pathway offered on the admission diagnoses, and 结束路径.</summary>
+    using FrmNurse = Com.Obvivio.NursingStation.Inpatient.FrmNurse;
+
+    /// <summary>The clinical-pathway jobs: the pathway offered on the admission diagnoses, 转入路径 (doctor and nurse station), and 结束路径.</summary>
     [Collection("Screens")]
     public class PathwayJobsTests
     {
@@ -58,6 +61,106 @@ namespace Tests.Screens
                     Patients.Leave(patient);
                 }
             });
+        }
+
+        [Fact]
+        public void AcceptingTheOfferedPathwayEntersThePatient()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.Own("测试入径");
+                int id = patient.InHospitalId;
+                OracleDataAccess.ExecuteNoneQuery("delete from ZS_BLXX01 where ZYID00 = :ID", new OracleParameter(":ID", id));
+                InsertPathway(id, 101);
+                try
+                {
+                    FrmMain form = Stations.OpenDoctor(id);
+                    SystemUtil.SystemParameters["ZS_SFSYZXYRYZD"] = "Y";
+                    Sta.When<FrmPathEnter>(dialog => ((Button)dialog.AcceptButton).PerformClick());
+                    TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
+                    TreeNode node = groups.SelectedNode;
+                    Ui.Call(form, "trvDocGroup_MouseDoubleClick", groups, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
+                    Assert.Equal("执行中", Patients.Value("select JSFS00 from LJ_ZRZC00 where ZYID00 = :ID and LJID00 = :ID", id));
+                    Assert.Equal(0, Convert.ToInt32(Patients.Value("select count(*) from LJ_WZRXX0 where ZYID00 = :ID", id)));
+                }
+                finally
+                {
+                    RemovePathway(id);
+                    SystemUtil.LoadSystemParameters();
+                    Patients.Leave(patient);
+                }
+            });
+        }
+
+        [Fact]
+        public void TransferringIntoAPathwayMarksThePatientInTheTree()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.Own("测试转径");
+                int id = patient.InHospitalId;
+                InsertPathway(id, 101);
+                try
+                {
+                    SystemUtil.SystemParameters["ZS_SFSYBYLCLJ"] = "Y";
+                    FrmMain form = Stations.OpenDoctor(id, true);
+                    Assert.DoesNotContain("[CP]", Stations.Choose(form, id).Text);
+                    Sta.When<FrmPathEnter>(dialog => ((Button)dialog.AcceptButton).PerformClick());
+                    Ui.MenuClick(form, "tooltransintopath");
+                    Assert.Equal("执行中", Patients.Value("select JSFS00 from LJ_ZRZC00 where ZYID00 = :ID and LJID00 = :ID", id));
+                    Assert.Contains("[CP]", Ui.Get<TreeView>(form, "trvDocGroup").SelectedNode.Text);
+                }
+                finally
+                {
+                    RemovePathway(id);
+                    SystemUtil.LoadSystemParameters();
+                    Patients.Leave(patient);
+                }
+            });
+        }
+
+        [Fact]
+        public void NurseTransfersAPatientIntoAPathway()
+        {
+            Sta.Run("0002", () =>
+            {
+                InpatientEntity patient = Patients.New("测试入径", 201);
+                int id = patient.InHospitalId;
+                InsertPathway(id, 201);
+                try
+                {
+                    SystemUtil.SystemParameters["BQ_SFSYBYLCLJ"] = "y";
+                    FrmNurse nurse = Stations.OpenNurse(new Size(1400, 900));
+                    TreeNode node = Stations.NurseNodes(nurse, id).Single();
+                    Ui.Call(nurse, "trvDocGroup_MouseClick", node.TreeView, new MouseEventArgs(MouseButtons.Right, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
+                    Sta.When<Com.Obvivio.NursingStation.NursingClinicalPathway.FrmPathEnter>(dialog => ((Button)dialog.AcceptButton).PerformClick());
+                    Ui.MenuClick(nurse, "tooltransintopath");
+                    Assert.Equal("执行中", Patients.Value("select JSFS00 from LJ_ZRZC00 where ZYID00 = :ID and LJID00 = :ID", id));
+                    Assert.Contains("[CP]", Stations.NurseNodes(nurse, id).Single().Text);
+                }
+                finally
+                {
+                    RemovePathway(id);
+                    SystemUtil.LoadSystemParameters();
+                    Patients.Leave(patient);
+                }
+            });
+        }
+
+        /// <summary>An admission diagnosis of the stay and a 西医 pathway (id = the stay's) of the department that it matches.</summary>
+        private static void InsertPathway(int id, int dept)
+        {
+            OracleDataAccess.ExecuteNoneQuery("insert into BQ_BRZDXX (ID0000, BRID00, ZYID00, ZDLB00, ZDM000, ZDMC00) values (:ID, :ID, :ID, '2', :XY, '测试西医诊断')",
+                new OracleParameter(":ID", id), new OracleParameter(":XY", "W" + id + ".1"));
+            OracleDataAccess.ExecuteNoneQuery("insert into LJ_LJXX00 (LJID00, LJMC00, ZDM000, SYKS00, LJLX00) values (:ID, :MC, :XY, :KS, '1')",
+                new OracleParameter(":ID", id), new OracleParameter(":MC", "测试西医路径" + id), new OracleParameter(":XY", "W" + id), new OracleParameter(":KS", dept));
+        }
+
+        private static void RemovePathway(int id)
+        {
+            foreach (string table in new[] { "LJ_ZRZC00", "LJ_WZRXX0", "LJ_ZLQKSR", "BQ_BRZDXX" })
+                OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 = :ID", new OracleParameter(":ID", id));
+            OracleDataAccess.ExecuteNoneQuery("delete from LJ_LJXX00 where LJID00 = :ID", new OracleParameter(":ID", id));
         }
 
         [Fact]

@@ -163,6 +163,7 @@ namespace Tests.Screens
                 InpatientEntity patient = Patients.New("测试径", 201);
                 OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SFLJBR = '1' where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
                 OracleDataAccess.ExecuteNoneQuery("insert into LJ_BRZXQK (BRZXJD, ZYID00, LJID00, ZXKSRQ) values (:ID, :ID, 1, '20240110')", new OracleParameter(":ID", patient.InHospitalId));
+                OracleDataAccess.ExecuteNoneQuery("insert into LJ_ZRZC00 (ZRZCID, ZYID00, LJID00, JSFS00, ZRRQ00) values (:ID, :ID, 1, '执行中', '20240110')", new OracleParameter(":ID", patient.InHospitalId));
                 try
                 {
                     SystemUtil.SystemParameters["BQ_SFSYBYLCLJ"] = "y";
@@ -173,11 +174,15 @@ namespace Tests.Screens
                     Sta.When<Com.Obvivio.NursingStation.NursingClinicalPathway.FrmEnd>(dialog => ((Button)dialog.AcceptButton).PerformClick());
                     Ui.MenuClick(nurse, "toolendpath");
                     Sta.Pump();
-                    Assert.DoesNotContain("[CP]", Stations.NurseNodes(nurse, patient.InHospitalId).Single().Text);
+                    node = Stations.NurseNodes(nurse, patient.InHospitalId).Single();
+                    Assert.DoesNotContain("[CP]", node.Text);
                     Assert.Empty(Sta.Messages);
+                    Ui.Call(nurse, "trvDocGroup_MouseClick", node.TreeView, new MouseEventArgs(MouseButtons.Right, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
+                    Assert.False(Ui.Get<ToolStripItem>(nurse, "toolendpath").Enabled);
                 }
                 finally
                 {
+                    OracleDataAccess.ExecuteNoneQuery("delete from LJ_ZRZC00 where ZRZCID = :ID", new OracleParameter(":ID", patient.InHospitalId));
                     Patients.Leave(patient);
                 }
             });
