@@ -120,6 +120,36 @@ namespace Tests.Screens
         }
 
         [Fact]
+        public void AgreeingToTheExternalPathwayOfferEntersThePatient()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.Own("测试外径");
+                int id = patient.InHospitalId;
+                InsertPathway(id, 101);
+                try
+                {
+                    SystemUtil.SystemParameters["ZS_SFSYBYLCLJ"] = "Y";
+                    SystemUtil.SystemParameters["ZS_SFSYBJJHMKWBLCLJGN"] = "Y";
+                    FrmMain form = Stations.OpenDoctor(id);
+                    Sta.Answer = m => m == "该病人未进入临床路径，是否转入？" ? DialogResult.Yes : DialogResult.Cancel;
+                    Sta.When<FrmPathEnter>(dialog => ((Button)dialog.AcceptButton).PerformClick());
+                    TreeView groups = Ui.Get<TreeView>(form, "trvDocGroup");
+                    TreeNode node = groups.SelectedNode;
+                    Ui.Call(form, "trvDocGroup_MouseDoubleClick", groups, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
+                    Assert.Equal("执行中", Patients.Value("select JSFS00 from LJ_ZRZC00 where ZYID00 = :ID and LJID00 = :ID", id));
+                    Assert.Contains("[CP]", Stations.Choose(form, id).Text);
+                }
+                finally
+                {
+                    RemovePathway(id);
+                    SystemUtil.LoadSystemParameters();
+                    Patients.Leave(patient);
+                }
+            });
+        }
+
+        [Fact]
         public void NurseTransfersAPatientIntoAPathway()
         {
             Sta.Run("0002", () =>
