@@ -125,7 +125,8 @@ namespace Tests.Screens
             {
                 InpatientEntity patient = Patients.Own("测试抗菌药物");
                 int order = patient.InHospitalId;
-                OracleDataAccess.ExecuteNoneQuery("insert into BQ_YJYZ00 (YZID00, ZYID00, YZMC00, YZMXID) values (:ID, :ID, '测试头孢', :ID)", new OracleParameter(":ID", order));
+                OracleDataAccess.ExecuteNoneQuery("insert into BQ_YJYZ00 (YZID00, ZYID00, YZMC00, YZMXID) values (:ID, :ID, '测试头孢', :ID), (:ID2, :ID, '测试青霉素', 1)",
+                    new OracleParameter(":ID", order), new OracleParameter(":ID2", Patients.NextId()));
                 OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, PYM000, MBNR01) values (:ID, 3, '测试抗菌药物申请', '4E', 1, 'CSKJ', '测试抗菌药物申请内容')",
                     new OracleParameter(":ID", order));
                 try
@@ -140,6 +141,8 @@ namespace Tests.Screens
                     ClickOnOrder(form, order, "抗菌药物使用申请");
                     Assert.Contains("抗菌药物使用申请", TabTexts(form));
                     Assert.Equal("测试抗菌药物申请内容", Ui.All(form).OfType<NsOfficeEditor>().Single().Content);
+                    Medical.Resident.Inpatient.Antibiotic.VW_ZS_YZLL00 handed = (Medical.Resident.Inpatient.Antibiotic.VW_ZS_YZLL00)Ui.All(form).OfType<DoctorAdviceView>().Single().Get("抗菌药物使用申请");
+                    Assert.Equal(new object[] { order, order, (long)order, "测试头孢" }, new object[] { handed.YZID00, handed.ZYID00, handed.YZMXID, handed.YZMC00 });
                 }
                 finally
                 {

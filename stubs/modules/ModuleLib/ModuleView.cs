@@ -1,10 +1,12 @@
 // Stands in for the screens of the suite's other modules: a panel (or dialog) that names the module and what it was handed, and keeps it; the order tab also lists the patient's orders and raises the application events for the chosen one.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.OracleClient;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using Com.Obvivio.NursingStation.Common.Handler;
 using Medical.Common.Data;
 using Medical.Entity.Common;
 
@@ -142,7 +144,7 @@ namespace ModuleLib
     }
 
     /// <summary>
-    /// 医嘱管理的替身：列出病人的医技医嘱，为选中的医嘱触发调用方交来的项目申请、抗菌药物使用申请事件
+    /// 医嘱管理的替身：列出病人的医技医嘱，为选中的医嘱触发调用方交来的项目申请、抗菌药物使用申请（交出该医嘱行）事件
     /// </summary>
     public class DoctorAdviceView : ModuleView
     {
@@ -165,7 +167,7 @@ namespace ModuleLib
             Button btnApplyKjyw = new Button();
             btnApplyKjyw.Text = "抗菌药物使用申请";
             btnApplyKjyw.AutoSize = true;
-            btnApplyKjyw.Click += delegate { if (dgvOrders.CurrentRow != null) Raise("ApplyKjyw", new Medical.Resident.Inpatient.Antibiotic.VW_ZS_YZLL00()); };
+            btnApplyKjyw.Click += delegate { if (dgvOrders.CurrentRow != null) Raise("ApplyKjyw", ChosenOrder()); };
             FlowLayoutPanel bar = new FlowLayoutPanel();
             bar.Dock = DockStyle.Bottom;
             bar.AutoSize = true;
@@ -182,6 +184,16 @@ namespace ModuleLib
             InpatientEntity inpatient = Patient;
             dgvOrders.DataSource = OracleDataAccess.ExecuteDataSet("select YZMXID \"医嘱明细ID\", YZMC00 \"医嘱\" from BQ_YJYZ00 where ZYID00 = :ZYID00 and YZMXID is not null order by YZMXID",
                 new OracleParameter(":ZYID00", inpatient == null ? 0 : inpatient.InHospitalId)).Tables[0];
+        }
+
+        /// <summary>选中的医嘱行，从数据库读出；标签上显示交出的医嘱</summary>
+        private Medical.Resident.Inpatient.Antibiotic.VW_ZS_YZLL00 ChosenOrder()
+        {
+            DataTable order = OracleDataAccess.ExecuteDataSet("select YZID00, ZYID00, YZMXID, YZMC00 from BQ_YJYZ00 where ZYID00 = :ZYID00 and YZMXID = :YZMXID",
+                new OracleParameter(":ZYID00", Patient.InHospitalId), new OracleParameter(":YZMXID", dgvOrders.CurrentRow.Cells[0].Value)).Tables[0];
+            Medical.Resident.Inpatient.Antibiotic.VW_ZS_YZLL00 chosen = RowMapper.ToObject<Medical.Resident.Inpatient.Antibiotic.VW_ZS_YZLL00>(order.Rows[0]);
+            Keep("抗菌药物使用申请", chosen);
+            return chosen;
         }
 
         private void Raise(string name, object sender)

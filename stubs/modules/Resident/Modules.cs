@@ -32,6 +32,12 @@ namespace Medical.Resident.Inpatient.Antibiotic
     /// <summary>抗菌药物申请时医嘱模块交来的医嘱行</summary>
     public class VW_ZS_YZLL00
     {
+        public int YZID00 { get; set; }
+        public int ZYID00 { get; set; }
+        public long YZMXID { get; set; }
+        public string YZMC00 { get; set; }
+
+        public override string ToString() { return "医嘱：" + YZMC00 + "（明细ID " + YZMXID + "）"; }
     }
 }
 
