@@ -1,4 +1,4 @@
-// Stands in for the NsOffice document editor module: a TextBox editor that reads and writes the document's text in ZS_BLWS00 through MedicalRecordWritHandler.
+// Stands in for the NsOffice document editor module: a TextBox editor that reads and writes the document's text in ZS_BLWS00 through MedicalRecordWritHandler; a new document's title shows the supervising doctor, consultation or operation the template dialog handed it.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -59,6 +59,8 @@ namespace ModuleLib
         public bool Modified { get; private set; }
         /// <summary>保护模式：文书正被别的用户或电脑占用，只读</summary>
         public bool ProtectedMode { get; private set; }
+        /// <summary>模板对话框交给新文书的上级医师、会诊、手术，新文书的标题上显示</summary>
+        public string Handed { get; set; }
         public EventHandler DoFun, OpenRecord, TabText;
         private EventHandler closeTab;
 
@@ -100,7 +102,7 @@ namespace ModuleLib
             txtContent.ReadOnly = ProtectedMode;
             btnSave.Enabled = !ProtectedMode;
             Modified = false;
-            lblTitle.Text = "  " + WritName + "    " + ModuleView.DescribeValue(inpatient) + (ProtectedMode ? "    (只读)" : "");
+            lblTitle.Text = "  " + WritName + "    " + ModuleView.DescribeValue(inpatient) + (ProtectedMode ? "    (只读)" : "") + (writ == null ? Handed : "");
         }
 
         public string WritName
@@ -235,7 +237,12 @@ namespace ModuleLib
             Editor(control).Load(inpatient, template, item, writ, state, content);
         }
 
-        public void GetNsOfficefrmSRT(Control control, string cfysxm, string cfys00, string cfdjbh, string cfdjmc, string hzid00, string ssdh00) { }
+        /// <summary>模板对话框为新文书选定的上级医师、会诊、手术（未选的为空）</summary>
+        public void GetNsOfficefrmSRT(Control control, string cfysxm, string cfys00, string cfdjbh, string cfdjmc, string hzid00, string ssdh00)
+        {
+            Editor(control).Handed = (cfys00 == "" ? "" : "    上级医师：" + cfysxm + "（" + cfys00 + "，" + cfdjmc + " " + cfdjbh + "）")
+                + (hzid00 == "" ? "" : "    会诊：" + hzid00) + (ssdh00 == "" ? "" : "    手术：" + ssdh00);
+        }
         public void GetLoadFormPoision(Control control, int width, int y) { }
         public void EMREditorDoFun(Control control, EventHandler handler) { Editor(control).DoFun = handler; }
         public void EMREditorRecord(Control control, EventHandler handler) { Editor(control).OpenRecord = handler; }
