@@ -104,12 +104,12 @@ INSERT INTO ZS_BLZCXM (WSLB00, BLXMBH, BLXMMC, BLXZ00, FLID00, SFWY00, SFDY00, X
 INSERT INTO ZS_BLMBLB01 (MBLBID, MBLBMC, MBLBBH, MBGS00, SYMBYS, SYMBKS) VALUES (1, '我的模板', '00001', '0', 1001, NULL);
 INSERT INTO ZS_BLMBLB01 (MBLBID, MBLBMC, MBLBBH, MBGS00, SYMBYS, SYMBKS) VALUES (2, '心内科模板', '00002', '1', NULL, 101);
 INSERT INTO ZS_BLMBLB01 (MBLBID, MBLBMC, MBLBBH, MBGS00, SYMBYS, SYMBKS) VALUES (3, '全院通用模板', '00003', '2', NULL, NULL);
-INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, MBNR01) VALUES (1, 2, '冠心病入院记录', '21', 1, '冠心病', 'gxb', 'gxbryjl', '入院记录\n主诉：\n现病史：\n既往史：\n体格检查：\n初步诊断：冠心病');
-INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, MBNR01) VALUES (2, 3, '首次病程记录', '31', 1, NULL, NULL, 'scbcjl', '首次病程记录\n病例特点：\n拟诊讨论：\n诊疗计划：');
-INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, MBNR01) VALUES (3, 1, '日常病程（个人）', '32', 1, NULL, NULL, 'rcbc', '日常病程记录\n病人今日情况：\n查体：\n处理：');
-INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, MBNR01) VALUES (4, 3, '出院记录', '22', 1, NULL, NULL, 'cyjl', '出院记录\n入院情况：\n诊疗经过：\n出院情况：\n出院医嘱：');
-INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, MBNR01) VALUES (5, 3, '手术知情同意书', '41', 1, NULL, NULL, 'sszqtys', '手术知情同意书\n拟行手术：\n手术风险：\n患者签字：');
-INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, MBNR01) VALUES (12, 3, '抗菌药物使用申请', '4E', 1, NULL, NULL, 'kjywsysq', '抗菌药物使用申请\n药品：\n理由：');
+INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, PYSM00, MBNR01) VALUES (1, 2, '冠心病入院记录', '21', 1, '冠心病', 'gxb', 'gxbryjl', 'gxbryjl', '入院记录\n主诉：\n现病史：\n既往史：\n体格检查：\n初步诊断：冠心病');
+INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, PYSM00, MBNR01) VALUES (2, 3, '首次病程记录', '31', 1, NULL, NULL, 'scbcjl', 'scbcjl', '首次病程记录\n病例特点：\n拟诊讨论：\n诊疗计划：');
+INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, PYSM00, MBNR01) VALUES (3, 1, '日常病程（个人）', '32', 1, NULL, NULL, 'rcbc', 'rcbcgr', '日常病程记录\n病人今日情况：\n查体：\n处理：');
+INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, PYSM00, MBNR01) VALUES (4, 3, '出院记录', '22', 1, NULL, NULL, 'cyjl', 'cyjl', '出院记录\n入院情况：\n诊疗经过：\n出院情况：\n出院医嘱：');
+INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, PYSM00, MBNR01) VALUES (5, 3, '手术知情同意书', '41', 1, NULL, NULL, 'sszqtys', 'sszqtys', '手术知情同意书\n拟行手术：\n手术风险：\n患者签字：');
+INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, JBMC00, JBPY00, PYM000, PYSM00, MBNR01) VALUES (12, 3, '抗菌药物使用申请', '4E', 1, NULL, NULL, 'kjywsysq', 'kjywsysq', '抗菌药物使用申请\n药品：\n理由：');
 INSERT INTO ZS_BLXX01 (ZYID00, BRID00, MRN000, ZYH000, CJYSBH, CJYSXM, CJRQ00, CJSJ00, BLZT00, DQKSBH, DQKSMC, YSZBH0, YSZMC0) VALUES (1001, 1001, 'M0001001', 'Z0001001', 1001, '张医生', '20240102', '09:00:00', '1', 101, '心血管内科', 1, '心内一组');
 INSERT INTO ZS_BLXX01 (ZYID00, BRID00, MRN000, ZYH000, CJYSBH, CJYSXM, CJRQ00, CJSJ00, BLZT00, DQKSBH, DQKSMC, YSZBH0, YSZMC0) VALUES (1002, 1002, 'M0001002', 'Z0001002', 1001, '张医生', '20240103', '10:00:00', '1', 101, '心血管内科', 1, '心内一组');
 INSERT INTO ZS_BLXX01 (ZYID00, BRID00, MRN000, ZYH000, CJYSBH, CJYSXM, CJRQ00, CJSJ00, BLZT00, DQKSBH, DQKSMC, YSZBH0, YSZMC0) VALUES (1003, 1003, 'M0001003', 'Z0001003', 1001, '张医生', '20240104', '11:00:00', '4', 101, '心血管内科', 2, '心内二组');
@@ -239,13 +239,15 @@ INSERT INTO ZY_FYMX00 (FYID00, ZYID00, XMID00, XMBH00, XMMC00, XMGG00, XMDW00, X
 VALUES (3, 1001, 13, 'JC001', '心电图检查', '', '次', 30, 1, 30, '20240103', NULL, NULL, 201, 101, 1001, '20240103', '10:00:00', 'D0003', '0', '0');
 INSERT INTO BQ_XYZTX0 (ZYID00, YZID00, LB0000, JZBZ00, CYBZ00, CLBZ00) VALUES (1002, 1, '0', '1', '0', '0');
 
--- nurse station run (helper nurserun): the exam-scheduling host, vital-sign categories and a temperature, a nursing template for 入院护理评估单 (item 51)
+-- nurse station run (helper nurserun): the exam-scheduling host, vital-sign categories and a temperature, two nursing templates for 入院护理评估单 (item 51), so that the template dialog's pinyin search has a list to narrow
 INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('BQ_JCYYHOST', '127.0.0.1:85');
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0) VALUES (0, '体温', '0');
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0) VALUES (3, '血糖', '3');
 INSERT INTO BQ_BRTZXX (ID0000, ZYID00, TZLBID, JLRQ00, TZNR00) VALUES (1, 1001, 0, '20240102', '36.8');
 INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, MBGS00, PYSM00, PYM000, MBNR00, MBNR01) VALUES (11, 3, '入院护理评估单', '51', 1, '2', 'ryhlpgd', 'ryhlpgd',
   '入院护理评估单\n入院方式：\n神志：\n皮肤：\n跌倒风险：\n护理措施：', '入院护理评估单\n入院方式：\n神志：\n皮肤：\n跌倒风险：\n护理措施：');
+INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, MBGS00, PYSM00, PYM000, MBNR00, MBNR01) VALUES (13, 3, '儿科入院护理评估单', '51', 2, '2', 'ekryhlpgd', 'ekryhlpgd',
+  '儿科入院护理评估单\n入院方式：\n陪护人：\n喂养：\n跌倒坠床风险：\n护理措施：', '儿科入院护理评估单\n入院方式：\n陪护人：\n喂养：\n跌倒坠床风险：\n护理措施：');
 
 -- dialogs run (helper dialogs): registration details of the demo patients, fee classes
 INSERT INTO BM_BRFBB0 (FBBH00, FBMC00, SFYX00) VALUES (1, '自费', 'Y');

@@ -114,5 +114,33 @@ namespace Tests.Screens
                 }
             });
         }
+
+        [Fact]
+        public void APinyinSearchInTheNursingTemplateDialogNarrowsTheList()
+        {
+            Sta.Run("0002", () =>
+            {
+                FrmNurse nurse = Stations.OpenNurse();
+                SelectPatient(nurse, 1001);
+                TreeNode nursing = Ui.Get<TreeView>(nurse, "trvInpatient").Nodes.Cast<TreeNode>().First(n => n.Text == "护理文书");
+                object[] before = null, after = null;
+                Sta.When<FrmSelectRecordTemplate>(dialog =>
+                {
+                    DataGridView grid = Ui.Get<DataGridView>(dialog, "dgvTemplate");
+                    Func<object[]> listed = () => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clmId"].Value).ToArray();
+                    before = listed();
+                    TextBox name = Ui.Get<TextBox>(dialog, "txtname");
+                    name.Text = "EKR";
+                    Ui.Call(dialog, "txtname_KeyUp", name, new KeyEventArgs(Keys.R));
+                    after = listed();
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+                nursing.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "入院护理评估单").PerformClick();
+                Sta.Pump();
+                Assert.Equal(new object[] { 13, 11 }, before);
+                Assert.Equal(new object[] { 13 }, after);
+                Assert.Empty(Sta.Messages);
+            });
+        }
     }
 }
