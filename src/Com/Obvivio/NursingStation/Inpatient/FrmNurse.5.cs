@@ -515,6 +515,15 @@ namespace Com.Obvivio.NursingStation.Inpatient
         /// </summary>
         public void TransferDept()
         {
+            if (inpatientNode == null)
+            {
+                MessageBox.Show("请选择病人！");
+            }
+            else
+            {
+                NewZkzl nmse = (NewZkzl)Com.Obvivio.NursingStation.Common.Util.NursingStationSystemUtil.AddPage(new NewZkzl(), "病人转科治疗");
+                nmse.SearchForOut(((Vw_bq_zybrlb_ydhlDTO)inpatientNode.Tag).Rycwh0);
+            }
         }
 
         /// <summary>
@@ -522,6 +531,16 @@ namespace Com.Obvivio.NursingStation.Inpatient
         /// </summary>
         public void TransferDoctorGroup()
         {
+            if (inpatientNode == null)
+            {
+                MessageBox.Show("请选择病人！");
+            }
+            else
+            {
+                Com.Obvivio.NursingStation.Brrkxxxg.Brrkxxxg nmse = new Com.Obvivio.NursingStation.Brrkxxxg.Brrkxxxg();
+                nmse.SearchForOut(((Vw_bq_zybrlb_ydhlDTO)inpatientNode.Tag).Rycwh0);
+                nmse.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -606,6 +625,11 @@ namespace Com.Obvivio.NursingStation.Inpatient
 
         public void ShowPrintForm()
         {
+            // 护士站的窗口没有【病历管理】菜单，直接为所选病人打开病历打印
+            Vw_bq_zybrlb_ydhlDTO temp = (Vw_bq_zybrlb_ydhlDTO)this.inpatientNode.Tag;
+            Form frmPrint = ModuleLib.MedicalRecordPrintCreator.Instance.GetForm_FrmPrint();
+            ModuleLib.MedicalRecordPrintCreator.Instance.GetForm_FrmPrint(frmPrint, Convert.ToInt32(temp.Zyid00), temp.Yszid0);
+            frmPrint.ShowDialog();
         }
 
         private void FrmMain_ChildDisposed(object sender, EventArgs e)

@@ -275,18 +275,32 @@ namespace Com.Obvivio.NursingStation.Inpatient
 
         public void ShowIllnessStateInfo()
         {
-
+            Vw_bq_zybrlb_ydhlDTO temp = (Vw_bq_zybrlb_ydhlDTO)this.inpatientNode.Tag;
+            Control ctrlIllnessState = ModuleLib.IllnessStateCreator.Instance.GetForm_CtrlIllnessState(Convert.ToInt32(temp.Zyid00));
+            if (!AddTabs(ctrlIllnessState, "病情设定"))
+            {
+                ModuleLib.IllnessStateCreator.Instance.Invoke_CtrlIllnessState_ResetInpatient(tabcontrol.SelectedTab.AttachedControl.Controls[0], Convert.ToInt32(temp.Zyid00));
+            }
         }
 
         public void ShowDiagnoses()
         {
-
+            Vw_bq_zybrlb_ydhlDTO temp = (Vw_bq_zybrlb_ydhlDTO)this.inpatientNode.Tag;
+            Medical.Entity.Common.InpatientEntity inpatient = new Medical.Common.Handler.InpatientHandler().GetInpatientByInHospitalId(Convert.ToInt32(temp.Zyid00));
+            Control ctrlDiagnoses_ZY = ModuleLib.ResidentDiagnosesCreator.Instance.GetCtrlDiagnoses_ZYForm(inpatient, "0", "Nurse");
+            ModuleLib.ResidentDiagnosesCreator.Instance.CtrlDiagnoses_ZYRemoveClose(ctrlDiagnoses_ZY, new EventHandler<MouseEventArgs>(TabStrip_MouseDoubleClick));
+            if (!AddTabs(ctrlDiagnoses_ZY, "疾病诊断"))
+            {
+                ModuleLib.ResidentDiagnosesCreator.Instance.CtrlDiagnoses_ZYResetInpatient(tabcontrol.SelectedTab.AttachedControl.Controls[0], inpatient.InHospitalId, inpatient.Id);
+            }
         }
 
         //显示程序视图
         private void ShowPatientPageviews()
         {
-
+            Vw_bq_zybrlb_ydhlDTO temp = (Vw_bq_zybrlb_ydhlDTO)this.inpatientNode.Tag;
+            Control ctrlPatientPageviews = ModuleLib.PatientPageviewsCreator.Instance.GetForm_PatientPageviews(Convert.ToInt32(temp.Zyid00));
+            AddTabs(ctrlPatientPageviews, "病人综合浏览");
         }
         /// <summary>
         /// 调用住院系统医学文献窗体
