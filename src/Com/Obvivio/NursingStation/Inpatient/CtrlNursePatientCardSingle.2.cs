@@ -19,6 +19,14 @@ namespace Com.Obvivio.NursingStation.Inpatient
 	{
 		private void toolMIRefresh_Click(object sender, EventArgs e)
 		{
+			try
+			{
+				((FrmNurse)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Parent).RefreshItem();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "刷新", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		/// <summary>

@@ -677,7 +677,8 @@ namespace Com.Obvivio.NursingStation.Inpatient
         {
             try
             {
-              
+                ((FrmNurse)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Parent).LocatePatientNode(inpatientShow.Zyid00);
+                ((FrmNurse)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Parent).ShowDiagnoses();
             }
             catch (Exception ex)
             {
