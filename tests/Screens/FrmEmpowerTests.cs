@@ -54,6 +54,8 @@ namespace Tests.Screens
                 Ui.Call(form, "btnSave_Click", null, EventArgs.Empty);
                 Assert.Equal("数据不完整！", Sta.Messages[1]);
                 Assert.Equal(2, Convert.ToInt32(Patients.Value("select count(*) from ZS_BLWSSQ where WSID00 = :ID", writ)));
+                // The grants would list the test patient in the demo doctor's 授权病历 folder.
+                OracleDataAccess.ExecuteNoneQuery("delete from ZS_BLWSSQ where WSID00 = :ID", new OracleParameter(":ID", writ));
             });
         }
     }
