@@ -19,15 +19,6 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class FrmMainJobsTests
     {
-        private static void DoubleClick(FrmMain form, Func<TreeNode, bool> which)
-        {
-            TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
-            TreeNode node = Ui.Nodes(records.Nodes).First(which);
-            node.EnsureVisible();
-            Ui.Call(form, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
-            Sta.Pump();
-        }
-
         [Fact]
         public void FunctionKeyRemindShowsTheSelectedPatientsNewReminders()
         {
@@ -150,7 +141,7 @@ namespace Tests.Screens
                 {
                     SystemUtil.LoadSystemParameters();
                     FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
-                    DoubleClick(form, n => n.Name == "AdviceReo");
+                    Stations.OpenRecord(form, n => n.Name == "AdviceReo");
                     ModuleView record = Ui.All(form).OfType<ModuleView>().Single(v => v.ModuleName == "药物重整记录");
                     Assert.Equal(patient.InHospitalId, record.Patient.InHospitalId);
                 }
@@ -174,7 +165,7 @@ namespace Tests.Screens
                 try
                 {
                     FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
-                    DoubleClick(form, n => n.Tag is Medical.Entity.Resident.MedicalRecordWritEntity && ((Medical.Entity.Resident.MedicalRecordWritEntity)n.Tag).WritId == patient.InHospitalId);
+                    Stations.OpenRecord(form, n => n.Tag is Medical.Entity.Resident.MedicalRecordWritEntity && ((Medical.Entity.Resident.MedicalRecordWritEntity)n.Tag).WritId == patient.InHospitalId);
                     NsOfficeEditor editor = Ui.All(form).OfType<NsOfficeEditor>().Single();
                     Ui.All(editor).OfType<TextBox>().Single().Text = "未保存的病史";
                     Ui.All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();

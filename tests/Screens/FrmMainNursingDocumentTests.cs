@@ -15,15 +15,6 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class FrmMainNursingDocumentTests
     {
-        private static void DoubleClick(FrmMain form, string name)
-        {
-            TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
-            TreeNode node = Ui.Nodes(records.Nodes).First(n => n.Name == name);
-            node.EnsureVisible();
-            Ui.Call(form, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
-            Sta.Pump();
-        }
-
         private static void Switch(string name, string value)
         {
             OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = :NAME", new OracleParameter(":NAME", name));
@@ -42,9 +33,9 @@ namespace Tests.Screens
                 try
                 {
                     FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
-                    DoubleClick(form, "ClininalNjxyy");
-                    DoubleClick(form, "CriticalNjxyy");
-                    DoubleClick(form, "RoutineNjxyy");
+                    Stations.OpenRecord(form, n => n.Name == "ClininalNjxyy");
+                    Stations.OpenRecord(form, n => n.Name == "CriticalNjxyy");
+                    Stations.OpenRecord(form, n => n.Name == "RoutineNjxyy");
                     Assert.Empty(Sta.Messages);
                     DevComponents.DotNetBar.TabItem tab = Ui.All(form).OfType<DevComponents.DotNetBar.TabControl>().SelectMany(t => t.Tabs)
                         .Single(t => t.AttachedControl.Controls.Count == 0 || t.AttachedControl.Controls[0] is Medical.Resident.PhysiqueCharacter.NanJingHospital.CtrlClinicalNursing);
@@ -72,7 +63,7 @@ namespace Tests.Screens
                 try
                 {
                     FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
-                    DoubleClick(form, "FallingBedNursing");
+                    Stations.OpenRecord(form, n => n.Name == "FallingBedNursing");
                     ModuleView page = Ui.All(form).OfType<Medical.Resident.PhysiqueCharacter.CtrlFallingBedNursing>().Single();
                     Assert.Equal(patient.InHospitalId, page.Patient.InHospitalId);
                 }

@@ -18,19 +18,10 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class ModuleStandInJobsTests
     {
-        private static void DoubleClick(FrmMain form, Func<TreeNode, bool> which)
-        {
-            TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
-            TreeNode node = Ui.Nodes(records.Nodes).First(which);
-            node.EnsureVisible();
-            Ui.Call(form, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
-            Sta.Pump();
-        }
-
         private static FrmMain OpenOrders(InpatientEntity patient)
         {
             FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
-            DoubleClick(form, n => n.Name == "DoctorAdvice");
+            Stations.OpenRecord(form, n => n.Name == "DoctorAdvice");
             return form;
         }
 
@@ -82,7 +73,7 @@ namespace Tests.Screens
                 try
                 {
                     FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
-                    DoubleClick(form, n => n.Name == "HeartheadbloodNode");
+                    Stations.OpenRecord(form, n => n.Name == "HeartheadbloodNode");
                     ModuleView card = Ui.All(form).OfType<ModuleView>().Single(v => v.Patient != null && v.Patient.InHospitalId == patient.InHospitalId);
                     Assert.Equal("心脑血管疾病发病登记报告卡", card.ModuleName);
                 }
@@ -163,7 +154,7 @@ namespace Tests.Screens
                 try
                 {
                     FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
-                    DoubleClick(form, n => n.Tag is MedicalRecordWritEntity && ((MedicalRecordWritEntity)n.Tag).WritId == patient.InHospitalId);
+                    Stations.OpenRecord(form, n => n.Tag is MedicalRecordWritEntity && ((MedicalRecordWritEntity)n.Tag).WritId == patient.InHospitalId);
                     NsOfficeEditor editor = Ui.All(form).OfType<NsOfficeEditor>().Single();
                     Assert.Contains("测试入院记录", TabTexts(form));
                     Ui.All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();

@@ -93,6 +93,16 @@ namespace Tests.Screens
             return node;
         }
 
+        /// <summary>Double-clicks the first node of the doctor station's record tree that matches, as the user opens a record.</summary>
+        public static void OpenRecord(FrmMain form, System.Func<TreeNode, bool> which)
+        {
+            TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
+            TreeNode node = Ui.Nodes(records.Nodes).First(which);
+            node.EnsureVisible();
+            Ui.Call(form, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
+            Sta.Pump();
+        }
+
         /// <summary>The nurse station's patient-list nodes of the stay with the given id.</summary>
         public static IEnumerable<TreeNode> NurseNodes(FrmNurse nurse, long inHospitalId)
         {
