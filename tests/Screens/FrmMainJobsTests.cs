@@ -153,34 +153,5 @@ namespace Tests.Screens
                 }
             });
         }
-
-        [Fact]
-        public void CancelAtTheSaveQuestionKeepsTheDocumentsTabAndItsText()
-        {
-            Sta.Run("0001", () =>
-            {
-                InpatientEntity patient = Patients.Own("测试取消关闭");
-                OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, BRID00, BLXMBH, WSMC00, WSZT00) values (:ID, :ID, :ID, '21', '测试入院记录', '1')",
-                    new OracleParameter(":ID", patient.InHospitalId));
-                try
-                {
-                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
-                    Stations.OpenRecord(form, n => n.Tag is Medical.Entity.Resident.MedicalRecordWritEntity && ((Medical.Entity.Resident.MedicalRecordWritEntity)n.Tag).WritId == patient.InHospitalId);
-                    NsOfficeEditor editor = Ui.All(form).OfType<NsOfficeEditor>().Single();
-                    Ui.All(editor).OfType<TextBox>().Single().Text = "未保存的病史";
-                    Ui.All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();
-                    Sta.Pump();
-                    Assert.Equal("文书\"测试入院记录\"已修改，是否保存？", Sta.Messages.Single());
-                    Assert.Contains("测试入院记录", Ui.All(form).OfType<TabControl>().SelectMany(t => t.Tabs.Cast<TabItem>()).Select(t => t.Text));
-                    Assert.Same(editor, Ui.All(form).OfType<NsOfficeEditor>().Single());
-                    Assert.Equal("未保存的病史", editor.Content);
-                }
-                finally
-                {
-                    OracleDataAccess.ExecuteNoneQuery("delete from ZS_BLWS00 where WSID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
-                    Patients.Leave(patient);
-                }
-            });
-        }
     }
 }

@@ -144,7 +144,7 @@ namespace Tests.Screens
         }
 
         [Fact]
-        public void TheEditorsCloseButtonClosesTheDocumentsTab()
+        public void TheEditorsCloseButtonClosesTheDocumentsTabUnlessTheSaveQuestionIsCancelled()
         {
             Sta.Run("0001", () =>
             {
@@ -157,6 +157,14 @@ namespace Tests.Screens
                     Stations.OpenRecord(form, n => n.Tag is MedicalRecordWritEntity && ((MedicalRecordWritEntity)n.Tag).WritId == patient.InHospitalId);
                     NsOfficeEditor editor = Ui.All(form).OfType<NsOfficeEditor>().Single();
                     Assert.Contains("测试入院记录", TabTexts(form));
+                    Ui.All(editor).OfType<TextBox>().Single().Text = "未保存的病史";
+                    Ui.All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();
+                    Sta.Pump();
+                    Assert.Equal("文书\"测试入院记录\"已修改，是否保存？", Sta.Messages.Single());
+                    Assert.Contains("测试入院记录", TabTexts(form));
+                    Assert.Equal("未保存的病史", Ui.All(form).OfType<NsOfficeEditor>().Single().Content);
+
+                    Sta.Answer = m => DialogResult.No;
                     Ui.All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();
                     Sta.Pump();
                     Assert.DoesNotContain("测试入院记录", TabTexts(form));
