@@ -78,7 +78,7 @@ CREATE TABLE XT_XTTSXX (
 CREATE SEQUENCE SQ_XT_XTTSXX_XH0000 START WITH 1;
 CREATE SEQUENCE SQ_XT_XTTSXX_XXBH00 START WITH 1;
 
--- nurse station (helper nurse)
+-- nurse station
 -- nurse station: beds, nursing record sheets, document items and templates, new-order reminders, charges
 CREATE TABLE BM_CWXX00 (
   CWID00 NUMBER(10) NOT NULL PRIMARY KEY,
@@ -472,7 +472,7 @@ CREATE TABLE ZS_DPKFD0 (
   KFYY00 VARCHAR2(500)
 );
 
--- dictionary selector (helper selector): the tables and views that the forms' pick boxes (SelectBox) list
+-- dictionary selector: the tables and views that the forms' pick boxes (SelectBox) list
 CREATE TABLE IF NOT EXISTS XT_XS0000 (
   BH0000 VARCHAR2(12) NOT NULL PRIMARY KEY,
   SF0000 VARCHAR2(50),
@@ -565,7 +565,7 @@ CREATE TABLE IF NOT EXISTS ZY_DBZDEB (
 CREATE OR REPLACE VIEW VW_ZY_DBZDEB AS
   SELECT DBZBM0, DBZMC0, PYSM00, WBSM00 FROM ZY_DBZDEB WHERE YXBZ00 = '1';
 ALTER TABLE BQ_ZYHLBZ ADD COLUMN IF NOT EXISTS PYSM00 VARCHAR2(50);
--- APACHE II (helper dialogsA): the score sheets of CtrlApache, one row a sheet
+-- APACHE II: the score sheets of CtrlApache, one row a sheet
 CREATE TABLE IF NOT EXISTS ZS_APACYE (
   ID0000 NUMBER(10) NOT NULL PRIMARY KEY,
   ZYID00 NUMBER(10) NOT NULL,
@@ -593,7 +593,7 @@ CREATE TABLE IF NOT EXISTS ZS_APACYE (
 );
 CREATE SEQUENCE IF NOT EXISTS SQ_ZS_APACYE_ID0000 START WITH 1;
 
--- entities (helper entities): inpatients of HIS (ZY_BRXXB0) and their diagnoses, consultations, research, pathways, nursing-reminder rules
+-- entities: inpatients of HIS (ZY_BRXXB0) and their diagnoses, consultations, research, pathways, nursing-reminder rules
 CREATE TABLE ZY_BRXXB0 (
   ZYID00 NUMBER(10) NOT NULL PRIMARY KEY,
   BRID00 NUMBER(10) NOT NULL,
@@ -876,7 +876,7 @@ SELECT z.ZYID00, z.ZDM000, z.ZDMC00, d.DBZBM0, d.DBZMC0, d.YBZXLB
 CREATE OR REPLACE VIEW VW_ZS_SSDZBFHZDXX AS
 SELECT ZYID00, ZDM000, ZDMC00, DBZBM0, DBZMC0 FROM VW_ZS_DZBFHZDXX;
 
--- ownmissing: FrmMain's own views (medical-info overview, nucleic-acid retest answers, overlong-stay registration)
+-- FrmMain's own views (medical-info overview, nucleic-acid retest answers, overlong-stay registration)
 CREATE TABLE IF NOT EXISTS YJ_YW0000 (
   YJDJH0 NUMBER(12) NOT NULL PRIMARY KEY,
   ZYGHID NUMBER(12),
@@ -930,7 +930,7 @@ CREATE TABLE IF NOT EXISTS SS_YW0000 (
 CREATE OR REPLACE VIEW VW_SS_YW0000_DZBL AS
   SELECT SSDH00, SSMC00, ZYGHID, SSQSRQ, SSQSSJ FROM SS_YW0000;
 
--- nurse station views (helper nurse2): the ward patient list with its beds, wards, new-order alerts, charges, pathway; columns the nurse handlers read
+-- nurse station views: the ward patient list with its beds, wards, new-order alerts, charges, pathway; columns the nurse handlers read
 ALTER TABLE ZS_BLWS00 ADD COLUMN IF NOT EXISTS WSLB00 VARCHAR2(2);
 ALTER TABLE ZS_BLWS00 ADD COLUMN IF NOT EXISTS YGBZ00 VARCHAR2(1) DEFAULT '0';
 ALTER TABLE ZS_BLWS00 ADD COLUMN IF NOT EXISTS MBID00 NUMBER(10);
@@ -1128,7 +1128,7 @@ CREATE TABLE ZS_BRHZ00 (
   ZYID00 NUMBER(10) NOT NULL
 );
 
--- nurse station run (helper nurserun): a stay's vital-sign/nursing records and their categories (record tree, nursing-course filter)
+-- nurse station: a stay's vital-sign/nursing records and their categories (record tree, nursing-course filter)
 CREATE TABLE IF NOT EXISTS BQ_TZLB00 (
   TZLBID NUMBER(10) NOT NULL PRIMARY KEY,
   TZLBMC VARCHAR2(50),
@@ -1142,7 +1142,7 @@ CREATE TABLE IF NOT EXISTS BQ_BRTZXX (
   TZNR00 VARCHAR2(100)
 );
 
--- dialogs run (helper dialogs): the patient's registration details (FrmInpatientInfo), fee classes, the ID-number check
+-- dialogs: the patient's registration details (FrmInpatientInfo), fee classes, the ID-number check
 ALTER TABLE BM_BRXXB0 ADD COLUMN IF NOT EXISTS (
   BRHYZK VARCHAR2(20), BRMZ00 VARCHAR2(30), BRGJ00 VARCHAR2(30), MRN000 VARCHAR2(30), BRZJLX VARCHAR2(20),
   BRZJBH VARCHAR2(30), BRLXGX VARCHAR2(20), BRLXDZ VARCHAR2(200), YBKH00 VARCHAR2(30), BRXX00 VARCHAR2(10),
@@ -1257,7 +1257,7 @@ END;
 //
 DELIMITER ;
 
--- doctor station main window (helper docmain): the allergy banner's drug dictionary and document allergy notes, WM_CONCAT, two-argument RTRIM
+-- doctor station main window: the allergy banner's drug dictionary and document allergy notes, WM_CONCAT, two-argument RTRIM
 CREATE TABLE IF NOT EXISTS BM_YD0000 (
   YPNM00 NUMBER(10) NOT NULL PRIMARY KEY,
   YPMC00 VARCHAR2(200)
@@ -1307,11 +1307,11 @@ END;
 //
 DELIMITER ;
 ALTER TABLE BM_TYZD00 ADD COLUMN IF NOT EXISTS BZ0000 VARCHAR2(500);
--- frmmain2: a stay's special-disease entry (转入/转出特殊病种; read by 转入单病种)
+-- a stay's special-disease entry (转入/转出特殊病种; read by 转入单病种)
 CREATE TABLE IF NOT EXISTS ZY_BRBZB0 (
   ZYID00 NUMBER(10) NOT NULL PRIMARY KEY
 );
--- dialogs3b: allergy label text when XT_GMSTYQZ='Y' (names of the patient's allergy records, oldest first)
+-- allergy label text when XT_GMSTYQZ='Y' (names of the patient's allergy records, oldest first)
 DELIMITER //
 CREATE OR REPLACE FUNCTION SF_XT_BRGMJL_DZBL(p_gmlb VARCHAR2, p_brid VARCHAR2) RETURN VARCHAR2
 AS

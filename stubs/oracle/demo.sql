@@ -134,7 +134,7 @@ INSERT INTO ZS_DPFKDM (FKDID0, DPID00) VALUES (1, 1);
 INSERT INTO ZS_DPKFD0 (ID0000, FKDID0, ZT0000, KFYY00) VALUES (1, 1, '1', '病程记录不完整');
 INSERT INTO ZS_WSHBXX (WSHBID, HBWSMC, WSHBLX) VALUES ('1', '病程记录', '1');
 
--- dictionary selector (helper selector): a few rows of each dictionary the pick boxes list (五笔码 left empty)
+-- dictionary selector: a few rows of each dictionary the pick boxes list (五笔码 left empty)
 INSERT INTO XT_XS0000 (BH0000, SF0000, DQ0000, MC0000, YB0000, PYSM00) VALUES ('350102', '福建省', '福州市', '鼓楼区', '350001', 'FJSFZSGLQ');
 INSERT INTO XT_XS0000 (BH0000, SF0000, DQ0000, MC0000, YB0000, PYSM00) VALUES ('350103', '福建省', '福州市', '台江区', '350004', 'FJSFZSTJQ');
 INSERT INTO XT_XS0000 (BH0000, SF0000, DQ0000, MC0000, YB0000, PYSM00) VALUES ('350121', '福建省', '福州市', '闽侯县', '350100', 'FJSFZSMHX');
@@ -195,7 +195,7 @@ INSERT IGNORE INTO BQ_ZYHLBZ (HLDLB0, HLDMC0, ZDMC00, PYSM00) VALUES ('02', '眩
 INSERT IGNORE INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('XT_DJDLWSURL', 'http://127.0.0.1:8089/authority/AuthorityServerService');
 INSERT IGNORE INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_360HZSTURL', 'http://127.0.0.1:8089/authority/view360');
 
--- entities (helper entities): five inpatients in 心血管内科 (dept 101, ward 201): 1001-1003 have records (see records' ZS_BLXX01 rows), 1004 is in group 1 from HIS without a record, 1005 is not yet in a group
+-- entities: five inpatients in 心血管内科 (dept 101, ward 201): 1001-1003 have records (see records' ZS_BLXX01 rows), 1004 is in group 1 from HIS without a record, 1005 is not yet in a group
 INSERT INTO IC_YBBRLB (YBLB00, YBMC00) VALUES ('1', '城镇职工医保');
 INSERT INTO IC_YBBRLB (YBLB00, YBMC00) VALUES ('2', '自费');
 INSERT INTO ZY_BRXXB0 (ZYID00, BRID00, ZYH000, MRN000, ZYCS00, XM0000, XB0000, CSRQ00, BRNL00, SFZH00, YBLB00, BRZT00, DQKS00, DQBQ00, RZKS00, YSZID0, RYCWH0, RYRQ00, RYSJ00, RYZDMC, HLJB00, SXYSBH, SXYSXM, ZZYSBH, ZZYSXM, KYJE00)
@@ -221,7 +221,7 @@ INSERT INTO BQ_BRZDXX (ID0000, BRID00, ZYID00, ZDLB00, ZDM000, ZDMC00, YSZD00, Z
 INSERT INTO ZS_HLTXGZ (GZID00, GZMC00, TXNR00, HLLX00, TZXM00, TJLX00, TS0000, HLJB00, KSBH00) VALUES (1, '新入院测体温', '新入院病人每日测体温4次，连续3天。', '1', '1', '1', 3, NULL, 0);
 INSERT INTO ZS_HLTXGZ (GZID00, GZMC00, TXNR00, HLLX00, TZXM00, TJLX00, TS0000, HLJB00, KSBH00) VALUES (2, '一级护理巡视', '一级护理病人每小时巡视一次。', '2', '0', '3', 0, '一级护理', 101);
 
--- nurse station views (helper nurse2): ward 201 is a ward (BMXZ00 9), eight beds; the demo inpatients lie in their beds
+-- nurse station views: ward 201 is a ward (BMXZ00 9), eight beds; the demo inpatients lie in their beds
 UPDATE BM_BMBM00 SET BMXZ00 = '9', PXXH00 = 1 WHERE BMBH00 = 201;
 UPDATE BM_BMBM00 SET BMXZ00 = '1', PXXH00 = 1 WHERE BMBH00 = 101;
 INSERT INTO BM_CWXX00 (CWID00, BQH000, CWH000, CWPX00, CWZT00)
@@ -239,7 +239,7 @@ INSERT INTO ZY_FYMX00 (FYID00, ZYID00, XMID00, XMBH00, XMMC00, XMGG00, XMDW00, X
 VALUES (3, 1001, 13, 'JC001', '心电图检查', '', '次', 30, 1, 30, '20240103', NULL, NULL, 201, 101, 1001, '20240103', '10:00:00', 'D0003', '0', '0');
 INSERT INTO BQ_XYZTX0 (ZYID00, YZID00, LB0000, JZBZ00, CYBZ00, CLBZ00) VALUES (1002, 1, '0', '1', '0', '0');
 
--- nurse station run (helper nurserun): the exam-scheduling host, vital-sign categories and a temperature, two nursing templates for 入院护理评估单 (item 51), so that the template dialog's pinyin search has a list to narrow
+-- nurse station: the exam-scheduling host, vital-sign categories and a temperature, two nursing templates for 入院护理评估单 (item 51), so that the template dialog's pinyin search has a list to narrow
 INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('BQ_JCYYHOST', '127.0.0.1:85');
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0) VALUES (0, '体温', '0');
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0) VALUES (3, '血糖', '3');
@@ -249,7 +249,7 @@ INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, MBGS00, PYSM00, P
 INSERT INTO ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, MBGS00, PYSM00, PYM000, MBNR00, MBNR01) VALUES (13, 3, '儿科入院护理评估单', '51', 2, '2', 'ekryhlpgd', 'ekryhlpgd',
   '儿科入院护理评估单\n入院方式：\n陪护人：\n喂养：\n跌倒坠床风险：\n护理措施：', '儿科入院护理评估单\n入院方式：\n陪护人：\n喂养：\n跌倒坠床风险：\n护理措施：');
 
--- dialogs run (helper dialogs): registration details of the demo patients, fee classes
+-- dialogs: registration details of the demo patients, fee classes
 INSERT INTO BM_BRFBB0 (FBBH00, FBMC00, SFYX00) VALUES (1, '自费', 'Y');
 INSERT INTO BM_BRFBB0 (FBBH00, FBMC00, SFYX00) VALUES (2, '职工医保', 'Y');
 INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZY00, BRHYZK, BRMZ00, BRGJ00, MRN000, BRZJLX, BRZJBH, BRLXXM, BRLXGX, BRLXDH, FBBH00, YBLB00)
@@ -260,7 +260,7 @@ INSERT INTO ZS_SXZZJL (SQDH00, DAH000, BRXM00, BRXB00, BRCSRQ, BRZJBH, SBKH00, B
 VALUES ('ZZ20240104001', 'DA0001003', '赵明', '男', '1972-01-05', '110101197201050033', 'SB0001003', '13900000003', '城关镇幸福村', '2024-01-04 08:30', '2024-01-04 10:00',
   '周医生', '城关镇卫生院', '心房颤动', '反复心悸一周。', '需进一步诊治');
 
--- doctor station main window (helper docmain): a patient of group 1 discharged five days ago (for 出院 + dates), a drug allergy of 王建国 (banner)
+-- doctor station main window: a patient of group 1 discharged five days ago (for 出院 + dates), a drug allergy of 王建国 (banner)
 INSERT INTO ZY_BRXXB0 (ZYID00, BRID00, ZYH000, MRN000, ZYCS00, XM0000, XB0000, CSRQ00, BRNL00, SFZH00, YBLB00, BRZT00, DQKS00, DQBQ00, RZKS00, YSZID0, RYCWH0, RYRQ00, RYSJ00, CYDJRQ, CYDJSJ, RYZDMC, HLJB00, SXYSBH, SXYSXM, KYJE00)
   VALUES (1006, 1006, 'Z0001006', 'M0001006', 1, '孙丽', '女', '19700918', '54岁', '110101197009180066', '1', '3', 101, 201, 101, 1, '06', DATE_FORMAT(CURDATE() - INTERVAL 12 DAY, '%Y%m%d'), '09:00:00', DATE_FORMAT(CURDATE() - INTERVAL 5 DAY, '%Y%m%d'), '10:00:00', '不稳定型心绞痛', '二级护理', 1001, '张医生', 0);
 INSERT INTO ZS_BLXX01 (ZYID00, BRID00, MRN000, ZYH000, CJYSBH, CJYSXM, CJRQ00, CJSJ00, BLZT00, DQKSBH, DQKSMC, YSZBH0, YSZMC0) VALUES (1006, 1006, 'M0001006', 'Z0001006', 1001, '张医生', DATE_FORMAT(CURDATE() - INTERVAL 12 DAY, '%Y%m%d'), '10:00:00', '1', 101, '心血管内科', 1, '心内一组');
@@ -270,10 +270,10 @@ INSERT INTO XT_BRGMJL (ID0000, BRID00, GMLB00, MC0000, LRRQ00, LRSJ00, LRYSXM) V
 UPDATE ZY_BRXXB0 SET ZDMC00 = RYZDMC WHERE ZYID00 BETWEEN 1001 AND 1006;
 INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_Observation', 'C');
 
--- editor (helper editor): the record tree offers the 360 patient view (with 健康检查检验, 调阅区域影像, 麻醉记录单, 危急值闭环), whose address comes from the single-sign-on stand-in
+-- editor: the record tree offers the 360 patient view (with 健康检查检验, 调阅区域影像, 麻醉记录单, 危急值闭环), whose address comes from the single-sign-on stand-in
 INSERT IGNORE INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_XMKQYYUSE', 'Y');
 
--- dialogs2: the regional referral service's address (stand-in stubs/referral on 127.0.0.1), 赵明 came in by referral (转诊接收确认)
+-- the regional referral service's address (stand-in stubs/referral on 127.0.0.1), 赵明 came in by referral (转诊接收确认)
 INSERT IGNORE INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('ZS_SXZZJKDD', 'http://127.0.0.1:8090/referral/');
 UPDATE ZY_BRXXB0 SET SFZZBR = '1' WHERE ZYID00 = 1003;
 -- the first patient's orders; the CT order has an item application (医嘱管理: 项目申请, 抗菌药物使用申请)
