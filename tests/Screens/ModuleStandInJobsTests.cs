@@ -149,25 +149,25 @@ namespace Tests.Screens
             Sta.Run("0001", () =>
             {
                 InpatientEntity patient = Patients.Own("测试关闭文书");
-                OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, BRID00, BLXMBH, WSMC00, WSZT00) values (:ID, :ID, :ID, '21', '测试入院记录', '1')",
+                OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, BRID00, BLXMBH, WSMC00, WSZT00) values (:ID, :ID, :ID, '31', '测试首次病程记录', '1')",
                     new OracleParameter(":ID", patient.InHospitalId));
                 try
                 {
                     FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
                     Stations.OpenRecord(form, n => n.Tag is MedicalRecordWritEntity && ((MedicalRecordWritEntity)n.Tag).WritId == patient.InHospitalId);
                     NsOfficeEditor editor = Ui.All(form).OfType<NsOfficeEditor>().Single();
-                    Assert.Contains("测试入院记录", TabTexts(form));
+                    Assert.Contains("测试首次病程记录", TabTexts(form));
                     Ui.All(editor).OfType<TextBox>().Single().Text = "未保存的病史";
                     Ui.All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();
                     Sta.Pump();
-                    Assert.Equal("文书\"测试入院记录\"已修改，是否保存？", Sta.Messages.Single());
-                    Assert.Contains("测试入院记录", TabTexts(form));
+                    Assert.Equal("文书\"测试首次病程记录\"已修改，是否保存？", Sta.Messages.Single());
+                    Assert.Contains("测试首次病程记录", TabTexts(form));
                     Assert.Equal("未保存的病史", Ui.All(form).OfType<NsOfficeEditor>().Single().Content);
 
                     Sta.Answer = m => DialogResult.No;
                     Ui.All(editor).OfType<Button>().Single(b => b.Text == "关闭").PerformClick();
                     Sta.Pump();
-                    Assert.DoesNotContain("测试入院记录", TabTexts(form));
+                    Assert.DoesNotContain("测试首次病程记录", TabTexts(form));
                     Assert.Empty(Ui.All(form).OfType<NsOfficeEditor>());
                 }
                 finally

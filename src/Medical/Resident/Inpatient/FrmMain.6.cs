@@ -509,9 +509,9 @@ namespace Medical.Resident.Inpatient
                     continue;
                 }
                 string tabText = "";
-                // Course records ("3" codes) share the merged "病程记录" tab, so that is the name
-                // searched for; other documents are found by their own name.
-                if (writ.ItemCode.StartsWith("3"))
+                // Merged course records ("3" codes, SFHBWS not "0") share the "病程记录" tab, so that
+                // is the name searched for; other documents are found by their own name.
+                if (writ.ItemCode.StartsWith("3") && writ.SFHBWS != "0")
                 {
                     tabText = "病程记录";
                 }
