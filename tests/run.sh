@@ -9,7 +9,9 @@ dotnet build tests/Tests.csproj -nologo -v q
 PKG=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 OUT=tests/bin/Debug/net48
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$PKG/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$OUT/Tests.dll" -noshadow -xml "$OUT/results.xml"
+# The runner runs from the tests' folder, so that Application.StartupPath is where the settings files are copied.
+cp "$PKG"/xunit.runner.console/2.9.3/tools/net48/xunit.{console.exe,console.exe.config,runner.utility.net452.dll,runner.reporters.net452.dll} "$OUT/"
+MONO_IOMAP=all xvfb-run -a mono "$OUT/xunit.console.exe" "$OUT/Tests.dll" -noshadow -xml "$OUT/results.xml"
 RC=$?
 set -e
 python3 - "$OUT/results.xml" <<'PY'

@@ -218,7 +218,6 @@ namespace Tests.Screens
             Sta.Run("0001", () =>
             {
                 InpatientEntity patient = Patients.Own("测试查房");
-                string ini = System.IO.Path.Combine(Application.StartupPath, "SelectTemplateNullSet.ini");
                 OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, MBNR01) values (:ID, 3, '测试查房', '33', 1, '查房记录')", new OracleParameter(":ID", patient.InHospitalId));
                 try
                 {
@@ -226,10 +225,8 @@ namespace Tests.Screens
                     TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
                     records.SelectedNode = Ui.Nodes(records.Nodes).First(n => n.Text == "病历");
                     ToolStripMenuItem group = (ToolStripMenuItem)records.SelectedNode.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "病程记录");
-                    System.IO.File.WriteAllText(ini, "[IsNullSet]\nIsShow=TRUE\n");
                     Sta.When<FrmSelectRecordTemplate>(dialog =>
                     {
-                        System.IO.File.Delete(ini);
                         Ui.Get<ComboBox>(dialog, "cboxSelect").SelectedValue = 1001m;
                         Ui.Get<DataGridView>(dialog, "dgvTemplate").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["clmId"].Value) == patient.InHospitalId).Selected = true;
                         Ui.Get<Button>(dialog, "btnOk").PerformClick();
@@ -240,7 +237,6 @@ namespace Tests.Screens
                 }
                 finally
                 {
-                    System.IO.File.Delete(ini);
                     OracleDataAccess.ExecuteNoneQuery("delete from ZS_BLMB01 where MBID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
                     Patients.Leave(patient);
                 }
