@@ -156,6 +156,8 @@ namespace Tests.Screens
             {
                 InpatientEntity patient = Patients.New("测试入径", 201);
                 int id = patient.InHospitalId;
+                // A free bed of the ward, so that the patient is not the tree's first node, which the rebuilt tree selects anyway.
+                OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set RYCWH0 = '+3' where ZYID00 = :ID", new OracleParameter(":ID", id));
                 InsertPathway(id, 201);
                 try
                 {
@@ -166,7 +168,9 @@ namespace Tests.Screens
                     Sta.When<Com.Obvivio.NursingStation.NursingClinicalPathway.FrmPathEnter>(dialog => ((Button)dialog.AcceptButton).PerformClick());
                     Ui.MenuClick(nurse, "tooltransintopath");
                     Assert.Equal("执行中", Patients.Value("select JSFS00 from LJ_ZRZC00 where ZYID00 = :ID and LJID00 = :ID", id));
-                    Assert.Contains("[CP]", Stations.NurseNodes(nurse, id).Single().Text);
+                    TreeNode chosen = Stations.NurseNodes(nurse, id).Single();
+                    Assert.Same(chosen, chosen.TreeView.SelectedNode);
+                    Assert.Contains("[CP]", chosen.Text);
                 }
                 finally
                 {

@@ -692,21 +692,15 @@ namespace Com.Obvivio.NursingStation.Inpatient
                     {
                         this.InitTrvDocGroup(true, PatientQueryType.All);
                         this.trvDocGroup.Focus();
-                        // Patients are looked for at the third level of the rebuilt tree and
-                        // matched by Zyid00. With no break, the last match stays selected. A
-                        // third-level node with a different Tag type would throw.
+                        // Patients are looked for among the top-level nodes of the rebuilt tree
+                        // and matched by Zyid00; the loop stops at the first match. A node with
+                        // no patient Tag (the trailing tmtb node) would throw if reached first.
                         foreach (TreeNode xnode in this.trvDocGroup.Nodes)
                         {
-                            foreach (TreeNode anode in xnode.Nodes)
+                            if ((xnode.Tag as Vw_bq_zybrlb_ydhlDTO).Zyid00 == (selectNode.Tag as Vw_bq_zybrlb_ydhlDTO).Zyid00)
                             {
-                                foreach (TreeNode bnode in anode.Nodes)
-                                {
-                                    if ((bnode.Tag as Vw_bq_zybrlb_ydhlDTO).Zyid00 == (selectNode.Tag as Vw_bq_zybrlb_ydhlDTO).Zyid00)
-                                    {
-                                        trvDocGroup.SelectedNode = bnode;
-
-                                    }
-                                }
+                                trvDocGroup.SelectedNode = xnode;
+                                break;
                             }
                         }
                     }
