@@ -218,7 +218,6 @@ namespace Tests.Screens
             Sta.Run("0001", () =>
             {
                 InpatientEntity patient = Patients.Own("测试查房");
-                OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLMB01 (MBID00, MBLBID, MBMC00, XMBH00, PLXH00, MBNR01) values (:ID, 3, '测试查房', '33', 1, '查房记录')", new OracleParameter(":ID", patient.InHospitalId));
                 try
                 {
                     FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
@@ -228,7 +227,7 @@ namespace Tests.Screens
                     Sta.When<FrmSelectRecordTemplate>(dialog =>
                     {
                         Ui.Get<ComboBox>(dialog, "cboxSelect").SelectedValue = 1001m;
-                        Ui.Get<DataGridView>(dialog, "dgvTemplate").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["clmId"].Value) == patient.InHospitalId).Selected = true;
+                        Ui.Get<DataGridView>(dialog, "dgvTemplate").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["clmId"].Value) == 6).Selected = true;
                         Ui.Get<Button>(dialog, "btnOk").PerformClick();
                     });
                     group.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "上级医师查房记录").PerformClick();
@@ -237,7 +236,6 @@ namespace Tests.Screens
                 }
                 finally
                 {
-                    OracleDataAccess.ExecuteNoneQuery("delete from ZS_BLMB01 where MBID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
                     Patients.Leave(patient);
                 }
             });
