@@ -36,7 +36,7 @@ namespace ModuleLib
             btnClose.Text = "关闭";
             btnClose.Dock = DockStyle.Right;
             btnClose.Visible = false;
-            btnClose.Click += delegate { CloseTab(Writ ?? new MedicalRecordWritEntity { InHospitalId = Inpatient.InHospitalId, ItemCode = Item.Code, WritName = WritName }, EventArgs.Empty); };
+            btnClose.Click += delegate { CloseTab(Writ ?? new MedicalRecordWritEntity { InHospitalId = Inpatient.InHospitalId, ItemCode = Item.Code, WritName = WritName, SFHBWS = SFHBWS }, EventArgs.Empty); };
             Panel bar = new Panel();
             bar.Dock = DockStyle.Top;
             bar.Height = 30;
@@ -122,7 +122,8 @@ namespace ModuleLib
             get
             {
                 if (Writ != null) return Writ.SFHBWS ?? "0";
-                return Item != null && !string.IsNullOrEmpty(Item.WSHBID) && Item.IsSinglePage != "1" ? "1" : "0";
+                // 新文书：启用合并文书或项目属合并组（WSHBID 非 "0"）时合并，单页文书不合并
+                return Item != null && Item.IsSinglePage != "1" && (writHandler.IsStartMergerRegion() || (!string.IsNullOrEmpty(Item.WSHBID) && Item.WSHBID != "0")) ? "1" : "0";
             }
         }
 
