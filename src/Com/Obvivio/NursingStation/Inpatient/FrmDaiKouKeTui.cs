@@ -51,10 +51,11 @@ namespace Com.Obvivio.NursingStation.Inpatient
                 // The list is replaced only here; refreshGrid reads it, so this must run before
                 // refreshGrid.
                 wjzcfxmlist = NurseInpatientHandler.GetWJZXMCFList(inHospitalId);
-                // An empty result returns false like a failure, so callers leave the grid as it
-                // was and show nothing new.
+                // An empty result returns false like a failure, after the grid has been cleared
+                // so no earlier rows stay visible.
                 if (wjzcfxmlist == null || wjzcfxmlist.Count == 0)
                 {
+                    this.dgvX1.DataSource = null;
                     return false;
                 }
                 return true;
@@ -73,8 +74,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
 
         private void refreshGrid()
         {
-            // With no rows the previous DataSource stays bound, so stale rows can remain visible
-            // after a refresh.
+            // With no rows there is nothing to bind; refreshDate has already cleared the grid.
             if (wjzcfxmlist == null || wjzcfxmlist.Count == 0)
             {
                 return;
