@@ -533,10 +533,11 @@ namespace Com.Obvivio.NursingStation.Inpatient
                     // The tree is rebuilt before the tab is closed, and tn keeps the deleted
                     // node's text for the tab lookup.
                     this.RefreshTrvInpatient(zvo);
-                    // Records whose text contains "重症日夜护理记录单" have tabs named after the node text.
+                    // Records whose text contains "重症日夜护理记录单", and hemodialysis and ICU
+                    // hemodialysis records, have tabs named after the node text.
                     // Every other record closes the tab whose control is named
                     // "CtrlHemodialysisNursing".
-                    if (tn.Text.IndexOf("重症日夜护理记录单") > -1)
+                    if (tn.Text.IndexOf("重症日夜护理记录单") > -1 || tn.Name == "Hemodialysis" || tn.Name == "ICUHemodialysis")
                         this.RemoveTabCmNursing(tn.Text);
                     else
                     this.RemoveTabCmNursing("CtrlHemodialysisNursing");
