@@ -31,7 +31,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
         {
             if (inpatient != null)
             {
-                lblinfo.Text = inpatient.Rycwh0.Trim() + "  " + inpatient.Xm0000 + "  " + inpatient.Brnl00 + "  " + inpatient.Xb0000;
+                lblinfo.Text = (inpatient.Rycwh0 ?? "").Trim() + "  " + inpatient.Xm0000 + "  " + inpatient.Brnl00 + "  " + inpatient.Xb0000;
                 labelZYH.Text = inpatient.Zyh000;
                 labelRYTS.Text = inpatient.Rytsms;
                 labelHLJB.Text = inpatient.Hljb00;
@@ -62,9 +62,9 @@ namespace Com.Obvivio.NursingStation.Inpatient
                     labelDkkt.Text = "可退";
                 }
 
-                // labelZgys is only overwritten when a doctor name exists, so a null keeps the
-                // text from the previous patient, whereas lblXXZgys below is always assigned.
-                if (inpatient.Sxysxm != null) { labelZgys.Text = inpatient.Sxysxm; }
+                // labelZgys is cleared when no doctor name exists, so no text is kept from the
+                // previous patient; lblXXZgys below is always assigned.
+                if (inpatient.Sxysxm != null) { labelZgys.Text = inpatient.Sxysxm; } else { labelZgys.Text = ""; }
 
                 // Both balance labels are first reset to the neutral colour so a warning colour
                 // from the previously selected patient does not carry over; only the per-disease
@@ -208,9 +208,9 @@ namespace Com.Obvivio.NursingStation.Inpatient
                 // prefix.
                 labelTssxmc.Text = inpatient.Tssxmc == "" ? "" : (inpatient.Tssxmc == "普通" ? "" : "病人类别：" + inpatient.Tssxmc);
 
-                // Convert.ToString turns null fields into empty text before Trim, which the header
-                // line above calls directly on Rycwh0.
-                lblXXBrinfo.Text = Convert.ToString(inpatient.Rycwh0).Trim() + "  " + Convert.ToString(inpatient.Xm0000) + "  " + Convert.ToString(inpatient.Brnl00) + "  " + Convert.ToString(inpatient.Xb0000);
+                // A bed number that is null is taken as empty text before Trim, as in the header
+                // line above.
+                lblXXBrinfo.Text = (inpatient.Rycwh0 ?? "").Trim() + "  " + Convert.ToString(inpatient.Xm0000) + "  " + Convert.ToString(inpatient.Brnl00) + "  " + Convert.ToString(inpatient.Xb0000);
                 lblXXZyh.Text = inpatient.Zyh000;
                 lblXXSzks.Text = inpatient.Ssksmc;
                 lblXXRysj.Text = inpatient.Ryrqsj;
@@ -280,6 +280,10 @@ namespace Com.Obvivio.NursingStation.Inpatient
             lblXXZgys.Text = "";
             lblXXZghs.Text = "";
             lblXXLjfy.Text = "";
+            lblXXLjyjj.Text = "";
+            lblXXBz1.Text = "";
+            lblXXBz2.Text = "";
+            lblXXBz3.Text = "";
             lblXXKyje.Text = "";
             lblXXJybj.Text = "";
             lblXXHldj.Text = "";
