@@ -325,7 +325,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                         intTempYsid = entity.Yszid0;
                         trnPatientNode = new TreeNode();//医师小组节点
 
-                        trnPatientNode.Text = entity.Rycwh0.Trim() + "_" + entity.Xm0000 +
+                        trnPatientNode.Text = (entity.Rycwh0 ?? "").Trim() + "_" + entity.Xm0000 +
                             (string.IsNullOrEmpty(entity.Ffbzbm) ? "" : "[单]") +
                             ((entity.Zrzybz == "1" || entity.Zrzybz == "2") ? "[择日]" : "") + "_" +
                             entity.Zyh000 + "_" + entity.Ryrq00;
@@ -463,7 +463,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                         {
                             if (entity.Sfljbr == "1")
                             {
-                                trnPatientNode.Text = entity.Rycwh0.Trim() + "_" + entity.Xm0000 + "[CP]" +
+                                trnPatientNode.Text = (entity.Rycwh0 ?? "").Trim() + "_" + entity.Xm0000 + "[CP]" +
                                     (string.IsNullOrEmpty(entity.Ffbzbm) ? "" : "[单]") +
                                ((entity.Zrzybz == "1" || entity.Zrzybz == "2") ? "[择日]" : "") + "_" +
                                 entity.Zyh000 + "_" + entity.Ryrq00;
@@ -474,7 +474,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                         {
                             if (entity.Dqljid > 0)
                             {
-                                trnPatientNode.Text = entity.Rycwh0.Trim() + "_" + entity.Xm0000 + "[CP]" +
+                                trnPatientNode.Text = (entity.Rycwh0 ?? "").Trim() + "_" + entity.Xm0000 + "[CP]" +
                                     (string.IsNullOrEmpty(entity.Ffbzbm) ? "" : "[单]") +
                                ((entity.Zrzybz == "1" || entity.Zrzybz == "2") ? "[择日]" : "") + "_" +
                                 entity.Zyh000 + "_" + entity.Ryrq00;
@@ -490,7 +490,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                         {
                             if (entity.Zrbr00 != null && entity.Zrbr00 == "1")
                             {
-                                trnPatientNode.Text = entity.Rycwh0.Trim() + "_" + entity.Xm0000 + (trnPatientNode.Text.Contains("[CP]") ? "[CP]" : "") +
+                                trnPatientNode.Text = (entity.Rycwh0 ?? "").Trim() + "_" + entity.Xm0000 + (trnPatientNode.Text.Contains("[CP]") ? "[CP]" : "") +
                                     (string.IsNullOrEmpty(entity.Ffbzbm) ? "" : "[单]") +
                                ((entity.Zrzybz == "1" || entity.Zrzybz == "2") ? "[择日]" : "") + "[转]_" +
                                 entity.Zyh000 + "_" + entity.Ryrq00;
@@ -658,7 +658,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                     // A new department node starts only when Dqks00 differs from the previous row.
                     // Rows must be ordered by department and then doctor group, or the same
                     // department appears as several nodes.
-                    if (intTempDqksid != entity.Dqks00)
+                    if (trnDeptNode == null || intTempDqksid != entity.Dqks00)
                     {
                         trnDeptNode = new TreeNode();//科室节点
                         trnDeptNode.Text = entity.Dqksmc;
@@ -666,9 +666,9 @@ namespace Com.Obvivio.NursingStation.Inpatient
                         trnDeptNode.ImageKey = "dept";
                         trvDocGroup.Nodes.Add(trnDeptNode);
                     }
-                    // A group node is attached to the latest department node. If the first row's
-                    // Yszid0 equals 0, trnYSNode is still null when the patient is added.
-                    if (intTempYsid != entity.Yszid0)
+                    // A group node is attached to the latest department node. The first row always
+                    // starts a group node, even when its Yszid0 equals 0.
+                    if (trnYSNode == null || intTempYsid != entity.Yszid0)
                     {
                         trnYSNode = new TreeNode();//医师小组节点
                         trnYSNode.Text = entity.Yszmc0;
