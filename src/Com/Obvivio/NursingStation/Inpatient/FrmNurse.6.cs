@@ -67,6 +67,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                     // This replaces the tabcontrol field with a fresh inner tab control for this
                     // patient tab. AddTabs and LoadWs add their pages to whatever tabcontrol
                     // points to at that moment.
+                    TabControl previousTabControl = tabcontrol;
                     GetSuperTabControl();
                     superTabControlPanel1.Controls.Add(tabcontrol);
 
@@ -102,7 +103,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                         break;
                     // An unknown type returns before anything is added, and the tab item and panel
                     // built above are simply dropped.
-                    default: return;
+                    default: tabcontrol = previousTabControl; return;
                 }
                 IsAddNew = true;
                 if (TabPatient.Tabs.Count > 0)
@@ -115,6 +116,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
                         if (tab.Name == tabItem1.Name)
                         {
                             TabPatient.SelectedTab = tab;
+                            tabcontrol = (TabControl)tab.AttachedControl.Controls[0];
                             IsAddNew = false;
                         }
                     }
