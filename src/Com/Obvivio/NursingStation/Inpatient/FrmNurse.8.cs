@@ -360,14 +360,17 @@ namespace Com.Obvivio.NursingStation.Inpatient
                 #endregion
 
             }
-            catch (Com.Obvivio.PubSystem.Common.Exceptions.ServiceException)
+            catch (Com.Obvivio.PubSystem.Common.Exceptions.ServiceException ex)
             {
-                this.timerFrash.Enabled = false;
+                // A failed tick is logged and the timer keeps running, so the next tick tries
+                // again; no dialog is shown, as it would come back on every tick while the error
+                // lasts.
+                SystemUtil.LogError(ex, "");
             }
             #region 异常处理
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-                this.timerFrash.Enabled = false;
+                SystemUtil.LogError(ex, "");
             }
             #endregion
 
