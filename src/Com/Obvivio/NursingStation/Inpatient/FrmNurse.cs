@@ -535,11 +535,11 @@ namespace Com.Obvivio.NursingStation.Inpatient
                 if (e.Button == MouseButtons.Right)
                 {
                     // The patient menu is attached to the node that was clicked and that node is
-                    // selected first, so menu actions work on this patient. This cast assumes the
-                    // node's Tag is a patient DTO.
+                    // selected first, so menu actions work on this patient. The pathway check runs
+                    // only when the node's Tag is a patient DTO.
                     myNode.ContextMenuStrip = menuInpatientRight;
                     trvDocGroup.SelectedNode = myNode;
-                    if (BQ_SFSYBYLCLJ.ToLower() == "y")
+                    if (BQ_SFSYBYLCLJ.ToLower() == "y" && myNode.Tag is Vw_bq_zybrlb_ydhlDTO)
                     {
                         // A row whose status is "执行中" means a pathway is already running. In that
                         // case only "end pathway" is enabled; with no such row only "enter
