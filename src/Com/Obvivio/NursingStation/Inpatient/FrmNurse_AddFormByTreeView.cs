@@ -635,8 +635,8 @@ namespace Com.Obvivio.NursingStation.Inpatient
         }
 
         /// <summary>
-        /// Pain record. This method has no rebind step; after AddTabs, the tab shows whatever the
-        /// control loaded on its own.
+        /// Pain record. The control has no rebind step, so when its tab is already open the old
+        /// control is replaced there by the new one, loaded for the chosen patient.
         /// </summary>
         private void ShowPainRecordInfo()
         {
@@ -651,7 +651,12 @@ namespace Com.Obvivio.NursingStation.Inpatient
                     = new CtrlPainRecord(inpatient);
                 control.Dock = DockStyle.Fill;
                 if (!AddTabs(control, trvInpatient.SelectedNode.Text))
-                    control = (CtrlPainRecord)tabcontrol.SelectedTab.AttachedControl.Controls[0];
+                {
+                    CtrlPainRecord previous = (CtrlPainRecord)tabcontrol.SelectedTab.AttachedControl.Controls[0];
+                    tabcontrol.SelectedTab.AttachedControl.Controls.Remove(previous);
+                    previous.Dispose();
+                    tabcontrol.SelectedTab.AttachedControl.Controls.Add(control);
+                }
             }
         }
 
