@@ -598,7 +598,7 @@ namespace Medical.Resident.Inpatient
                 if (e.RowIndex >= 0 && SystemUtil.GetSystemParameter("ZS_YSZCSFXZCX", "N") == "Y")
                 {
                     //单选
-                    if (dgvComment.SelectedRows.Count == 1)
+                    if (dgvComment.SelectedRows.Count == 1 && e.ColumnIndex >= 0)
                     {
                         // Moves the current cell to the right-clicked row so the menu handlers,
                         // which read CurrentRow, act on that row. This happens only when exactly
