@@ -211,11 +211,10 @@ namespace Medical.Resident.Inpatient
                         else if ((standard == "甲级" || standard == "乙级") && flaw.MinusStandard.Contains("丙级"))
                             standard = "丙级";
                     }
-                    // The displayed score subtracts the plain sum of every flaw's Minus. The
-                    // per-item ItemMinus values above are not used here.
-                    foreach (MedicalRecordFlawEntity flaw in entityList)
+                    // The displayed score subtracts the per-item ItemMinus values computed above.
+                    foreach (EvaluateItemEntity itemEntity in evaluateItemList)
                     {
-                        minus += flaw.Minus;
+                        minus += itemEntity.ItemMinus;
                     }
                     // For example, a total of 100 minus deductions of 2.5 and 3 gives 94.5, which
                     // rounds half to even and shows as 94.
