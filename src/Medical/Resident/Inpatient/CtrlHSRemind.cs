@@ -389,9 +389,8 @@ namespace Medical.Resident.Inpatient
 
         public void BindData(DataTable _DT)
         {
-            // An empty or null table leaves the previous binding in place, so a refresh returning
-            // no rows keeps showing the old list rather than clearing it.
-            if (_DT != null && _DT.Rows.Count > 0)
+            // A null table leaves the previous binding in place; an empty table clears the list.
+            if (_DT != null)
                 dgv.DataSource = _DT;
 
         }
@@ -403,7 +402,7 @@ namespace Medical.Resident.Inpatient
             // This local DT shadows the field, so a refreshed list is bound to the grid but never
             // stored in the field used at load.
             DataTable DT = _DoctorHandler.GetNeedHSJCInpatientList(SystemUtil.LoginUser.UserId, SystemUtil.CurrentDeptRight.DeptId.ToString(),type);
-            if (DT != null && DT.Rows.Count > 0)
+            if (DT != null)
             {
                 BindData(DT);
             }
