@@ -419,9 +419,9 @@ namespace Medical.Resident.Inpatient
         public void Levelobj(CtrlNursePatientCardSingle leveaobj)
         {
             // Restores the resting colours of the previously focused tile: gray when its record
-            // state is the empty string, the designer's light-blue gradient otherwise. The tile
-            // must hold a patient, because InpatientShow is read without a null check.
-            if (leveaobj.InpatientShow.MedicalRecordState == "")
+            // state is the empty string or the tile holds no patient, the designer's light-blue
+            // gradient otherwise.
+            if (leveaobj.InpatientShow == null || leveaobj.InpatientShow.MedicalRecordState == "")
             {
                 leveaobj.panelCardSingle.Style.BackColor1.Color = System.Drawing.Color.Gray;
                 leveaobj.panelCardSingle.Style.BackColor2.Color = System.Drawing.Color.DarkGray;
