@@ -357,7 +357,7 @@ namespace Medical.Resident.Inpatient
             // called.
             this.dgvRemind.DataSource = null;
             this.dgvRemind.Rows.Clear();
-            string pname = "";
+            NursingRemindEntity lastRemind = null;
             foreach (NursingRemindEntity remind in remindList)
             {
                 // Only reminders whose StartDate and EndDate range includes today are shown. Both
@@ -372,12 +372,13 @@ namespace Medical.Resident.Inpatient
                     row.Cells["ClmInHospitalId"].Value = remind.InpatientInfo.InHospitalId;
                     // The bed and name appear only on the first row of each run of one patient.
                     // This depends on ArrayRemindList having made each patient's rows adjacent.
-                    // Two adjacent patients with the same name would share a single label.
-                    if (remind.InpatientInfo.Name != pname)
+                    // A new run starts whenever the InHospitalId changes.
+                    if (lastRemind == null || remind.InpatientInfo.InHospitalId != lastRemind.InpatientInfo.InHospitalId)
                     {
+                        lastRemind = remind;
                         // pName keeps the last patient name written to the grid and stays public
                         // after binding.
-                        pname = pName = remind.InpatientInfo.Name;
+                        pName = remind.InpatientInfo.Name;
                         row.Cells["ClmBed"].Value = remind.InpatientInfo.BedNumber + "床：" + remind.InpatientInfo.Name;
                     }
                     string content = "\n\r" + remind.RuleName;
