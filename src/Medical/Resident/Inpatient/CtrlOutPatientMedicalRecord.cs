@@ -575,9 +575,15 @@ namespace Medical.Resident.Inpatient
                     // Substring(6) keeps everything after the month, so any trailing text reaches
                     // Convert.ToDateTime, and a value shorter than six characters throws.
                     string age=strage.Substring(0,4)+"-"+strage.Substring(4,2)+"-"+strage.Substring(6);
-                    // Only the years are subtracted, so birthday and month are ignored. Born
-                    // 1980-12-31 and viewed on 2024-01-01, this shows 44.
-                    this.lblBRNL00.Text = Convert.ToString(DateTime.Now.Year-Convert.ToDateTime(age).Year);
+                    // One year is taken off while this year's birthday has not yet come. Born
+                    // 1980-12-31 and viewed on 2024-01-01, this shows 43.
+                    DateTime birth = Convert.ToDateTime(age);
+                    int years = DateTime.Today.Year - birth.Year;
+                    if (birth.AddYears(years) > DateTime.Today)
+                    {
+                        years--;
+                    }
+                    this.lblBRNL00.Text = Convert.ToString(years);
                 }
                 if (dr["BRZY00"] != DBNull.Value)
                 {
@@ -685,6 +691,7 @@ namespace Medical.Resident.Inpatient
             this.lblMX0000.Text = "";
             this.lblHXCS00.Text = "";
             this.lblSZY000.Text = "";
+            this.rtTGJC00.Text = "";
             this.rtSYSJC0.Text = "";
             this.rtZDCLNR.Text = "";
         }
