@@ -221,12 +221,13 @@ namespace Medical.Resident.Inpatient
                 this.inpatient = inp;
                 this.groupType = groupType;
 
-                // Only these four flags are cleared. rebindedHS and rebindedQZ keep their values,
-                // so once loaded, those two tabs do not reload when the group or patient changes.
+                // Only these five flags are cleared. rebindedHS keeps its value, so once loaded,
+                // that tab does not reload when the group or patient changes.
                 rebindedRemind1 = false;
                 rebindedRemind2 = false;
                 rebindedFlaw = false;
                 rebindedComment = false;
+                rebindedQZ = false;
 
                 // Daily reminders run when ZS_RCTX00 is missing or holds anything other than "n",
                 // in any case.
