@@ -88,7 +88,7 @@ and a.zt0000='0'  ";
                 }
                 if (this.radioButton2.Checked && group != null)
                 {
-                    sql_WrRecord += " c.yszid0='" + Convert.ToString(group.GroupId).Replace("'", "''") + "'";
+                    sql_WrRecord += " and c.yszid0='" + Convert.ToString(group.GroupId).Replace("'", "''") + "'";
                 }
                 // The ORDER BY must stay last, after every filter.
                 sql_WrRecord += " and b.wszt00<>'3'";
