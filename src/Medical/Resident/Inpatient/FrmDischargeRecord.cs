@@ -94,6 +94,10 @@ namespace Medical.Resident.Inpatient
                     {
                         MessageBox.Show("保存成功！");
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -107,10 +111,10 @@ namespace Medical.Resident.Inpatient
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // 日志
                 SystemUtil.LogError(ex, "");
+                return;
             }
-            // Reached after a save, a zero-row update and a caught error alike, so the caller sees
-            // OK even when nothing was stored; only the length check returns early and leaves the
-            // dialog open.
+            // Reached only after a successful save; the length check, a zero-row update and a
+            // caught error return early and leave the dialog open.
             this.DialogResult = DialogResult.OK;
         }
         #endregion
