@@ -559,10 +559,10 @@ namespace Medical.Resident.Inpatient
                         transferHosUrl = transferHosUrl.Replace("_re", "");
                         transferHosUrl = transferHosUrl.Replace("_id", dt.Rows[0]["brzjlx"].ToString() == "身份证" ? dt.Rows[0]["brzjbh"].ToString().Trim() : "");
                         transferHosUrl = transferHosUrl.Replace("_mi", dt.Rows[0]["ybkh00"].ToString().Trim());
-                        transferHosUrl = transferHosUrl.Replace("_na", dt.Rows[0]["brxm00"].ToString());
-                        transferHosUrl = transferHosUrl.Replace("_ph", dt.Rows[0]["brdh00"].ToString());
+                        transferHosUrl = transferHosUrl.Replace("_na", Uri.EscapeDataString(dt.Rows[0]["brxm00"].ToString()));
+                        transferHosUrl = transferHosUrl.Replace("_ph", Uri.EscapeDataString(dt.Rows[0]["brdh00"].ToString()));
                         transferHosUrl = transferHosUrl.Replace("_sex", dt.Rows[0]["brxb00"].ToString());
-                        transferHosUrl = transferHosUrl.Replace("_ad", dt.Rows[0]["brjtdz"].ToString());
+                        transferHosUrl = transferHosUrl.Replace("_ad", Uri.EscapeDataString(dt.Rows[0]["brjtdz"].ToString()));
                         transferHosUrl = transferHosUrl.Replace("_bd", SystemUtil.Format_Date(dt.Rows[0]["brcsrq"].ToString()));
                         transferHosUrl = transferHosUrl.Replace("_di", SystemUtil.LoginUser.UserId.ToString());
                         transferHosUrl = transferHosUrl.Replace("_dn", SystemUtil.LoginUser.UserName);
