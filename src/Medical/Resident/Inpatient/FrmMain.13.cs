@@ -23,6 +23,8 @@ namespace Medical.Resident.Inpatient
   using Control = System.Windows.Forms.Control;
   public partial class FrmMain : Form, IModuleShowMessageHandler
   {
+    private TabControl closingWebTabCtrl;
+    private TabItem closingWebTab;
 
     /// <summary>
     /// Finds the inner tab control under the patient tab whose Name equals tabName, then opens ctrl
@@ -55,7 +57,7 @@ namespace Medical.Resident.Inpatient
         }
 
         // A patient tab with no inner tab control, or no tab with this name, makes the call return
-        // false. ShowPatientCard depends on that result to find a tab that is already open.
+        // false.
         if (tabCtrl == null)
         {
           return false;
@@ -400,9 +402,9 @@ namespace Medical.Resident.Inpatient
         CtrlPatientCardList ctrlCardPatientList = new CtrlPatientCardList();
         ctrlCardPatientList.PanelMainWidth = TabPatient.Width;
         ctrlCardPatientList.InpatientListShow = inpatientListPub;
-        // A false result here means a card list was already open or the tab was missing. In that
-        // case the new list is swapped for the open one before it is refreshed.
-        if (!AddTabs("other", ctrlCardPatientList, "病人浏览"))
+        // A true result covers both adding a new tab and reusing an open one. In either case the
+        // list shown in the tab is taken before it is refreshed.
+        if (AddTabs("other", ctrlCardPatientList, "病人浏览"))
         {
           foreach (TabItem item in tabCtrl.Tabs)
           {
@@ -557,9 +559,12 @@ namespace Medical.Resident.Inpatient
         if (ex.Message == "正在中止线程。")
         {
           EMRWebType = null;
-          // This touches UI controls from a background thread and removes whichever tab is
-          // selected at that moment.
-          tabcontrol.TabStrip.Tabs.RemoveAt(tabcontrol.TabStrip.SelectedTabIndex);//移除当前选项卡
+          // The tab that was double-clicked is removed on the UI thread.
+          this.BeginInvoke((MethodInvoker)delegate
+          {
+            if (closingWebTabCtrl != null && closingWebTab != null)
+              closingWebTabCtrl.Tabs.Remove(closingWebTab);//移除当前选项卡
+          });
         }
       }
     }
@@ -631,6 +636,8 @@ namespace Medical.Resident.Inpatient
               {
                 MethodInfo mi = EMRWebType.GetMethod("CheckCanClose");
                 mi.Invoke(EMRWebType, null);//接口调用，完成病历保存处理
+                closingWebTabCtrl = (TabControl)((Control)sender).Parent;
+                closingWebTab = closingWebTabCtrl.SelectedTab;
                 thread = new Thread(new ThreadStart(CancelProcess));
                 thread.Start();
                 return;
