@@ -340,7 +340,7 @@ namespace Medical.Resident.Inpatient
         /// <param name="txm000"></param>
         private void ShowObservation(string yjdjh0, string txm000)
         {
-            if (inpatientNode != null)
+            if (inpatientNode != null && SystemUtil.GetSystemParameter("ZS_Observation") != null)
             {
                 InpatientEntity inpatient = (InpatientEntity)inpatientNode.Tag;
                 ResidentControl.ResidentControl ctrlObservation;
@@ -605,7 +605,7 @@ namespace Medical.Resident.Inpatient
                         {
                             // Picks execution rows whose end date is on or after BeginDate. Only
                             // the first match is used.
-                            DataRow[] dr = dt.Select("zxjsrq>=" + SystemUtil.BeginDate);
+                            DataRow[] dr = dt.Select("zxjsrq>='" + SystemUtil.BeginDate + "'");
                             if (dr.Length > 0)
                             {
                                 string xgrq00 = Convert.ToString(dr[0]["xgrq00"]);
