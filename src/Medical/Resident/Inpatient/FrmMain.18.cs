@@ -33,10 +33,10 @@ namespace Medical.Resident.Inpatient
                         DataTable dtPath = pathHandler.GetPathExecute(inpatientEntity.InHospitalId);
                         if (dtPath.Rows.Count > 0)
                         {
-                            // The filter is built by joining BeginDate straight into the
+                            // The filter is built by quoting BeginDate into the
                             // expression, so its format must be one DataTable.Select can compare
                             // against the zxjsrq column.
-                            DataRow[] dr = dtPath.Select("zxjsrq>=" + SystemUtil.BeginDate);
+                            DataRow[] dr = dtPath.Select("zxjsrq>='" + SystemUtil.BeginDate + "'");
                             if (dr.Length > 0)//最后执行节点执行时间不为空
                             {
                                 // Only the first row returned by Select is used; Select gives no
