@@ -104,8 +104,8 @@ namespace Medical.Resident.Inpatient
                         dge.CurrentExecuteLevel = dh.GetLevelByUserIdInGroup(SystemUtil.LoginUser.UserId, dge.GroupId);
 
                         // The text is reset to the group name on each pass. The label ends as the
-                        // last patient's group name with "(1)" after it, and the Tag holds the
-                        // last patient's group.
+                        // last patient's group name with the patient count after it, and the Tag
+                        // holds the last patient's group.
                         Group_Treenode.Text = dge.GroupName;
                         Group_Treenode.Tag = dge;
                         Group_Treenode.ImageKey = "group";
@@ -140,7 +140,7 @@ namespace Medical.Resident.Inpatient
                             sqnode.ImageKey = "woman";
                         }
                         Group_Treenode.Nodes.Add(sqnode);
-                        Group_Treenode.Text = Group_Treenode.Text + "(1)";
+                        Group_Treenode.Text = Group_Treenode.Text + "(" + Group_Treenode.Nodes.Count + ")";
                         Group_Treenode.Expand();
                     }
                 }
