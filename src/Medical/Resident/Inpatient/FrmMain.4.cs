@@ -282,7 +282,10 @@ namespace Medical.Resident.Inpatient
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private ContextMenuStrip GetDiseaseCourseMenu(DoctorGroupEntity doctorGroup, string recordWritSort, string FLID00)
