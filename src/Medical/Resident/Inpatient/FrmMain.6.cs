@@ -363,6 +363,10 @@ namespace Medical.Resident.Inpatient
                             writOccupied = true;
                         }
                     }
+                    else
+                    {
+                        writOccupied = true;
+                    }
                 }
                 else
                 {
