@@ -118,18 +118,20 @@ namespace Medical.Resident.Inpatient
             if (ZS_CtrlExams != null && ZS_CtrlExams.ToLower() != "n")
             {
                 ResidentControl.ResidentControl resi = ModuleLib.ExamsCreator.Instance.GetForm_OtherCtrlExams(inpatient.InHospitalId);
-                if (AddTabs(resi, "检查结果"))
+                if (!AddTabs(resi, "检查结果"))
                 {
+                    resi = (ResidentControl.ResidentControl)tabcontrol.SelectedTab.AttachedControl.Controls[0];
                 }
-                // Binding runs whatever AddTabs returned, and it always targets the control
-                // created just above.
+                // Binding runs whatever AddTabs returned, and it targets the control shown on
+                // the tab.
                 ModuleLib.ExamsCreator.Instance.Invoke_OtherCtrlExams_Bind(resi, inpatient.InHospitalNumber, inpatient.Id);
             }
             else
             {
                 ResidentControl.ResidentControl ctrlExams = ModuleLib.ExamsCreator.Instance.GetForm_CtrlExams(inpatient.InHospitalId);
-                if (AddTabs(ctrlExams, "检查结果"))
+                if (!AddTabs(ctrlExams, "检查结果"))
                 {
+                    ctrlExams = (ResidentControl.ResidentControl)tabcontrol.SelectedTab.AttachedControl.Controls[0];
                 }
                 ModuleLib.ExamsCreator.Instance.Invoke_CtrlExams_Bind(ctrlExams, inpatient.InHospitalNumber, inpatient.Id);
             }
@@ -750,8 +752,8 @@ namespace Medical.Resident.Inpatient
                 return;
             InpatientEntity inpatient = (InpatientEntity)trvDocGroup.SelectedNode.Tag;
             ResidentControl.ResidentControl infList = ModuleLib.InfectiousCreator.Instance.GetForm_FrmInfection(inpatient);
-            // This tab uses the same title as the infection registration tab, so AddTabs treats
-            // the two as one and whichever opens first is kept.
+            // This tab uses the same title as the infection registration tab. AddTabs tells
+            // tabs apart by control name, not by title.
             AddTabs(infList, "院内感染登记");
         }
         #endregion
