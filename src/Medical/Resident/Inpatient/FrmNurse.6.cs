@@ -45,7 +45,7 @@ namespace Medical.Resident.Inpatient
                     {
                         if (tab.Text == "医嘱管理")
                         {
-                            DoctorAdviCeMSCreator.Instance.Set_MainDoctorAdvice_Property(selectTabPage.AttachedControl.Controls[0], tempInpatient, tempInpatient.InHospitalId);
+                            DoctorAdviCeMSCreator.Instance.Set_MainDoctorAdvice_Property(tab.AttachedControl.Controls[0], tempInpatient, tempInpatient.InHospitalId);
                             break;
                         }
                     }
