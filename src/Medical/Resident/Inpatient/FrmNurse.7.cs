@@ -397,9 +397,9 @@ namespace Medical.Resident.Inpatient
             {
                 var newControl = new CtrlNewbornNursing(tempInpatient.InHospitalId, false);
                 newControl.Dock = DockStyle.Fill;
-                // Reuse is keyed on this title, so an open tab with the same title is looked at
-                // for a CtrlNewbornNursing.
-                var result = AddTabs(newControl, "临床护理记录单");
+                // AddTabs reuses an open tab whose control has the same name, and its control is
+                // then taken as a CtrlNewbornNursing.
+                var result = AddTabs(newControl, "婴儿护理记录单");
                 if (!result)
                 {
                     newControl = ((CtrlNewbornNursing)tabcontrol.SelectedTab.AttachedControl.Controls[0]);
