@@ -484,14 +484,19 @@ namespace Medical.Resident.Inpatient
                             // the search below walks it. Without this call the loop would search
                             // the old tree.
                             this.txtstartdate_ValueChanged(null,null);
-                            // This search only visits nodes three levels deep (department, group,
-                            // patient), and each one's Tag is cast to InpatientEntity. There is no
+                            // This search visits patient nodes three levels deep (department, group,
+                            // patient), or two levels deep when patients sit directly under the
+                            // department, and each patient Tag is cast to InpatientEntity. There is no
                             // break, so the last node whose InHospitalId matches brid becomes the
                             // selection.
                             foreach (TreeNode treenode in this.trvDocGroup.Nodes)
                             {
                                 foreach (TreeNode treenode1 in treenode.Nodes)
                                 {
+                                    if (treenode1.Tag is InpatientEntity && ((InpatientEntity)treenode1.Tag).InHospitalId.ToString() == brid)
+                                    {
+                                        this.trvDocGroup.SelectedNode = treenode1;
+                                    }
                                     foreach (TreeNode treenode2 in treenode1.Nodes)
                                     {
                                         if (((InpatientEntity)treenode2.Tag).InHospitalId.ToString() == brid)
@@ -510,6 +515,17 @@ namespace Medical.Resident.Inpatient
                             {
                                 foreach (TreeNode treenode1 in treenode.Nodes)
                                 {
+                                    if (treenode1.Tag is InpatientEntity)
+                                    {
+                                        if (((InpatientEntity)treenode1.Tag).InHospitalId.ToString() == brid)
+                                        {
+                                            this.trvDocGroup.SelectedNode = treenode1;
+                                        }
+                                        if (((InpatientEntity)treenode1.Tag).DoctorGroupId.ToString() == frmSelect.Ysz)
+                                        {
+                                            sum = sum + 1;
+                                        }
+                                    }
                                     foreach (TreeNode treenode2 in treenode1.Nodes)
                                     {
                                         if (((InpatientEntity)treenode2.Tag).InHospitalId.ToString() == brid)
@@ -536,6 +552,10 @@ namespace Medical.Resident.Inpatient
                                 {
                                     foreach (TreeNode treenode1 in treenode.Nodes)
                                     {
+                                        if (treenode1.Tag is InpatientEntity && ((InpatientEntity)treenode1.Tag).InHospitalId.ToString() == brid)
+                                        {
+                                            this.trvDocGroup.SelectedNode = treenode1;
+                                        }
                                         foreach (TreeNode treenode2 in treenode1.Nodes)
                                         {
                                             if (((InpatientEntity)treenode2.Tag).InHospitalId.ToString() == brid)
