@@ -51,7 +51,8 @@ namespace Medical.Resident.Inpatient
             superTabControlPanel.BackgroundImagePosition = eStyleBackgroundImage.TopLeft;
             superTabControlPanel.ColorSchemeStyle = eDotNetBarStyle.Office2003;
             // This replaces the form-level tabcontrol field. From here on AddTabs and the other
-            // Show methods add tool tabs to the new patient's inner control.
+            // Show methods add tool tabs to the new patient's inner control, or to the existing
+            // patient tab's inner control when that tab is already open.
             GetSuperTabControl();
             superTabControlPanel.Controls.Add(tabcontrol);
             superTabControlPanel.DialogResult = System.Windows.Forms.DialogResult.None;
@@ -102,6 +103,7 @@ namespace Medical.Resident.Inpatient
                     if (ep.Name == dynTabItem.Name)
                     {
                         TabPatient.SelectedTab = ep;
+                        tabcontrol = (TabControl)ep.AttachedControl.Controls[0];
                         IsAddNew = false;
                     }
                 }
