@@ -178,15 +178,15 @@ namespace Medical.Resident.Inpatient
                 {
                     DbParameter[] dbParams =
                     {
-                        new OracleParameter(":BRXM00",inpatient.Name),
-                        new OracleParameter(":BRZJBH",inpatient.CredentialsNumber),
+                        new OracleParameter(":BRXM00",inpatient.Name.Trim()),
+                        new OracleParameter(":BRZJBH",inpatient.CredentialsNumber.Trim()),
                         new OracleParameter(":ZYID00",inpatient.InHospitalId),
                         new OracleParameter(":ZZZT00",referral),
                         new OracleParameter(":BRID00",inpatient.Id),
                         new OracleParameter(":ZYH000",inpatient.InHospitalNumber)};
                     // Rows are matched on name and credential number, the same key BindData uses,
                     // so every matching record gets the admission ids and status. The parameters
-                    // are not trimmed, while BindData trims its key.
+                    // are trimmed, as BindData trims its key.
                     sqlString = @"update ZS_SXZZJL set ZYID00 = :ZYID00,ZZZT00 = :ZZZT00,BRID00 = :BRID00,ZYH000 = :ZYH000  
                  where BRXM00 = :BRXM00 AND BRZJBH = :BRZJBH";
                     OracleDataAccess.ExecuteNoneQuery(sqlString, dbParams);
