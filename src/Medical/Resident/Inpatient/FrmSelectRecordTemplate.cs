@@ -274,8 +274,8 @@ namespace Medical.Resident.Inpatient
             {
                 MedicalRecordItemEntity item = (MedicalRecordItemEntity)CmbItem.SelectedItem;
                 label1.Text = "你要创建的是【" + item.ItemName + "】，请选择模板：";
-                InitDgvTemplateData(item,chQyzsk.Checked,chQyzsk.Checked);
                 this.selectedItem = item;
+                InitDgvTemplateData(item,chQyzsk.Checked,chQyzsk.Checked);
             }
             catch (Exception ex)
             {
@@ -915,8 +915,8 @@ namespace Medical.Resident.Inpatient
                         else
                         {
                             // Each id added here is wrapped in quotes, so the match below can look
-                            // for "'12'" and not hit "112". Ids from GetAllNodeText are appended
-                            // without quotes.
+                            // for "'12'" and not hit "112". Ids from GetAllNodeText are quoted
+                            // the same way.
                             alltab = alltab + "'" + tagname + "'";
                         }
                  
@@ -1051,7 +1051,7 @@ namespace Medical.Resident.Inpatient
             {
                 // Nodes without a tag add their text instead, and all entries are concatenated
                 // with no separator.
-                nodetag += (n.Tag == null ? n.Text : n.Tag.ToString());
+                nodetag += "'" + (n.Tag == null ? n.Text : n.Tag.ToString()) + "'";
                 if (n.Nodes.Count != 0)
                     GetAllNodeText(n.Nodes);
             }
