@@ -142,5 +142,69 @@ namespace Tests.Screens
                 Assert.Empty(Sta.Messages);
             });
         }
+
+        [Fact]
+        public void APatientWithoutABedIsListedAndShown()
+        {
+            Medical.Entity.Common.InpatientEntity patient = Patients.New("测试无床", 201);
+            OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set RYCWH0 = NULL where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
+            try
+            {
+                Sta.Run("0002", () =>
+                {
+                    FrmNurse nurse = Stations.OpenNurse();
+                    SelectPatient(nurse, patient.InHospitalId);
+                    Assert.Contains("测试无床", Ui.Get<Control>(nurse, "lblinfo").Text);
+                });
+            }
+            finally
+            {
+                Patients.Leave(patient);
+            }
+        }
+
+        [Fact]
+        public void ChoosingAPatientWithoutADoctorAfterOneWithADoctorShowsNoDoctor()
+        {
+            Sta.Run("0002", () =>
+            {
+                FrmNurse nurse = Stations.OpenNurse();
+                SelectPatient(nurse, 1001);
+                Assert.Equal("张医生", Ui.Get<Control>(nurse, "labelZgys").Text);
+                SelectPatient(nurse, 1003);
+                Assert.Equal("", Ui.Get<Control>(nurse, "labelZgys").Text);
+                Assert.Empty(Sta.Messages);
+            });
+        }
+
+        [Fact]
+        public void OpeningThePainRecordAgainForAnotherPatientShowsThatPatient()
+        {
+            Sta.Run("0002", () =>
+            {
+                try
+                {
+                    Medical.Common.Util.SystemUtil.SystemParameters["BQ_HLDSSYYMC"] = "BRILATRO";
+                    FrmNurse nurse = Stations.OpenNurse();
+                    foreach (long zyid in new long[] { 1001, 1002 })
+                    {
+                        SelectPatient(nurse, zyid);
+                        TreeView records = Ui.Get<TreeView>(nurse, "trvInpatient");
+                        TreeNode pain = Ui.Nodes(records.Nodes).First(n => n.Name == "PainRecord");
+                        pain.EnsureVisible();
+                        Ui.Call(nurse, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, pain.Bounds.X + 2, pain.Bounds.Y + 2, 0));
+                        Sta.Pump();
+                    }
+                    Control shown = Ui.All(nurse).OfType<DevComponents.DotNetBar.TabControl>().SelectMany(t => t.Tabs.Cast<DevComponents.DotNetBar.TabItem>())
+                        .Single(t => t.Text == "疼痛记录表").AttachedControl.Controls[0];
+                    Assert.Equal(1002, ((Com.Obvivio.NursingStation.StandIn.NurseModuleView)shown).Inpatient.Zyid00);
+                    Assert.Empty(Sta.Messages);
+                }
+                finally
+                {
+                    Medical.Common.Util.SystemUtil.LoadSystemParameters();
+                }
+            });
+        }
     }
 }
