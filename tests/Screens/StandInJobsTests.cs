@@ -83,6 +83,27 @@ namespace Tests.Screens
         }
 
         [Fact]
+        public void PendingChargesRefreshedAfterAllAreBookedShowNoRows()
+        {
+            Sta.Run("0002", () =>
+            {
+                InpatientEntity patient = Patients.New("测试记账");
+                OracleDataAccess.ExecuteNoneQuery("insert into ZY_FYMX00 (FYID00, ZYID00, XMMC00, XMSL00, HJJE00, KDRQ00, KDSJ00, DJH000, JZBZ00) values (:FY, :ID, '甲检查', 1, 10, '20240105', '00:00:00', 'D0', '0')",
+                    new OracleParameter(":FY", Patients.NextId()), new OracleParameter(":ID", patient.InHospitalId));
+                FrmDaiKouKeTui form = new FrmDaiKouKeTui(patient.InHospitalId);
+                form.Show();
+                Sta.Pump();
+                DataGridView grid = Ui.Get<DataGridView>(form, "dgvX1");
+                Assert.Equal(1, grid.Rows.Count);
+                OracleDataAccess.ExecuteNoneQuery("update ZY_FYMX00 set JZBZ00 = '1' where ZYID00 = :ID", new OracleParameter(":ID", patient.InHospitalId));
+                Ui.Call(form, "btnRefresh_Click", null, EventArgs.Empty);
+                Sta.Pump();
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Empty(Sta.Messages);
+            });
+        }
+
+        [Fact]
         public void EnteringASingleDiseaseRefreshesThePatientAndOpensTheChosenTemplatesDocument()
         {
             Sta.Run("0001", () =>
