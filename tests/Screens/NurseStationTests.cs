@@ -67,6 +67,27 @@ namespace Tests.Screens
         }
 
         [Fact]
+        public void ATickThatMeetsABriefDatabaseErrorKeepsTheNewOrderRefreshRunning()
+        {
+            Sta.Run("0002", () =>
+            {
+                FrmNurse nurse = Stations.OpenNurse();
+                OracleDataAccess.ExecuteNoneQuery("rename table VW_BQ_XYZTX0_ZYHSZ0 to VW_BQ_XYZTX0_ZYHSZ0_GONE");
+                try
+                {
+                    Ui.Call(nurse, "timerFrash_Tick", null, EventArgs.Empty);
+                }
+                finally
+                {
+                    OracleDataAccess.ExecuteNoneQuery("rename table VW_BQ_XYZTX0_ZYHSZ0_GONE to VW_BQ_XYZTX0_ZYHSZ0");
+                }
+                Sta.Pump();
+                Assert.True(Ui.Get<System.Windows.Forms.Timer>(nurse, "timerFrash").Enabled);
+                Assert.Empty(Sta.Messages);
+            });
+        }
+
+        [Fact]
         public void DoctorsRecordsAreListedUnderTheCourseBranch()
         {
             Sta.Run("0002", () =>
