@@ -69,6 +69,39 @@ namespace Tests.Screens
         }
     
         [Fact]
+        public void ACourseRecordHeldByAnotherUserIsNotCreatedAgainWhenTheLockHasNoTimeout()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.Own("测试占用");
+                OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLWS00 (WSID00, ZYID00, BRID00, BLXMBH, WSMC00, WSZT00, SFHBWS, DQDKYS, DKIP00) values (:ID, :ID, :ID, '32', '日常病程记录', '1', '1', 1002, '10.0.0.9')",
+                    new OracleParameter(":ID", patient.InHospitalId));
+                try
+                {
+                    Medical.Common.Util.SystemUtil.SystemParameters["ZS_SFKQFZDKBJ"] = "Y";
+                    FrmMain form = Stations.OpenDoctor(patient.InHospitalId);
+                    TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
+                    records.SelectedNode = Ui.Nodes(records.Nodes).First(n => n.Text == "病历");
+                    ToolStripMenuItem group = (ToolStripMenuItem)records.SelectedNode.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "病程记录");
+                    bool templateAsked = false;
+                    Sta.When<FrmSelectRecordTemplate>(dialog =>
+                    {
+                        templateAsked = true;
+                        dialog.Close();
+                    });
+                    group.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "日常病程记录").PerformClick();
+                    Sta.Pump();
+                    Assert.False(templateAsked);
+                    Assert.StartsWith("当前文书正由", Sta.Messages.Single());
+                }
+                finally
+                {
+                    Patients.Leave(patient);
+                }
+            });
+        }
+
+        [Fact]
         public void TemplateDialogRefusesASecondDocumentThatTheLimitRuleForbids()
         {
             Sta.Run("0001", () =>
