@@ -50,5 +50,42 @@ namespace Tests.Screens
                 }
             });
         }
+
+        [Fact]
+        public void FlawsUnderOneItemLowerTheEstimateByNoMoreThanThatItemsScore()
+        {
+            Sta.Run("0001", () =>
+            {
+                InpatientEntity patient = Patients.New("测试缺陷上限");
+                int zyid = patient.InHospitalId;
+                try
+                {
+                    int n = 0;
+                    foreach (int minus in new[] { 10, 10, 5 })
+                    {
+                        OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLQX00 (ID0000, ZYID00, XMBH00, NR0000, KF0000, QXLX00, ZT0000) values (:I, :Z, '0101', '入院记录未完成', :K, '1', '1')",
+                            new OracleParameter(":I", zyid * 10 + ++n), new OracleParameter(":Z", zyid), new OracleParameter(":K", minus));
+                    }
+                    Form host = new Form();
+                    CtrlFlaw panel = new CtrlFlaw();
+                    host.Controls.Add(panel);
+                    host.Show();
+                    panel.BindData(new List<InpatientEntity> { patient });
+
+                    Assert.Equal(3, Ui.Get<DataGridView>(panel, "dgvFlaw").Rows.Count);
+                    Assert.Equal("80", Ui.Get<System.Windows.Forms.Control>(panel, "LblScore").Text);
+                    Assert.Empty(Sta.Messages);
+                    host.Close();
+                }
+                finally
+                {
+                    foreach (string table in new[] { "ZS_BLQX00", "ZS_BLXX01", "ZY_BRXXB0" })
+                    {
+                        OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 = :Z", new OracleParameter(":Z", zyid));
+                    }
+                    OracleDataAccess.ExecuteNoneQuery("delete from BM_BRXXB0 where BRID00 = :Z", new OracleParameter(":Z", zyid));
+                }
+            });
+        }
     }
 }
