@@ -52,5 +52,29 @@ namespace Tests.Screens
                 Patients.Leave(second);
             });
         }
+
+        [Fact]
+        public void RefreshEmptiesTheListOnceItsLastPatientGotAnOrder()
+        {
+            Sta.Run("0001", () =>
+            {
+                int dept = 100000 + new Random(Guid.NewGuid().GetHashCode()).Next(800000);
+                SystemUtil.CurrentDeptRight.DeptId = dept;
+                InpatientEntity patient = Patients.New("测试核酸丙", dept);
+                Form host = new Form();
+                CtrlHSRemind panel = new CtrlHSRemind(new DoctorHandler().GetNeedHSJCInpatientList(SystemUtil.LoginUser.UserId, dept.ToString(), "2"), "2");
+                host.Controls.Add(panel);
+                host.Show();
+                Sta.Pump();
+                DataGridView grid = Ui.Get<DataGridView>(panel, "dgv");
+                Assert.Equal(new List<string> { "测试核酸丙" }, Names(grid));
+
+                OracleDataAccess.ExecuteNoneQuery("insert into BQ_YJYZ00 (YZID00, ZYID00, YZMC00) values (:ID, :ID, '新冠病毒核酸检测')", new OracleParameter(":ID", patient.InHospitalId));
+                Ui.Call(panel, "BtnRefresh_Flaw_Click", null, EventArgs.Empty);
+                Assert.Empty(Names(grid));
+                Assert.Empty(Sta.Messages);
+                Patients.Leave(patient);
+            });
+        }
     }
 }
