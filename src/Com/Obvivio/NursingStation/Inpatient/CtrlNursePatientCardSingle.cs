@@ -144,8 +144,8 @@ namespace Com.Obvivio.NursingStation.Inpatient
                 }
                 else
                 {
-                    // Rycwh0 must be non-null here or Trim throws.
-                    labelCH.Text = inpatientShow.Rycwh0.Trim();
+                    // A bed number that is null is taken as empty text before Trim.
+                    labelCH.Text = (inpatientShow.Rycwh0 ?? "").Trim();
                     labelXM.Text = inpatientShow.Xm0000;
                     labelNLXb.Text = inpatientShow.Brnlxb;
                     labelZYH.Text = inpatientShow.Zyh000;
