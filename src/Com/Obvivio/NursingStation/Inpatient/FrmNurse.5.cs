@@ -742,9 +742,9 @@ namespace Com.Obvivio.NursingStation.Inpatient
         {
             long curZyid00 = 0;
             TreeNode node = this.trvDocGroup.SelectedNode;
-            // Returns 0 when nothing is selected or the selection is not a level-2 patient node,
-            // so callers must treat 0 as "no patient".
-            if (node != null && node.Level == 2)
+            // Returns 0 when nothing is selected or the selection holds no patient, so callers
+            // must treat 0 as "no patient".
+            if (node != null && node.Tag is Vw_bq_zybrlb_ydhlDTO)
             {
                 curZyid00 = ((Vw_bq_zybrlb_ydhlDTO)node.Tag).Zyid00;
             }
@@ -758,10 +758,10 @@ namespace Com.Obvivio.NursingStation.Inpatient
         /// <returns></returns>
         public TreeNode LocatePatientNode(long zyid00)
         {
-            // Returns the current node directly when it already holds this Zyid00. Every node
-            // visited must carry a Vw_bq_zybrlb_ydhlDTO Tag, or the cast throws.
+            // Returns the current node directly when it already holds this Zyid00. Nodes without
+            // a Vw_bq_zybrlb_ydhlDTO Tag, such as the trailing tmtb node, are passed over.
             TreeNode curNode = this.trvDocGroup.SelectedNode;
-            if (curNode != null)
+            if (curNode != null && curNode.Tag is Vw_bq_zybrlb_ydhlDTO)
             {
                 if (((Vw_bq_zybrlb_ydhlDTO)curNode.Tag).Zyid00 == zyid00)
                 {
@@ -773,7 +773,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
             // selection is left unchanged.
             foreach (TreeNode itemNode in this.trvDocGroup.Nodes)
             {
-                if (((Vw_bq_zybrlb_ydhlDTO)itemNode.Tag).Zyid00 == zyid00)
+                if (itemNode.Tag is Vw_bq_zybrlb_ydhlDTO && ((Vw_bq_zybrlb_ydhlDTO)itemNode.Tag).Zyid00 == zyid00)
                 {
                     this.trvDocGroup.SelectedNode = itemNode;
                     findNode = itemNode;
