@@ -1,4 +1,4 @@
-// Fields of FrmNurse that its pieces use but that no piece declares (as FrmMain declares its own in FrmMain.28.cs).
+// Fields of FrmNurse that its pieces use but that no piece declares (as FrmMain declares its own in FrmMain.Declarations.cs).
 using System.Windows.Forms;
 using Medical.Entity.Common;
 
