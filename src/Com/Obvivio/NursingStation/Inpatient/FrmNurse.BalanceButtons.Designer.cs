@@ -2,7 +2,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
 {
     public partial class FrmNurse : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
-        #region 施工人员的生成代码
+        #region 组件设计器生成的代码
 
         private void InitializeComponentPart10()
         {
