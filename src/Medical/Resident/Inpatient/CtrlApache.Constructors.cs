@@ -1,4 +1,4 @@
-// CtrlApache's constructors, which no piece of the first commit holds (type and id0000 are ResidentControl's).
+// CtrlApache's constructors (type and id0000 are ResidentControl's).
 using System.Collections.Generic;
 using Medical.Entity.Common;
 
