@@ -580,7 +580,7 @@ namespace Com.Obvivio.NursingStation.Inpatient
         /// Rebuilds a department / doctor-group / patient tree from the cached arrayListZybrPub
         /// without querying. It supports only some of the group filters.
         /// </summary>
-        private void SelectRemove222(PatientQueryType type)
+        private void RebuildGroupedTreeFromCache(PatientQueryType type)
         {
             if (inpatientListPub != null && inpatientListPub.Count > 0)
             {
