@@ -562,8 +562,7 @@ namespace Medical.Resident.Inpatient
           // The tab that was double-clicked is removed on the UI thread.
           this.BeginInvoke((MethodInvoker)delegate
           {
-            if (closingWebTabCtrl != null && closingWebTab != null)
-              closingWebTabCtrl.Tabs.Remove(closingWebTab);//移除当前选项卡
+            closingWebTabCtrl.Tabs.Remove(closingWebTab);//移除当前选项卡
           });
         }
       }
