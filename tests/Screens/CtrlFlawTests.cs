@@ -13,6 +13,25 @@ namespace Tests.Screens
     [Collection("Screens")]
     public class CtrlFlawTests
     {
+        private static CtrlFlaw Show(InpatientEntity patient)
+        {
+            Form host = new Form();
+            CtrlFlaw panel = new CtrlFlaw();
+            host.Controls.Add(panel);
+            host.Show();
+            panel.BindData(new List<InpatientEntity> { patient });
+            return panel;
+        }
+
+        private static void Remove(int zyid, params string[] tables)
+        {
+            foreach (string table in tables)
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 = :Z", new OracleParameter(":Z", zyid));
+            }
+            OracleDataAccess.ExecuteNoneQuery("delete from BM_BRXXB0 where BRID00 = :Z", new OracleParameter(":Z", zyid));
+        }
+
         [Fact]
         public void RecheckListsAnOverdueReminderWithThePatientsDoctorAndLowersTheEstimate()
         {
@@ -25,11 +44,7 @@ namespace Tests.Screens
                     OracleDataAccess.ExecuteNoneQuery("update ZY_BRXXB0 set SXYSXM = '测试经管' where ZYID00 = :Z", new OracleParameter(":Z", zyid));
                     OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLTX00 (ID0000, ZYID00, BLXMBH, TXMC00, KSRQ00, KSSJ00, SX0000, WCZT00, PGXMBH) values (:Z, :Z, '21', '入院记录', '20240110', '08:00:00', 24, '0', '0101')",
                         new OracleParameter(":Z", zyid));
-                    Form host = new Form();
-                    CtrlFlaw panel = new CtrlFlaw();
-                    host.Controls.Add(panel);
-                    host.Show();
-                    panel.BindData(new List<InpatientEntity> { patient });
+                    CtrlFlaw panel = Show(patient);
                     Ui.Call(panel, "BtnRefresh_Flaw_Click", null, EventArgs.Empty);
 
                     DataGridViewRow row = Assert.Single(Ui.Get<DataGridView>(panel, "dgvFlaw").Rows.Cast<DataGridViewRow>());
@@ -38,15 +53,11 @@ namespace Tests.Screens
                     Assert.Equal("95", Ui.Get<System.Windows.Forms.Control>(panel, "LblScore").Text);
                     Assert.Equal("乙级", Ui.Get<System.Windows.Forms.Control>(panel, "LblLevel").Text);
                     Assert.Empty(Sta.Messages);
-                    host.Close();
+                    panel.FindForm().Close();
                 }
                 finally
                 {
-                    foreach (string table in new[] { "ZS_BLQX00", "ZS_BLTX00", "ZS_BLXX01", "ZY_BRXXB0" })
-                    {
-                        OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 = :Z", new OracleParameter(":Z", zyid));
-                    }
-                    OracleDataAccess.ExecuteNoneQuery("delete from BM_BRXXB0 where BRID00 = :Z", new OracleParameter(":Z", zyid));
+                    Remove(zyid, "ZS_BLQX00", "ZS_BLTX00", "ZS_BLXX01", "ZY_BRXXB0");
                 }
             });
         }
@@ -66,24 +77,16 @@ namespace Tests.Screens
                         OracleDataAccess.ExecuteNoneQuery("insert into ZS_BLQX00 (ID0000, ZYID00, XMBH00, NR0000, KF0000, QXLX00, ZT0000) values (:I, :Z, '0101', '入院记录未完成', :K, '1', '1')",
                             new OracleParameter(":I", zyid * 10 + ++n), new OracleParameter(":Z", zyid), new OracleParameter(":K", minus));
                     }
-                    Form host = new Form();
-                    CtrlFlaw panel = new CtrlFlaw();
-                    host.Controls.Add(panel);
-                    host.Show();
-                    panel.BindData(new List<InpatientEntity> { patient });
+                    CtrlFlaw panel = Show(patient);
 
                     Assert.Equal(3, Ui.Get<DataGridView>(panel, "dgvFlaw").Rows.Count);
                     Assert.Equal("80", Ui.Get<System.Windows.Forms.Control>(panel, "LblScore").Text);
                     Assert.Empty(Sta.Messages);
-                    host.Close();
+                    panel.FindForm().Close();
                 }
                 finally
                 {
-                    foreach (string table in new[] { "ZS_BLQX00", "ZS_BLXX01", "ZY_BRXXB0" })
-                    {
-                        OracleDataAccess.ExecuteNoneQuery("delete from " + table + " where ZYID00 = :Z", new OracleParameter(":Z", zyid));
-                    }
-                    OracleDataAccess.ExecuteNoneQuery("delete from BM_BRXXB0 where BRID00 = :Z", new OracleParameter(":Z", zyid));
+                    Remove(zyid, "ZS_BLQX00", "ZS_BLXX01", "ZY_BRXXB0");
                 }
             });
         }

@@ -21,6 +21,16 @@ namespace Tests.Screens
             return names;
         }
 
+        private static CtrlHSRemind Show(string dept)
+        {
+            Form host = new Form();
+            CtrlHSRemind panel = new CtrlHSRemind(new DoctorHandler().GetNeedHSJCInpatientList(SystemUtil.LoginUser.UserId, dept, "2"), "2");
+            host.Controls.Add(panel);
+            host.Show();
+            Sta.Pump();
+            return panel;
+        }
+
         [Fact]
         public void ListsTheDepartmentsPatientsWithoutANucleicAcidOrderAndRefreshDropsOnesThatGotOne()
         {
@@ -28,11 +38,7 @@ namespace Tests.Screens
             {
                 InpatientEntity first = Patients.New("测试核酸甲", 101), second = Patients.New("测试核酸乙", 101);
                 OracleDataAccess.ExecuteNoneQuery("insert into ZS_HSJCYY (ID0000, ZYID00, CLLX00, YY0000, CZRQ00) values (:ID, :ID, '2', '已于外院检测', '20240111')", new OracleParameter(":ID", second.InHospitalId));
-                Form host = new Form();
-                CtrlHSRemind panel = new CtrlHSRemind(new DoctorHandler().GetNeedHSJCInpatientList(SystemUtil.LoginUser.UserId, "101", "2"), "2");
-                host.Controls.Add(panel);
-                host.Show();
-                Sta.Pump();
+                CtrlHSRemind panel = Show("101");
                 DataGridView grid = Ui.Get<DataGridView>(panel, "dgv");
                 Assert.Contains("测试核酸甲", Names(grid));
                 Assert.Contains("测试核酸乙", Names(grid));
@@ -61,11 +67,7 @@ namespace Tests.Screens
                 int dept = 100000 + new Random(Guid.NewGuid().GetHashCode()).Next(800000);
                 SystemUtil.CurrentDeptRight.DeptId = dept;
                 InpatientEntity patient = Patients.New("测试核酸丙", dept);
-                Form host = new Form();
-                CtrlHSRemind panel = new CtrlHSRemind(new DoctorHandler().GetNeedHSJCInpatientList(SystemUtil.LoginUser.UserId, dept.ToString(), "2"), "2");
-                host.Controls.Add(panel);
-                host.Show();
-                Sta.Pump();
+                CtrlHSRemind panel = Show(dept.ToString());
                 DataGridView grid = Ui.Get<DataGridView>(panel, "dgv");
                 Assert.Equal(new List<string> { "测试核酸丙" }, Names(grid));
 

@@ -210,11 +210,7 @@ namespace Tests.Screens
                     foreach (long zyid in new long[] { 1001, 1002 })
                     {
                         SelectPatient(nurse, zyid);
-                        TreeView records = Ui.Get<TreeView>(nurse, "trvInpatient");
-                        TreeNode pain = Ui.Nodes(records.Nodes).First(n => n.Name == "PainRecord");
-                        pain.EnsureVisible();
-                        Ui.Call(nurse, "trvInpatient_MouseDoubleClick", records, new MouseEventArgs(MouseButtons.Left, 2, pain.Bounds.X + 2, pain.Bounds.Y + 2, 0));
-                        Sta.Pump();
+                        Stations.OpenRecord(nurse, n => n.Name == "PainRecord");
                     }
                     Control shown = Ui.All(nurse).OfType<DevComponents.DotNetBar.TabControl>().SelectMany(t => t.Tabs.Cast<DevComponents.DotNetBar.TabItem>())
                         .Single(t => t.Text == "疼痛记录表").AttachedControl.Controls[0];

@@ -93,8 +93,8 @@ namespace Tests.Screens
             return node;
         }
 
-        /// <summary>Double-clicks the first node of the doctor station's record tree that matches, as the user opens a record.</summary>
-        public static void OpenRecord(FrmMain form, System.Func<TreeNode, bool> which)
+        /// <summary>Double-clicks the first node of a station's record tree that matches, as the user opens a record.</summary>
+        public static void OpenRecord(Control form, System.Func<TreeNode, bool> which)
         {
             TreeView records = Ui.Get<TreeView>(form, "trvInpatient");
             TreeNode node = Ui.Nodes(records.Nodes).First(which);
