@@ -23,30 +23,35 @@ namespace Tests.Screens
     public class StandInJobsTests
     {
         [Fact]
-        public void PatientListQueryButtonIsOnTopAndSelectsTheFoundPatient()
+        public void PatientListQueryButtonIsOnTopAndSelectsTheFoundPatientOrLeavesTheSelectionForOneNotListed()
         {
             Sta.Run("0002", () =>
             {
                 InpatientEntity patient = Patients.New("测试查", 201);
+                InpatientEntity elsewhere = Patients.New("测试外");
                 try
                 {
                     FrmNurse nurse = Stations.OpenNurse(new Size(1400, 900));
                     Control bar = Ui.Get<Control>(nurse, "bar2");
                     Button query = Ui.Get<Button>(nurse, "btnQuery");
                     Assert.Same(query, bar.GetChildAtPoint(new Point(query.Left + query.Width / 2, query.Top + query.Height / 2)));
-                    Sta.When<FrmQuery>(dialog =>
+                    foreach (InpatientEntity sought in new[] { patient, elsewhere })
                     {
-                        Ui.All(dialog).OfType<TextBox>().Single().Text = patient.InHospitalNumber;
-                        ((Button)dialog.AcceptButton).PerformClick();
-                    });
-                    query.PerformClick();
-                    Sta.Pump();
-                    Assert.Same(Stations.NurseNodes(nurse, patient.InHospitalId).Single(), Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode);
-                    Assert.Empty(Sta.Messages);
+                        Sta.When<FrmQuery>(dialog =>
+                        {
+                            Ui.All(dialog).OfType<TextBox>().Single().Text = sought.InHospitalNumber;
+                            ((Button)dialog.AcceptButton).PerformClick();
+                        });
+                        query.PerformClick();
+                        Sta.Pump();
+                        Assert.Same(Stations.NurseNodes(nurse, patient.InHospitalId).Single(), Ui.Get<TreeView>(nurse, "trvDocGroup").SelectedNode);
+                        Assert.Empty(Sta.Messages);
+                    }
                 }
                 finally
                 {
                     Patients.Leave(patient);
+                    Patients.Leave(elsewhere);
                 }
             });
         }

@@ -494,16 +494,15 @@ namespace Com.Obvivio.NursingStation.Inpatient
                 if (query.ShowDialog() == DialogResult.Yes)
                 {
                     string selectZyid = query.GetSelectZyid();
-                    // Only the top-level nodes of trvDocGroup are searched. Each node's Tag must
-                    // be a Vw_bq_zybrlb_ydhlDTO, otherwise the cast throws and the catch below
-                    // shows the error.
+                    // Only the top-level nodes of trvDocGroup are searched. Nodes whose Tag is not
+                    // a Vw_bq_zybrlb_ydhlDTO, such as the trailing tmtb node, are passed over.
                     foreach (TreeNode node in this.trvDocGroup.Nodes)
                     {
-                        Vw_bq_zybrlb_ydhlDTO ydhlDTO = (Vw_bq_zybrlb_ydhlDTO)node.Tag;
+                        Vw_bq_zybrlb_ydhlDTO ydhlDTO = node.Tag as Vw_bq_zybrlb_ydhlDTO;
                         // Ids are compared as strings, so the dialog's id must match Zyid00's
                         // ToString() format exactly. If nothing matches, the selection stays as it
                         // was.
-                        if (ydhlDTO.Zyid00.ToString() == selectZyid)
+                        if (ydhlDTO != null && ydhlDTO.Zyid00.ToString() == selectZyid)
                         {
                             // The node is selected before SetSelectCard is called so that the tree
                             // and the card agree. The loop stops at the first match.
