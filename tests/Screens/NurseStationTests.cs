@@ -199,7 +199,7 @@ namespace Tests.Screens
         }
 
         [Fact]
-        public void OpeningThePainRecordAgainForAnotherPatientShowsThatPatient()
+        public void OpeningThePainRecordOrLabInfoAgainForAnotherPatientShowsThatPatient()
         {
             Sta.Run("0002", () =>
             {
@@ -211,10 +211,14 @@ namespace Tests.Screens
                     {
                         SelectPatient(nurse, zyid);
                         Stations.OpenRecord(nurse, n => n.Name == "PainRecord");
+                        Stations.OpenRecord(nurse, n => n.Name == "Observation");
                     }
-                    Control shown = Ui.All(nurse).OfType<DevComponents.DotNetBar.TabControl>().SelectMany(t => t.Tabs.Cast<DevComponents.DotNetBar.TabItem>())
-                        .Single(t => t.Text == "疼痛记录表").AttachedControl.Controls[0];
-                    Assert.Equal(1002, ((Com.Obvivio.NursingStation.StandIn.NurseModuleView)shown).Inpatient.Zyid00);
+                    foreach (string page in new[] { "疼痛记录表", "检验信息" })
+                    {
+                        Control shown = Ui.All(nurse).OfType<DevComponents.DotNetBar.TabControl>().SelectMany(t => t.Tabs.Cast<DevComponents.DotNetBar.TabItem>())
+                            .Single(t => t.Text == page).AttachedControl.Controls[0];
+                        Assert.Equal(1002, ((Com.Obvivio.NursingStation.StandIn.NurseModuleView)shown).Inpatient.Zyid00);
+                    }
                     Assert.Empty(Sta.Messages);
                 }
                 finally

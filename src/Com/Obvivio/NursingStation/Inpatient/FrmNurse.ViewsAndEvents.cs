@@ -79,9 +79,12 @@ namespace Com.Obvivio.NursingStation.Inpatient
                     else
                     {
                         CtrlObservationOther ctrl = new CtrlObservationOther(temp);
+                        // This viewer takes its patient only when it is built, so an open one
+                        // gives way to the new one.
                         if (!AddTabs(ctrl, "检验信息"))
                         {
-                            ctrl = (CtrlObservationOther)tabcontrol.SelectedTab.AttachedControl.Controls[0];
+                            tabcontrol.Tabs.Remove(tabcontrol.SelectedTab);
+                            AddTabs(ctrl, "检验信息");
                         }
                     }
                 }
