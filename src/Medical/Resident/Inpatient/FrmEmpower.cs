@@ -184,11 +184,6 @@ namespace Medical.Resident.Inpatient
                     // must be set before DisplayMember and ValueMember so both resolve against the
                     // new table.
                     cell.DataSource = ds.Tables[0];
-                    // Besides the clicked cell, this also rebinds the whole doctor column to the
-                    // selected group's members, so other rows' doctor values can fall outside the
-                    // list; the empty DataError handler keeps those mismatches from raising
-                    // dialogs.
-                    SQYSBH.DataSource = ds.Tables[0];
                     cell.DisplayMember = "YSXM00";
                     cell.ValueMember = "YSBH00";
                 }
