@@ -1019,10 +1019,9 @@ namespace Medical.Resident.Inpatient
                     zyInfo.ZDBZ00 = txtbz_zy.Text;
 
                     handle.AddDiagnosesInfo(zyInfo);
-                    // The same entity is saved again as the syndrome record. It keeps the disease
-                    // record's Id, location, orientation and notes, and only the sort code and ICD
-                    // fields change. Whether a second insert with that Id succeeds depends on
-                    // AddDiagnosesInfo.
+                    // The same entity is saved again as the syndrome record, under an Id of its
+                    // own. It keeps the disease record's location, orientation and notes, and only
+                    // the sort code and ICD fields change.
                     if (txtZYZHName.Text != "")
                     {
                         zyInfo.Id = CommonHandler.NextSequenceNumber("SQ_BQ_BRZDXX_ID0000");
