@@ -42,11 +42,12 @@ namespace Medical.Resident.Inpatient
                 // Only the placeholder checks are case-insensitive; the rule's query runs as stored,
                 // string literals and all.
                 var sqlStr  = string.Concat(item["GZSQL0"]);
+                var placeholders = sqlStr.ToLower();
                 if (string.IsNullOrEmpty(sqlStr))
                 {
                     continue;
                 }
-                if (sqlStr.ToLower().Contains(":ksrq00"))
+                if (placeholders.Contains(":ksrq00"))
                 {
                     // InDate is expected as an 8-digit yyyyMMdd string, for example "20240305". It
                     // becomes "2024-03-05 00:00:00", the start of the first day.
@@ -55,7 +56,7 @@ namespace Medical.Resident.Inpatient
                     ksrq00 = ksrq00.Insert(7, "-") + " 00:00:00";
                     pList.Add(new OracleParameter(":ksrq00", Convert.ToDateTime(ksrq00)));
                 }
-                if (sqlStr.ToLower().Contains(":jsrq00"))
+                if (placeholders.Contains(":jsrq00"))
                 {
                     // OutDate is reformatted the same way but ends at 23:59:59, so the whole last
                     // day falls inside the range.
@@ -64,7 +65,7 @@ namespace Medical.Resident.Inpatient
                     jsrq00 = jsrq00.Insert(7, "-") + " 23:59:59";
                     pList.Add(new OracleParameter(":jsrq00", Convert.ToDateTime(jsrq00)));
                 }
-                if (sqlStr.ToLower().Contains(":zyid00"))
+                if (placeholders.Contains(":zyid00"))
                 {
                     var zyid00 = inpatient.InHospitalId;
                     pList.Add(new OracleParameter(":zyid00", zyid00));
